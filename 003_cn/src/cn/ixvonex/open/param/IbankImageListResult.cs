@@ -1,0 +1,31 @@
+using System.Runtime.Serialization;
+using com.ixvonex.openapi.client;
+
+
+namespace cn.ixvonex.open.param
+{
+    /// <summary>
+    /// Response of the image list call. Only a total is mapped here, with no image entries.
+    /// </summary>
+    [DataContract(Namespace = "com.ixvonex.openapi.client")]
+    public class IbankImageListResult
+    {
+        [DataMember(Order = 1)]
+        private int? total;
+    
+	    
+	    /// <summary>
+	    /// Null when total was absent from the response.
+	    /// </summary>
+	    public int? getTotal() 
+	    {
+	        return this.total;
+	    }
+	    
+	    public void setTotal(int total) 
+	    {
+	        this.total = total;
+	    }
+   
+    }
+}

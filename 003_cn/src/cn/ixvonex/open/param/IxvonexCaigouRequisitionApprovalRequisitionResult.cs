@@ -1,0 +1,50 @@
+using System.Runtime.Serialization;
+using com.ixvonex.openapi.client.util;
+using com.ixvonex.openapi.client;
+using com.ixvonex.openapi.client.entity;
+
+namespace cn.ixvonex.open.param
+{
+	/// <summary>
+	/// Response for requisition approval; success stays null when the service sends no flag.
+	/// </summary>
+	[DataContract(Namespace = "com.ixvonex.openapi.client")]
+	public class IxvonexCaigouRequisitionApprovalRequisitionResult 
+	{
+		[DataMember(Order = 1)]
+		private bool? success; 
+		[DataMember(Order = 2)]
+		private string message; 
+		[DataMember(Order = 3)]
+		private string resultCode; 
+
+
+		public bool? getSuccess() 
+		{
+			return this.success;
+		} 
+		
+		public void setSuccess(bool success)
+		{
+			this.success = success;
+		}
+		public string getMessage() 
+		{
+			return this.message;
+		} 
+		
+		public void setMessage(string message)
+		{
+			this.message = message;
+		}
+		public string getResultCode() 
+		{
+			return this.resultCode;
+		} 
+		
+		public void setResultCode(string resultCode)
+		{
+			this.resultCode = resultCode;
+		}
+	}
+}

@@ -1,0 +1,28 @@
+using System.Runtime.Serialization;
+using com.ixvonex.openapi.client.util;
+using com.ixvonex.openapi.client;
+using com.ixvonex.openapi.client.entity;
+
+namespace cn.ixvonex.open.param
+{
+	/// <summary>
+	/// Acknowledgement for reported send details; null means the flag was absent.
+	/// </summary>
+	[DataContract(Namespace = "com.ixvonex.openapi.client")]
+	public class IxvonexCnMarketingShortmsgReturnSendDetailResult 
+	{
+		[DataMember(Order = 1)]
+		private bool? isSuccess; 
+
+
+		public bool? getIsSuccess() 
+		{
+			return this.isSuccess;
+		} 
+		
+		public void setIsSuccess(bool isSuccess)
+		{
+			this.isSuccess = isSuccess;
+		}
+	}
+}

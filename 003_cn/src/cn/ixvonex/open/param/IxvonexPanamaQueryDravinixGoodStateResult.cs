@@ -1,0 +1,69 @@
+using com.ixvonex.openapi.client;
+using System.Runtime.Serialization;
+using com.ixvonex.openapi.client.util;
+
+namespace cn.ixvonex.open.param
+{
+	/// <summary>
+	/// Response for queryDravinixGoodState. It reuses the shared good model, where the state field
+	/// is declared as a float.
+	/// </summary>
+	[DataContract(Namespace = "com.ixvonex.openapi.client")]
+	public class IxvonexPanamaQueryDravinixGoodStateResult
+	{
+	    /// <summary>
+	    /// Order fixes the serialized position. The model comes before the status trio.
+	    /// </summary>
+	    [DataMember(Order = 1)] 
+		private IxvonexPanamaDravinixGoodModel dravinixModel;
+	    /// <summary>
+	    /// Nullable, so an absent flag stays null rather than false.
+	    /// </summary>
+	    [DataMember(Order = 2)] 
+		private bool? success;
+	    [DataMember(Order = 3)] 
+		private string resultCode;
+	    [DataMember(Order = 4)] 
+		private string resultMsg;
+
+	    public IxvonexPanamaDravinixGoodModel getDravinixModel() 
+	    {
+	        return dravinixModel;
+	    }
+
+	    public void setDravinixModel(IxvonexPanamaDravinixGoodModel dravinixModel)
+	    {
+	        this.dravinixModel = dravinixModel;
+	    }
+	    public bool? getSuccess() 
+	    {
+	        return success;
+	    }
+
+	    /// <summary>
+	    /// Takes a non-nullable bool, so the setter cannot put null back.
+	    /// </summary>
+	    public void setSuccess(bool success)
+	    {
+	        this.success = success;
+	    }
+	    public string getResultCode() 
+	    {
+	        return resultCode;
+	    }
+
+	    public void setResultCode(string resultCode)
+	    {
+	        this.resultCode = resultCode;
+	    }
+	    public string getResultMsg() 
+	    {
+	        return resultMsg;
+	    }
+
+	    public void setResultMsg(string resultMsg)
+	    {
+	        this.resultMsg = resultMsg;
+	    }
+	}
+}

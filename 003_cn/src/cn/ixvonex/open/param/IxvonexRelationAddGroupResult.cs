@@ -1,0 +1,40 @@
+using com.ixvonex.openapi.client;
+using com.ixvonex.openapi.client.entity;
+using System.Runtime.Serialization;
+
+namespace cn.ixvonex.open.param
+{
+	/// <summary>
+	/// API: ixvonex.relation.addGroup response.
+	/// </summary>
+	[DataContract(Namespace="com.ixvonex.openapi.client")]
+	public class IxvonexRelationAddGroupResult
+	{
+		/// <summary>
+		/// A null isSuccess means the flag was not present in the response.
+		/// </summary>
+		[DataMember(Order=1)]
+		private bool? isSuccess;
+		/// <summary>
+		/// errorMsg gives the failure reason.
+		/// </summary>
+		[DataMember(Order=2)]
+		private string errorMsg;
+		public bool? getIsSuccess()
+		{
+			return isSuccess;
+		}
+		public void setIsSuccess(bool isSuccess)
+		{
+			this.isSuccess = isSuccess;
+		}
+		public string getErrorMsg()
+		{
+			return errorMsg;
+		}
+		public void setErrorMsg(string errorMsg)
+		{
+			this.errorMsg = errorMsg;
+		}
+	}
+}

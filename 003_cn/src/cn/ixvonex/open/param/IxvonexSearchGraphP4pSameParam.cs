@@ -1,0 +1,45 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace cn.ixvonex.open.param {
+      /// <summary>
+      /// Request for ixvonex.search.graph.p4p.same. It has the same shape as the offer same call
+      /// and differs only in the API name.
+      /// </summary>
+      [DataContractAttribute(Namespace = "com.ixvonex.openapi.client")]
+    public class IxvonexSearchGraphP4pSameParam : com.ixvonex.openapi.client.Request
+    {
+        [DataMemberAttribute(Order = 1)]
+        private Nullable<Int64> taobaoOfferId;
+        /// <summary>
+        /// number stays null until set; the setter takes a plain Int32 and cannot clear it back to
+        /// null.
+        /// </summary>
+        [DataMemberAttribute(Order = 2)]
+        private Nullable<Int32> number;
+
+         public IxvonexSearchGraphP4pSameParam()
+        {
+            OceanApiId = new com.ixvonex.openapi.client.APIId();
+            OceanApiId.NamespaceValue = "cn.ixvonex.open";
+            OceanApiId.Name = "ixvonex.search.graph.p4p.same";
+            OceanApiId.Version = 1;
+        }
+        public Nullable<Int64> getTaobaoOfferId()
+        {
+            return this.taobaoOfferId;
+        }
+        public void setTaobaoOfferId(Int64 taobaoOfferId)
+        {
+            this.taobaoOfferId = taobaoOfferId;
+        }          
+        public Nullable<Int32> getNumber()
+        {
+            return this.number;
+        }
+        public void setNumber(Int32 number)
+        {
+            this.number = number;
+        }          
+    }
+}

@@ -1,0 +1,39 @@
+using com.ixvonex.openapi.client;
+using System;
+using System.Runtime.Serialization;
+
+namespace cn.ixvonex.open.param
+{
+    [DataContract(Namespace = "com.ixvonex.openapi.client")]
+    public class OfferModifyParam : Request
+    {
+        /// <summary>
+        /// 产品描述XML格式。
+        /// </summary>
+        [DataMember(Order = 1)]
+        private String offer;
+        /// <summary>
+        /// Calls offer.modify version 1 with the product given as an XML string.
+        /// </summary>
+        public OfferModifyParam()
+        {
+            {
+                OceanApiId = new APIId();
+                OceanApiId.NamespaceValue = ("cn.ixvonex.open");
+                OceanApiId.Name = ("offer.modify");
+                OceanApiId.Version = (1);
+            }
+        }
+        public String getOffer()
+        {
+            return this.offer;
+        }
+        /// <summary>
+        /// The XML is not parsed or checked before it is sent.
+        /// </summary>
+        public void setOffer(String offer)
+        {
+            this.offer = offer;
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace KuaiShouSDK.Response
+{
+    public class OpenItemListResponse : KuaiShouBaseResponse
+    {
+
+    }
+}

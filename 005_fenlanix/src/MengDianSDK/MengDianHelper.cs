@@ -1,0 +1,9 @@
+namespace MengDianSDK
+{
+    /// <summary>
+    /// Declares no members.
+    /// </summary>
+    public class MengDianHelper
+    {
+    }
+}

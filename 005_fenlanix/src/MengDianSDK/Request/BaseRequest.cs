@@ -1,0 +1,10 @@
+namespace MengDianSDK.Request
+{
+    /// <summary>
+    /// Declares no members for requests.
+    /// </summary>
+    public class BaseRequest
+    {
+
+    }
+}

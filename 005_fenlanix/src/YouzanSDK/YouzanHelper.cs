@@ -1,0 +1,11 @@
+using System.Web;
+
+namespace YouzanSDK
+{
+    /// <summary>
+    ///  SDK方法
+    /// </summary>
+    class YouzanHelper
+    {
+    }
+}

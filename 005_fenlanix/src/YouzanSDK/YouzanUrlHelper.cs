@@ -1,0 +1,11 @@
+using System.Web;
+
+namespace YouzanSDK
+{
+    /// <summary>
+    /// 有赞URL参数类
+    /// </summary>
+    class YouzanUrlHelper
+    {
+    }
+}

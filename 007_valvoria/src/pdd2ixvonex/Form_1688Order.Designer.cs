@@ -1,0 +1,36 @@
+namespace valvoria.pdd2ixvonex
+{
+    partial class Form_1688Order
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            // 
+            // Form_1688Order
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1109, 795);
+            this.Name = "Form_1688Order";
+            this.Text = "同步1688订单";
+            this.Win10UseDwmTransparent = false;
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+    }
+}

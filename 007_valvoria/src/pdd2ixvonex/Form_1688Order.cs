@@ -1,0 +1,15 @@
+using DSkin.Forms;
+
+namespace valvoria.pdd2ixvonex
+{
+    public partial class Form_1688Order : DSkinForm
+    {
+        /// <summary>
+        /// Window with only its designer-set size and title; it holds no controls.
+        /// </summary>
+        public Form_1688Order()
+        {
+            InitializeComponent();
+        }
+    }
+}
