@@ -129,7 +129,7 @@ namespace readrecord
                                     {
                                         DataRow row = set.Tables[0].Rows[i];
                                         StringBuilder cmdText = new StringBuilder();
-                                        cmdText.Append("INSERT INTO yida_print_record (orderid, expressno, express, printdate, expresstype, fromarea, products, toAddress) VALUES (@orderid, @expressno, @express, @printdate, @expresstype, @fromarea, @products, @toAddress);");
+                                        cmdText.Append("INSERT INTO fenteren_print_record (orderid, expressno, express, printdate, expresstype, fromarea, products, toAddress) VALUES (@orderid, @expressno, @express, @printdate, @expresstype, @fromarea, @products, @toAddress);");
                                         // Convert.ToDateTime throws on a print date it cannot
                                         // parse, and that ends the whole run. Parsed dates are
                                         // stored as "yyyy-MM-dd HH:mm:ss" text.
@@ -183,7 +183,7 @@ namespace readrecord
                                     {
                                         DataRow row = set.Tables[0].Rows[i];
                                         StringBuilder cmdText = new StringBuilder();
-                                        cmdText.Append("REPLACE INTO yida_contacts (buyerloginid, contactName, mobilephone, telephone, province, city, county, address, postcode, shopname) VALUES (@buyerloginid, @contactName, @mobilephone, @telephone, @province, @city, @county, @address, @postcode, @shopname);");
+                                        cmdText.Append("REPLACE INTO fenteren_contacts (buyerloginid, contactName, mobilephone, telephone, province, city, county, address, postcode, shopname) VALUES (@buyerloginid, @contactName, @mobilephone, @telephone, @province, @city, @county, @address, @postcode, @shopname);");
                                         // An empty buyerloginid is replaced by the row's position
                                         // in the contactName-sorted result. Every such row gets a
                                         // non-empty value of its own, so the third row (i = 2)
@@ -213,7 +213,7 @@ namespace readrecord
                                         // already in yida_order changes no row. The orders must be
                                         // downloaded into the new store first, as the checkbox
                                         // text asks.
-                                        cmdText.Append("UPDATE yida_order SET express=@express, expressNO=@expressNO, printexpress=@printexpress, printorder=@printorder,printExpressDate=@printexpressdate,printOrderdate=@printorderdate,printCount=@printCount WHERE tid=@tid;");
+                                        cmdText.Append("UPDATE fenteren_order SET express=@express, expressNO=@expressNO, printexpress=@printexpress, printorder=@printorder,printExpressDate=@printexpressdate,printOrderdate=@printorderdate,printCount=@printCount WHERE tid=@tid;");
                                         string str = "";
                                         // A DataRow indexer returns DBNull rather than null for a
                                         // missing value. DBNull.ToString() gives an empty string,
@@ -251,7 +251,7 @@ namespace readrecord
                                     {
                                         DataRow row = set.Tables[0].Rows[i];
                                         StringBuilder cmdText = new StringBuilder();
-                                        cmdText.Append("REPLACE INTO yida_supplier (supplier_name) VALUES (@supplier_name);");
+                                        cmdText.Append("REPLACE INTO fenteren_supplier (supplier_name) VALUES (@supplier_name);");
                                         SQLiteParameter[] cmdParms = new SQLiteParameter[] { new SQLiteParameter("@supplier_name", row["supplierName"].ToString()) };
                                         this.txt_show.AppendText(cmdText.ToString() + "\r\n");
                                         SQLStringList.Add(cmdText, cmdParms);
@@ -276,7 +276,7 @@ namespace readrecord
                                         // Product settings are matched by offerId through an
                                         // UPDATE. Only products already synced into yida_product
                                         // receive them.
-                                        cmdText.Append("UPDATE yida_product SET packingnum=@packingnum,supplierHuohao=@supplierHuohao,productSupplier=@productSupplier,productUnitWeight=@productUnitWeight,goodsLocation=@goodsLocation,goodsShortName=@goodsShortName,supplierPrice=@supplierPrice WHERE (offerId=@offerId);");
+                                        cmdText.Append("UPDATE fenteren_product SET packingnum=@packingnum,supplierHuohao=@supplierHuohao,productSupplier=@productSupplier,productUnitWeight=@productUnitWeight,goodsLocation=@goodsLocation,goodsShortName=@goodsShortName,supplierPrice=@supplierPrice WHERE (offerId=@offerId);");
                                         SQLiteParameter[] cmdParms = new SQLiteParameter[] { new SQLiteParameter("@packingnum", row["packingnum"].ToString()), new SQLiteParameter("@supplierHuohao", row["suppProductItemNo"].ToString()), new SQLiteParameter("@productSupplier", row["productSupplier"].ToString()), new SQLiteParameter("@productUnitWeight", row["productUnitWeight"].ToString()), new SQLiteParameter("@goodsLocation", row["GoodsLocation"].ToString()), new SQLiteParameter("@goodsShortName", row["productshortname"].ToString()), new SQLiteParameter("@supplierPrice", row["supplierPrice"].ToString()), new SQLiteParameter("@offerId", row["offerId"].ToString()) };
                                         this.txt_show.AppendText(cmdText.ToString() + "\r\n");
                                         SQLStringList.Add(cmdText, cmdParms);

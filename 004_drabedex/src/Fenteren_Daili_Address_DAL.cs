@@ -91,7 +91,7 @@ namespace drabedex
             if (dataset.Tables[0].Rows.Count > 0)
             {
 
-                model.Id = (int)dataset.Tables[0].Rows[0]["id"];
+                model.Id = Convert.ToInt64(dataset.Tables[0].Rows[0]["id"]);
 
                 model.Buyerloginid = dataset.Tables[0].Rows[0]["buyerloginid"].ToString();
                 model.ContactName = dataset.Tables[0].Rows[0]["contactName"].ToString();

@@ -4,7 +4,6 @@ using System.Text;
 
 using System.Data;
 using System.Data.SQLite;
-using fenlanix.Users;
 using fenlanix.Express;
 using System.Security.Cryptography;
 

@@ -1,4 +1,3 @@
-using Ocean.SDK.Net.Request.Info;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -8,7 +7,6 @@ using System.Windows.Forms;
 using fenlanix.Commons;
 using System.IO;
 using FenteRenHelpers;
-using FenteRenComm;
 using LansaVik.Properties;
 using System.Linq;
 using gregn6Lib;

@@ -1,6 +1,4 @@
-using JiebaNet.Segmenter.Common;
 using Newtonsoft.Json.Linq;
-using ProgramTroubleFeedback;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -11,7 +9,6 @@ using System.Web;
 using System.Web.Configuration;
 using System.Web.UI.WebControls;
 using System.Windows.Forms;
-using FenterenLogsManage;
 using fenlanix.Commons;
 using fenlanix.Express;
 

@@ -1,4 +1,3 @@
-using Ocean.SDK.Net;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -7,8 +6,6 @@ using System.Drawing;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
-using FenlaNix;
-using LansaVik.MOdel;
 using Newtonsoft.Json;
 
 namespace LansaVik
@@ -33,23 +30,6 @@ namespace LansaVik
                 fService = new Form_FreePrint();
             return fService;
         }
-        private Form_FreePrint()
-        {
-            InitializeComponent();
-            // Keeps the grid to the designer columns; a bound table's extra columns will not show
-            // up.
-            dgv_free.AutoGenerateColumns = false;
-        }
-
-        private void Form_FreePrint_Load(object sender, EventArgs e)
-        {
-            this.InitControl();
-            // Switching to the second tab and back makes that page be shown once and raises
-            // SelectedIndexChanged twice, so the form still opens on the first tab.
-            tabControl1.SelectedIndex = 1;
-            tabControl1.SelectedIndex = 0;
-        }
-
         /// <summary>
         /// 异步获取网络发件人并绑定表格
         /// </summary>

@@ -369,6 +369,7 @@ namespace LansaVik
             dgv_daili1.AutoGenerateColumns = false;
             dgv_PrintRec.AutoGenerateColumns = false;
             txt_Sheng2.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
+            dgv_free.AutoGenerateColumns = false;
         }
 
         /// <summary>
@@ -481,6 +482,9 @@ namespace LansaVik
         /// </summary>
         private void Form_FreePrint_Load(object sender, EventArgs e)
         {
+            this.InitControl();
+            tabControl1.SelectedIndex = 1;
+            tabControl1.SelectedIndex = 0;
             // Neither date picker can go past the moment the form loaded. Both share one DateTime
             // value, so they get the same upper limit.
             dtpStart.MaxDate = dtpEnd.MaxDate = DateTime.Now;
@@ -520,7 +524,6 @@ namespace LansaVik
         IniFiles iniSys = new IniFiles(Application.StartupPath + "\\sysconfig\\sysconfig.ini");
         List<Userpwd> userpwds = new List<Userpwd>();
         string titleList = "";
-        SetIndex setIndex = new SetIndex();
 
         private void 删除此行ToolStripMenuItem_Click(object sender, EventArgs e)
         {

@@ -15,6 +15,19 @@ namespace LansaVik
         public Form_GridEditor()
         {
             InitializeComponent();
+            ini = new IniFiles(Application.StartupPath + "\\cainiaoAPI\\printConfig.ini");
+            inif = ini;
+            Report = new GridppReportClass();
+            Report.FetchRecord += ReportFetchRecord;
+            axGRDesigner.Report = Report;
+        }
+
+        /// <summary>
+        /// 用打印表的数据预览模板
+        /// </summary>
+        public Form_GridEditor(DataTable dt) : this()
+        {
+            printTable = dt;
         }
 
         GridppReport Report;

@@ -1,6 +1,5 @@
 using DSkin.DirectUI;
 using DSkin.Forms;
-using Ocean.Model.M_SmileS;
 using System.Windows.Forms;
 using fenlanix;
 

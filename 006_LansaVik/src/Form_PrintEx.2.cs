@@ -8,8 +8,6 @@ using gregn6Lib;
 using KuaiShouSDK;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using PinDuoDuoSDK;
-using SelfStorageSDK;
 using System;
 using System.Collections.Concurrent;
 using System.Data;

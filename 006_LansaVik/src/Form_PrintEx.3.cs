@@ -1,7 +1,5 @@
 using DSkin.Forms;
-using DSkin.Serialization;
 using Newtonsoft.Json;
-using Ocean.SDK.Net;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -14,15 +12,7 @@ using System.Web.UI.WebControls;
 using System.Windows.Forms;
 using gregn6Lib;
 using DSkin.Controls;
-using dallelor.Commons;
-using dallelor.Express;
-using dallelor.Logs;
-using dallelor.Orders;
-using dallelor.Prints;
 using fenlanix.Express;
-using dallelor.SystemFile;
-using dallelor.Users;
-using fenlanix.uCloud;
 using fenlanix.Commons;
 using DSkin;
 

@@ -1,12 +1,8 @@
 using CainiaoSDK;
-using Jiebaforcs.models;
-using JiebaNet.Segmenter;
 
-using JiebaNet.Segmenter.PosSeg;
 
 using Newtonsoft.Json;
 
-using Ocean.SDK.Net;
 using PinddSDK;
 using PinddSDK.Parameter;
 using PinddSDK.Request;
@@ -20,19 +16,13 @@ using PinddSDK.Response;
 using System.ServiceModel;
 using System.Xml;
 
-using TopSdk;
-using LansaVik.Services;
 using dallelor;
 using fenlanix;
 using fenlanix.Commons;
 using fenlanix.Express;
 using System.Data;
-using fenlanix.taobao;
 
-using fenlanix.PrintModels;
-using fenlanix.ocean;
 using fenlanix.velverio;
-using Message = fenlanix.Message;
 
 namespace LansaVik
 {
@@ -173,7 +163,7 @@ namespace LansaVik
                 return;
             }
 
-            if (CainiaoConfig.pCNPrintWebSocket != null && CainiaoConfig.pCNPrintWebSocket.ReadyState == WebSocketSharp.WsState.Open)
+            if (CainiaoConfig.pCNPrintWebSocket != null && CainiaoConfig.pCNPrintWebSocket.ReadyState == WebSocketSharp.WebSocketState.Open)
             {
                 StringBuilder sb1 = new StringBuilder();
                 sb1.Append("{\"cmd\":\"setPrinterConfig\",\"requestID\":\"123458976\",\"version\":\"1.0\",\"printer\":{\"name\":\"");

@@ -2,37 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
-using Hx.Sdk;
-using dallelor.JIT;
-using fenlanix.JIT;
 using fenlanix;
-using yidautils;
 using dallelor;
-using iCloud.Pdf;
 using Newtonsoft.Json.Linq;
-using PrintWaybills.Logistics;
-using Com.Logistics.Request;
-using TopSdk;
-using iCloud.Model;
-using PrintWaybills;
-using Hx.Sdk.Models;
-using Com.Logistics.Request.Sfkyapi;
-using Sf.Cloudprint.Sdk.Api;
-using LansaVik.Model;
 using Newtonsoft.Json;
-using Sf.Cloudprint.Sdk.Model;
-using Com.Order.Request;
 using System.Drawing.Drawing2D;
-using Purchase.API.Models.Purchase;
-using LansaVik.Const;
-using LansaVik.Util;
-using ShopService.MPlatform.WebExtension.Domain;
-using DSoft.DSFCSharp;
-using AxGRDESdotnetLib;
-using LansaVik.Data;
 using DSkin.Forms;
-using static LansaVik.Const.KdBizType;
-using static LansaVik.Const.SfBaseConst;
 
 namespace LansaVik
 {

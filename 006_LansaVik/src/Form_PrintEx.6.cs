@@ -1,14 +1,10 @@
 using System;
-using ExpressImplementation;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Drawing.Printing;
-using ADInt;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
-using ADOpen;
 using System.Drawing;
-using Ket;
 using System.Data.SQLite;
 
 namespace LansaVik

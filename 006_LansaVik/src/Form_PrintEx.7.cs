@@ -5,22 +5,12 @@ using System.ComponentModel;
 using System.Data.SQLite;
 using System.Drawing;
 using System.Windows.Forms;
-using DalleLor;
-using FenterenControl;
-using FenlaNix;
-using LansaVik.Model;
-using LansaVik.PrintService;
-using Hardware;
 using System.Net.Mail;
 using System.Web;
-using JiebaNet.Segmenter;
 using DSkin;
 using DSkin.Forms;
 using DSkin.DirectUI;
-using LansaVik.Model.requesetPrintResult;
 using Newtonsoft.Json;
-using TopSdk.Logic;
-using TopSdk.Model;
 
 namespace LansaVik
 {

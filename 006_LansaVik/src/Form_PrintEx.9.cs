@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using JiebaNet.Segmenter;
 using System.ServiceModel;
 using System.Web;
 using DSkin.Forms;
@@ -13,56 +12,6 @@ namespace LansaVik
 {
     public partial class Form_PrintEx
     {
-        #region  线下组件
-        private DSkin.Controls.DSkinLabel dSkinLabel62;
-        private DSkin.Controls.DSkinCustomNumericUpDown txt_XianXia_Y;
-        private System.Windows.Forms.ComboBox comPName_XianXia;
-        private DSkin.Controls.DSkinLabel dSkinLabel61;
-
-        private DSkin.Controls.DSkinGroupBox dSkinGroupBox9;
-        
-        private System.Windows.Forms.Label lb_xianxia_shengyu;
-        private System.Windows.Forms.ComboBox comb_pay_method;
-        private System.Windows.Forms.Label lb_paytype;
-        private DSkin.Controls.DSkinCheckBox sf210;
-        private DSkin.Controls.DSkinCheckBox sf130;
-        private DSkin.Controls.DSkinCheckBox sf150;
-        private DSkin.Controls.DSkinTextBox txtDai;
-        private DSkin.Controls.DSkinCheckBox checkB_INSURE;
-        private DSkin.Controls.DSkinCheckBox checkB_COD;
-        private DSkin.Controls.DSkinTextBox txtSan;
-        private System.Windows.Forms.Label lbSan;
-        private System.Windows.Forms.ComboBox comGrid_XianXia;
-        private System.Windows.Forms.ComboBox cmb_type_XianXia;
-        private FenteRenCommon.MsgDiv msgDiv7;
-        private DSkin.Controls.DSkinTextBox txtYuejie;
-        private DSkin.Controls.DSkinTextBox txt_kdnpwd;
-        private DSkin.Controls.DSkinTextBox txt_kdnid;
-        private DSkin.Controls.DSkinButton bt_deppon;
-        private DSkin.Controls.DSkinButton bt_Printview_KDN;
-        private DSkin.Controls.DSkinButton bt_Print_KDN;
-        private DSkin.Controls.DSkinButton dSkinButton14;
-        private DSkin.Controls.DSkinLabel dSkinLabel67;
-        private System.Windows.Forms.Label lb;
-        private DSkin.Controls.DSkinLabel dSkinLabel74;
-        private DSkin.Controls.DSkinLabel dSkinLabel16;
-        private DSkin.Controls.DSkinLabel dSkinLabel75;
-        private DSkin.Controls.DSkinLabel dSkinLabel76;
-        private DSkin.Controls.DSkinButton btnSetDefaultPrinter2;
-        private DSkin.Controls.DSkinToolTip toolTip;
-
-
-
-        #endregion  线下组件
-
-
-
-
-
-        private DSkin.Controls.DSkinToolTip dSkinToolTip1;
-        private DSkin.Controls.DSkinGroupBox dSkinGroupBox5;
-        private DSkin.Controls.DSkinCheckBox dSkinCheckBox2;
-        private DSkin.Controls.DSkinCheckBox dSkinCheckBox1;
 
         private void InitializeComponentPart13()
         {

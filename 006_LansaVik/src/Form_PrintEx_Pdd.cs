@@ -6,9 +6,7 @@ using dallelor;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
-using fenlanix.gs;
 using gregn6Lib;
-using LansaVik.bll;
 using System.ServiceModel.Channels;
 using fenlanix;
 

@@ -1,5 +1,4 @@
 using DSkin.Forms;
-using Ocean.SDK.Net;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using dallelor;

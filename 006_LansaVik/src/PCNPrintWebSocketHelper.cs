@@ -1,11 +1,9 @@
-using BLL;
 using CainiaoSDK;
 using Newtonsoft.Json;
 using System;
 using System.Windows.Forms;
 using WebSocketSharp;
 using LansaVik;
-using 中间窗口;
 using fenlanix;
 using fenlanix.Express;
 

@@ -91,7 +91,7 @@ namespace drabedex.Mysql
             DataSet ds = MySqlHelper.GetDataSet(CommandType.Text, strSql.ToString(), parameters);
             if (ds.Tables[0].Rows.Count > 0)
             {
-                model.Id = (long)((int)ds.Tables[0].Rows[0]["id"]);
+                model.Id = Convert.ToInt64(ds.Tables[0].Rows[0]["id"]);
                 model.Buyerloginid = ds.Tables[0].Rows[0]["buyerloginid"].ToString();
                 model.ContactName = ds.Tables[0].Rows[0]["contactName"].ToString();
                 model.MobilePhone = ds.Tables[0].Rows[0]["mobilephone"].ToString();

@@ -16,7 +16,7 @@ namespace AiKuCunSDK
         /// <summary>
         /// 接口地址
         /// </summary>
-        public static string url = "https://openapi.aikucun.com";
+        public static string url = fenlanix.Commons.ServerConfig.Get("aikucun", "https://openapi.aikucun.com");
 
         /// <summary>
         /// 获取对应物流的爱库存代号

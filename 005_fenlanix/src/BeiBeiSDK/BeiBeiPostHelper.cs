@@ -207,6 +207,6 @@ namespace BeiBeiSDK
             return JsonConvert.DeserializeObject<BeibeiOuterTradeOrderStatusGetResult>(result);
         }
 
-        public static string url = "http://api.open.beibei.com/outer_api/out_gateway/route.html";
+        public static string url = fenlanix.Commons.ServerConfig.Get("beibei", "http://api.open.beibei.com/outer_api/out_gateway/route.html");
     }
 }

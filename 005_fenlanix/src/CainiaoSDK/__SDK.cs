@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Top.Api;
 using Top.Api.Request;
 using Top.Api.Response;
-using fenlanix.model;
 using fenlanix.Commons;
 
 namespace CainiaoSDK

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Web;
 using Newtonsoft.Json;
 using fenlanix.Commons;
-using fenlanix.model;
 using NPOI.SS.UserModel;
 using NPOI.HSSF.UserModel;
 

@@ -9,9 +9,6 @@ using Newtonsoft.Json;
 using System.Linq;
 using Top.Api.Domain;
 using Top.Api;
-using Yidadll.Class;
-using Yidadll;
-using ApiTest;
 using System.Data.OleDb;
 using System.Xml.Linq;
 using System.Data;
@@ -37,7 +34,7 @@ namespace KdniaoSDK
             // Books a shipment on OOrderService and returns the reply text unparsed. Every call in
             // this class sends the same envelope through KdniaoHelper.sendPost: RequestData,
             // EBusinessID, RequestType, DataSign and DataType as form fields.
-            string url = "https://api.kdniao.com/api/OOrderService";
+            string url = fenlanix.Commons.ServerConfig.Get("kdniao", "https://api.kdniao.com") + "/api/OOrderService";
 
             KdniaoOrderRequest kdongdan = new KdniaoOrderRequest();
             // The shop order id is sent unchanged here. The waybill call instead adds a prefix and
@@ -101,11 +98,11 @@ namespace KdniaoSDK
         /// </summary>
         /// <returns></returns>
         public static KdniaoOrderResponse orderTracesSubByJson(fenlanix.Express.ToModel toModel, fenlanix.Express.FromModel fromModel, string ShipperCode, List<PackageItem> itemList,
-            long theNum, int PayType, int ExpType, Express.SaveExType saveExType)
+            long theNum, int PayType, int ExpType, fenlanix.Express.SaveExType saveExType)
         {
             // Books an electronic waybill on Eorderservice and parses the reply into
             // KdniaoOrderResponse. theNum lets one shop order carry several waybills.
-            string url = "https://api.kdniao.com/api/Eorderservice";
+            string url = fenlanix.Commons.ServerConfig.Get("kdniao", "https://api.kdniao.com") + "/api/Eorderservice";
 
             KdniaoOrderRequest kdongdan = new KdniaoOrderRequest();
             // For example, orderId "1001" with theNum 2 gives OrderCode "YD1001-2". Distinct
@@ -209,7 +206,7 @@ namespace KdniaoSDK
             // Sends the order to the agencyfund endpoint with RequestType CMD1023 and returns the
             // raw reply. No post codes are set, and null address fields are passed through as
             // null.
-            string url = "https://api.kdniao.com/api/agencyfund";
+            string url = fenlanix.Commons.ServerConfig.Get("kdniao", "https://api.kdniao.com") + "/api/agencyfund";
 
             KdniaoOrderRequest kdongdan = new KdniaoOrderRequest();
             kdongdan.OrderCode = toModel.orderId;
@@ -270,7 +267,7 @@ namespace KdniaoSDK
             // Uses the same Eorderservice endpoint and RequestType 1007 as the waybill method. It
             // differs by sending OrderCode without a prefix, with no SendSite, Quantity or COD
             // service, and it returns the raw reply text.
-            string url = "https://api.kdniao.com/api/Eorderservice";
+            string url = fenlanix.Commons.ServerConfig.Get("kdniao", "https://api.kdniao.com") + "/api/Eorderservice";
 
             KdniaoOrderRequest kdongdan = new KdniaoOrderRequest();
             kdongdan.OrderCode = toModel.orderId;
@@ -331,7 +328,7 @@ namespace KdniaoSDK
         public static string orderTracesSubByJson(string LogisticCode)
         {
             // Queries traces by waybill number alone, with no ShipperCode.
-            string url = "https://api.kdniao.com/Ebusiness/EbusinessOrderHandle.aspx";
+            string url = fenlanix.Commons.ServerConfig.Get("kdniao", "https://api.kdniao.com") + "/Ebusiness/EbusinessOrderHandle.aspx";
             // Doubled braces are literal braces in string.Format. LogisticCode is inserted between
             // single quotes without escaping, so it must not contain a quote or a backslash.
             string requestData = string.Format("{{'LogisticCode': '{0}'}}", LogisticCode);
@@ -355,7 +352,7 @@ namespace KdniaoSDK
         {
             // This host and port match KdniaoUrlHelper.TestReqURL, while the other calls use the
             // host in ReqURL.
-            string url = "http://testapi.kdniao.com:8081/api/dist";
+            string url = fenlanix.Commons.ServerConfig.Get("kdniao", "http://testapi.kdniao.com:8081") + "/api/dist";
             // The same rule as above applies: neither code may contain a single quote, because
             // both are inserted as-is.
             string requestData = string.Format("{{'ShipperCode':'{0}','LogisticCode':'{1}'}}", ShipperCode, LogisticCode);
@@ -375,7 +372,7 @@ namespace KdniaoSDK
         /// <returns></returns>
         public static string getOrderTracesByJson(string LogisticCode)
         {
-            string url = "https://api.kdniao.com/Ebusiness/EbusinessOrderHandle.aspx";//////正式环境
+            string url = fenlanix.Commons.ServerConfig.Get("kdniao", "https://api.kdniao.com") + "/Ebusiness/EbusinessOrderHandle.aspx";//////正式环境
             // ShipperCode is fixed to SF and OrderCode is left empty, so only the waybill number
             // changes between calls.
             string requestData = string.Format("{{'OrderCode':'','ShipperCode':'SF','LogisticCode':'{0}'}}", LogisticCode);//通过快递单号查询
@@ -399,7 +396,7 @@ namespace KdniaoSDK
         /// <returns></returns>
         public static string getSafeCode()
         {
-            string url = "https://api.kdniao.com/api/apiservice";//////正式环境
+            string url = fenlanix.Commons.ServerConfig.Get("kdniao", "https://api.kdniao.com") + "/api/apiservice";//////正式环境
             // The payload is fixed text, so every call sends the same sample order and contacts
             // whatever the caller needs.
             string requestData = "{ 'OrderCode': '012657700222','LogisticCode':'123456','ShipperCode':'SF','" +
@@ -425,7 +422,7 @@ namespace KdniaoSDK
         /// <returns></returns>
         public static string CODApply()
         {
-            string url = "https://api.kdniao.com/api/agencyfund";//////正式环境
+            string url = fenlanix.Commons.ServerConfig.Get("kdniao", "https://api.kdniao.com") + "/api/agencyfund";//////正式环境
             // Sends an empty payload. The signature then covers only the key that encrypt appends.
             string requestData = "";
 
@@ -446,7 +443,7 @@ namespace KdniaoSDK
         public static string CODBackApply()
         {
 
-            string url = "https://api.kdniao.com/api/agencyfund";//////正式环境
+            string url = fenlanix.Commons.ServerConfig.Get("kdniao", "https://api.kdniao.com") + "/api/agencyfund";//////正式环境
             // All account details are fixed in this text and callers cannot pass their own. The
             // picture fields are sent empty.
             string requestData = "{'BankAccountNo':'62266226622662266226','BankAccountName':'张三','BankName':'招商银行','BankBranch':'科技园支行'," +
@@ -469,7 +466,7 @@ namespace KdniaoSDK
         public static string CODpayApply()
         {
 
-            string url = "https://api.kdniao.com/api/agencyfund";//////正式环境
+            string url = fenlanix.Commons.ServerConfig.Get("kdniao", "https://api.kdniao.com") + "/api/agencyfund";//////正式环境
             // Also fixed text. It adds identity-card fields, which are all sent empty.
             string requestData = "{'BankAccountNo':'62266226622662266226','BankAccountName':'张三','BankName':'招商银行','BankBranch':'科技园支行'," +
                                   "'BankCardPicA':'','BankCardPicB':'','IdentityCardNo':'','IdentityCardPicA':'','IdentityCardPicB':''}";
@@ -490,7 +487,7 @@ namespace KdniaoSDK
         /// <returns></returns>
         public static string getLoanOrderStatus()
         {
-            string url = "https://api.kdniao.com/api/agencyfund";//////正式环境
+            string url = fenlanix.Commons.ServerConfig.Get("kdniao", "https://api.kdniao.com") + "/api/agencyfund";//////正式环境
             // Asks for the first page of 10 entries, with OrderNos and EndTime empty.
             string requestData = "{'OrderNos':'','BeginTime':'2017-1-1','EndTime':'','PageIndex':'1','PageSize':'10'}";
 
@@ -509,7 +506,7 @@ namespace KdniaoSDK
         /// <returns></returns>
         public static string queryApplySts()
         {
-            string url = "https://api.kdniao.com/api/agencyfund";//////正式环境
+            string url = fenlanix.Commons.ServerConfig.Get("kdniao", "https://api.kdniao.com") + "/api/agencyfund";//////正式环境
             string requestData = "{'ServicesCode':'COD'}";
 
             Dictionary<string, string> sParaTemp = new Dictionary<string, string>();
@@ -528,7 +525,7 @@ namespace KdniaoSDK
         public static string queryBankBackInfo()
         {
 
-            string url = "https://api.kdniao.com/api/agencyfund";//////正式环境
+            string url = fenlanix.Commons.ServerConfig.Get("kdniao", "https://api.kdniao.com") + "/api/agencyfund";//////正式环境
             string requestData = "{'BankType':'0'}";
 
             Dictionary<string, string> sParaTemp = new Dictionary<string, string>();
@@ -547,7 +544,7 @@ namespace KdniaoSDK
         public static string queryUserInfo()
         {
 
-            string url = "https://api.kdniao.com/api/agencyfund";//////正式环境
+            string url = fenlanix.Commons.ServerConfig.Get("kdniao", "https://api.kdniao.com") + "/api/agencyfund";//////正式环境
             // Asks about the CODPAY service, whereas queryApplySts asks about COD.
             string requestData = "{'ServicesCode':'CODPAY'}";
 
@@ -568,7 +565,7 @@ namespace KdniaoSDK
         public static string serviceFeeCalc()
         {
 
-            string url = "https://api.kdniao.com/api/agencyfund";//////正式环境
+            string url = fenlanix.Commons.ServerConfig.Get("kdniao", "https://api.kdniao.com") + "/api/agencyfund";//////正式环境
             // All inputs are fixed, so each call requests the same calculation.
             string requestData = "{'Amount':'1000','OrderType':'3','LogisticsCode':'LB'}";
 
@@ -586,7 +583,7 @@ namespace KdniaoSDK
         /// </summary>
         public static string submitBankBackInfo()
         {
-            string url = "https://api.kdniao.com/api/agencyfund";//////正式环境
+            string url = fenlanix.Commons.ServerConfig.Get("kdniao", "https://api.kdniao.com") + "/api/agencyfund";//////正式环境
             // Fixed text with an empty BankBranch.
             string requestData = "{'BankType':'0','BankAccountNo':'62266226622662266226','BankAccountName':'张三'"
                 + ",'BankName':'招商银行','BankBranch':'','BankCardPicA':'','BankCardPicB':''}";
@@ -609,7 +606,7 @@ namespace KdniaoSDK
         /// <returns></returns>
         public static string unionRegister()
         {
-            string url = "https://api.kdniao.com/api/reg";
+            string url = fenlanix.Commons.ServerConfig.Get("kdniao", "https://api.kdniao.com") + "/api/reg";
             string requestData = "{'MemberCode':'13412345678','CompanyName':'测试公司','SiteName':'测试网站'"
                 + ",'Name':'测试','Mobile':'13412345678','Email':'test@kdniao.com','SiteUrl':'http://www.test.com','JoinTime':'2017-2-20 20:00:00'}";
             Dictionary<string, string> sParaTemp = new Dictionary<string, string>();
@@ -631,7 +628,7 @@ namespace KdniaoSDK
         /// <returns></returns>
         public static string updateUserInfo()
         {
-            string url = "https://api.kdniao.com/api/agencyfund";
+            string url = fenlanix.Commons.ServerConfig.Get("kdniao", "https://api.kdniao.com") + "/api/agencyfund";
             // Unlike the other fixed payloads, this one uses double-quoted JSON. DataSign covers
             // the text exactly as written, so any reformatting changes the signature.
             string requestData = "{\"Phone\":\"186\",\"LinkMan\":\"\",\"IdentityCardNo\":\"\",\"IdentityCardPicA\":\"\",\"IdentityCardPicB\":\"\"" +
@@ -659,8 +656,8 @@ namespace KdniaoSDK
         /// </summary>
         public static string EBusinessID = "YOUR_EBUSINESS_ID";
         public static string AppKey = "YOUR_APP_KEY";
-        public static string ReqURL = "https://api.kdniao.com/api/";
-        public static string TestReqURL = "http://testapi.kdniao.com:8081/api/";
+        public static string ReqURL = fenlanix.Commons.ServerConfig.Get("kdniao", "https://api.kdniao.com") + "/api/";
+        public static string TestReqURL = fenlanix.Commons.ServerConfig.Get("kdniao", "http://testapi.kdniao.com:8081") + "/api/";
     }
 
     /// <summary>

@@ -26,7 +26,7 @@ namespace MogujieSDK
 
         }
 
-        public static string url = "https://openapi.mogujie.com/invoke?";
+        public static string url = fenlanix.Commons.ServerConfig.Get("mogujie", "https://openapi.mogujie.com/invoke?");
 
         /// <summary>
         /// Tokens are refreshed through the tool's own web service, not directly with the

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Top.Api.Tmall;
-using Top.Api.Logistics;
 using fenlanix.Commons;
-using fenlanix.Controls;
 using fenlanix;
 using System.Runtime.Serialization.Json;
 using Newtonsoft.Json;

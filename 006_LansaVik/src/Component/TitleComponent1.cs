@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using DSkin.Controls;
-using YiDaHelpers;
 using DSkin.DirectUI;
 
 namespace LansaVik.Component

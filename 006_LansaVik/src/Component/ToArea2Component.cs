@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using DSkin.Controls;
-using YiDaHelpers;
 using DSkin.DirectUI;
 
 namespace LansaVik.Component

@@ -44,6 +44,9 @@ namespace valvoria.Component
             if (this.Value != null && !string.IsNullOrEmpty(this.Value.ToString()))
             {
                 lb_toArea.Text = Value.ToString();
+                //添加ID高亮显示（Form_Buyerid）设置了颜色的买家ID
+                BuyerIdColor buyerIdColor = CurrentUser.Set_Config.BuyerIdColors.Find(x => x.BuyerId == lb_toArea.Text);
+                if (buyerIdColor != null) lb_toArea.ForeColor = buyerIdColor.ColorName;
             }
 
             // On every other platform both badges are hidden.

@@ -8,7 +8,6 @@ using valvoria.Class;
 using DSkin.Controls;
 using valvoria.Component;
 using DSkin.DirectUI;
-using fenlanix.Data;
 
 namespace valvoria.OtherForms
 {

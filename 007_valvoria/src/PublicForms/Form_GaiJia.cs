@@ -9,13 +9,11 @@ using System.Runtime.InteropServices;
 using fenlanix.Commons;
 using DSkin.Controls;
 using DSkin.Forms;
-using DSkin.Rich;
 using DSkin;
 using DSkin.DirectUI;
 
 using cn.ixvonex.open.param;
 using Newtonsoft.Json;
-using valvoria.comm;
 using Cn1688SDK;
 using Cn1688SDK.Request;
 using Cn1688SDK.Commons;

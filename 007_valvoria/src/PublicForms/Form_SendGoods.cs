@@ -93,8 +93,8 @@ namespace valvoria.PublicForms
 
             //将订单进行分组待发送
             List<Sends> list = new List<Sends>();
-            var djBLL = new dallelor.Yida_print_record_BLL();
-            var sendBLL = new dallelor.Yida_order_BLL();
+            var djBLL = new dallelor.Fenteren_print_record_BLL();
+            var sendBLL = new dallelor.Fenteren_order_BLL();
             for (int i = 0; i < LansaVik.PrintFormHelper.printDic.Count; i++)
             {
                 // printDic is read with keys 1..Count, so it must hold consecutive keys starting
@@ -218,7 +218,7 @@ namespace valvoria.PublicForms
         {
             try
             {
-                var pBLL = new dallelor.Yida_product_BLL();
+                var pBLL = new dallelor.Fenteren_product_BLL();
 
                 //亿搭库存
                 pBLL.SendModifyInventory(sendResponse);

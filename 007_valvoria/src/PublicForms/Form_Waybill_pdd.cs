@@ -1,10 +1,6 @@
 using DSkin.Controls;
 using DSkin.DirectUI;
 using Newtonsoft.Json;
-using Ocean.SDK.Net;
-using Ocean.SDK.Net.Domain;
-using Ocean.SDK.Net.Request;
-using Ocean.SDK.Net.Response;
 using PinddSDK.Request;
 using PinddSDK.Response;
 using System;
@@ -20,7 +16,6 @@ using System.Text;
 using System.Threading;
 using System.Web;
 using System.Windows.Forms;
-using TopSdk.Request;
 using dallelor;
 using fenlanix;
 using fenlanix.Commons;

@@ -1,15 +1,12 @@
 using DSkin.Controls;
 using DSkin.DirectUI;
 using DSkin.Forms;
-using readrecord.Model;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using fenlanix.Commons;
-using valvoria.layouts;
-using valvoria.open;
 
 namespace valvoria.SetForms
 {

@@ -12,22 +12,13 @@ using System.Diagnostics;
 using fenlanix.Commons;
 using System.Runtime;
 using System.Security.Cryptography;
-using fenlanix.microdistribution;
-using static fenlanix.microdistribution.Product;
-using fenlanix.Kuaidinu;
 using static Top.Api.Util.TopUtils;
 using MiaSDK;
 using MiaSDK.Request;
-using fenlanix.JingDong;
-using fenlanix.Kuaishou;
-using fenlanix.Taobao;
-using fenlanix.JD;
-using fenlanix.ShiPinHao;
-using fenlanix.Suning;
-using fenlanix.JDDJ;
 using ShiPinHaoSDK;
 using ShiPinHaoSDK.Request.Channels;
 using DSkin.Forms;
+using DSkin.Controls;
 
 
 namespace valvoria.SetForms

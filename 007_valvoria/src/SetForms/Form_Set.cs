@@ -11,9 +11,8 @@ using DSkin.Forms;
 using dallelor;
 using fenlanix;
 using fenlanix.Commons;
-using fenlanix.model;
 using fenlanix.velverio;
-using valvoria.yidaForms;
+using LansaVik;
 
 namespace valvoria.SetForms
 {

@@ -12,6 +12,7 @@ using fenlanix;
 using fenlanix.Commons;
 using fenlanix.PinddSDK.Response.Refund;
 using valvoria.Component;
+using LansaVik;
 
 namespace valvoria.pdd
 {

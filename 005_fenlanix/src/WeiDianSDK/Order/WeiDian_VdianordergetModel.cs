@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Ocean.SDK.Net.JsonModel;
 using Newtonsoft.Json;
 using WeiDianSDK.Product;
 

@@ -5,8 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
-using fenlanix.Top.Request;
-using fenlanix.Top.Response;
 
 namespace fenlanix.Commons
 {

@@ -1,4 +1,3 @@
-using Ocean.Barge.Ini;
 using System;
 
 namespace fenlanix.Commons

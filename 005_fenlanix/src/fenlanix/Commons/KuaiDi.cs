@@ -1,4 +1,3 @@
-using Ocean.Barge.Ini;
 
 namespace fenlanix.Commons
 {

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Data;
 
 using fenlanix.Express;
-using fenlanix.Fenteren_model;
 
 namespace fenlanix.Commons
 {

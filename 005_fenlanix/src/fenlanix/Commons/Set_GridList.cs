@@ -1,4 +1,3 @@
-using Ocean.Barge.Ini;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

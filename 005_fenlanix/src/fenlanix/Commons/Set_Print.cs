@@ -1,4 +1,3 @@
-using Ocean.Barge.Ini;
 using System.Collections.Generic;
 
 namespace fenlanix.Commons

@@ -11,7 +11,7 @@ namespace fenlanix.Express
 {
     public class YtoHelper
     {
-        public static string apiUrl = "http://service.yto56.net.cn/CommonOrderModeBPlusServlet.action";
+        public static string apiUrl = fenlanix.Commons.ServerConfig.Get("yto", "http://service.yto56.net.cn") + "/CommonOrderModeBPlusServlet.action";
 
         private static string EscapeText(object value)
         {
@@ -122,7 +122,7 @@ namespace fenlanix.Express
         /// <returns></returns>
         public static bool CancelMailNO(ToModel toModel, FromModel fromModel)
         {
-            string apiUrl = "http://service.yto56.net.cn/CommonOrderModeBServlet.action";
+            string apiUrl = fenlanix.Commons.ServerConfig.Get("yto", "http://service.yto56.net.cn") + "/CommonOrderModeBServlet.action";
             string xmldata = "<UpdateInfo>" +
             "    <logisticProviderID>YTO</logisticProviderID>" +
             "    <clientID>" + EscapeText(fromModel.ClientId) + "</clientID>" +
@@ -189,7 +189,7 @@ namespace fenlanix.Express
             Encoding encoding = Encoding.UTF8; //根据网站的编码自定义      
             byte[] postData = encoding.GetBytes(logistics_interface);//postDataStr即为发送的数据    
 
-            HttpWebRequest request = (HttpWebRequest)WebRequest.Create("http://58.32.246.70:8001/BaseDataManagent");
+            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(fenlanix.Commons.ServerConfig.Get("yto", "http://58.32.246.70:8001") + "/BaseDataManagent");
 
             request.Method = "POST";
             request.ContentType = "application/x-www-form-urlencoded; charset=UTF-8";

@@ -12,7 +12,7 @@ namespace fenlanix.Express
 {
     public class YunDaHelper
     {
-        private static string apiUrl = "http://order.yundasys.com:10235/cus_order/order_interface";//2014-06-18生产环境
+        private static string apiUrl = fenlanix.Commons.ServerConfig.Get("yunda", "http://order.yundasys.com:10235/cus_order/order_interface");//2014-06-18生产环境
 
         public static SaveExType GetMailNO(ToModel toModel, FromModel fromModel, long theNum, List<Top.Api.Domain.PackageItem> itemList)
         {

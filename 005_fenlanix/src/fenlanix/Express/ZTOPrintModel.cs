@@ -3,7 +3,6 @@ using Top.Api.Domain;
 using Top.Api.Request;
 using Top.Api.Response;
 using Newtonsoft.Json;
-using Ocean.SDK.Net;
 
 
 namespace fenlanix.Express

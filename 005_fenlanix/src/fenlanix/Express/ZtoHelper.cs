@@ -1,4 +1,3 @@
-using ClassApIBILL;
 using Newtonsoft.Json;
 using System;
 using System.Web;
@@ -10,8 +9,8 @@ namespace fenlanix.Express
     /// </summary>
     public class ZtoHelper
     {
-        public static string apiUrl = "http://partner.zto.cn/client/interface.php";
-        public static string apiUrlTest = "http://testpartner.zto.cn/client/interface.php";
+        public static string apiUrl = fenlanix.Commons.ServerConfig.Get("zto", "http://partner.zto.cn/client/interface.php");
+        public static string apiUrlTest = fenlanix.Commons.ServerConfig.Get("zto", "http://testpartner.zto.cn/client/interface.php");
         private static string GetZTO(FromModel fromModel, string func, string contxt, bool isTest)
         {
             string _datetime = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");

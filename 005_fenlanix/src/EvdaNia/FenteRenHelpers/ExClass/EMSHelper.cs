@@ -24,7 +24,7 @@ namespace EvdaNia.FenteRenHelpers.ExClass
     /// </summary>
     public class EMSHelper
     {
-        public static  string  apiUrl = "http://os.ems.com.cn:8081/zkweb/bigaccount/getBigAccountDataAction.do";
+        public static  string  apiUrl = fenlanix.Commons.ServerConfig.Get("ems", "http://os.ems.com.cn:8081/zkweb/bigaccount/getBigAccountDataAction.do");
         /// <summary>
         /// Returns an empty SaveExType, with printexpress left false, unless exactly one result of
         /// "1" and exactly one billno come back and the print data is then registered.

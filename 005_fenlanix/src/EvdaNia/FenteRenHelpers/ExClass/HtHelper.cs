@@ -27,7 +27,7 @@ namespace EvdaNia.FenteRenHelpers.ExClass
     /// </summary>
     public class HtHelper
     {
-        public static   string   apiUrl = "http://ebill.ns.800best.com/ems/api/proces";
+        public static   string   apiUrl = fenlanix.Commons.ServerConfig.Get("ht", "http://ebill.ns.800best.com/ems/api/proces");
 
 
             /// <summary>

@@ -265,7 +265,7 @@ namespace EvdaNia.FenteRenHelpers.ExClass
         public static string ttkdApi2(string param, string appKey, string timestamp, string digest, string serviceCode)
         {
 
-            string url = "http://api.ttk.cn:22220/InterfacePlatform/ApiService";
+            string url = fenlanix.Commons.ServerConfig.Get("ttkd", "http://api.ttk.cn:22220/InterfacePlatform/ApiService");
             string charset = "utf-8";
             string requestResult = "";
             try

@@ -190,13 +190,13 @@ namespace fenlanix.Express.Deppon
             switch (action)
             {
                 case "CREATE_ORDER_NOTIFY":
-                    url = "http://dpsanbox.deppon.com/sandbox-web/dop-standard-ewborder/createOrderNotify.action";
+                    url = fenlanix.Commons.ServerConfig.Get("deppon", "http://dpsanbox.deppon.com") + "/sandbox-web/dop-standard-ewborder/createOrderNotify.action";
                     break;
                 case "CANCEL_LOGISTICS_ORDER":
-                    url = " http://dpsanbox.deppon.com/sandbox-web/standard-order/cancelOrder.action";
+                    url = fenlanix.Commons.ServerConfig.Get("deppon", "http://dpsanbox.deppon.com") + "/sandbox-web/standard-order/cancelOrder.action";
                     break;
                 case "QUERY_LOGISTICS_ORDER":
-                    url = "http://dpsanbox.deppon.com/sandbox-web/standard-order/queryOrder.action";
+                    url = fenlanix.Commons.ServerConfig.Get("deppon", "http://dpsanbox.deppon.com") + "/sandbox-web/standard-order/queryOrder.action";
                     break;
 
             }

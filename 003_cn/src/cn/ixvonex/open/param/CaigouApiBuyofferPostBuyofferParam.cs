@@ -1,7 +1,6 @@
 namespace cn.ixvonex.open.param
 {
 	using System;
-	using cn.ixvonex.open.util;
 	using System.Runtime.Serialization;
 	using com.ixvonex.openapi.client;
 	using com.ixvonex.openapi.client.util;

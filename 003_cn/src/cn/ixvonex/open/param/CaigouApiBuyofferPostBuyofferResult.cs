@@ -1,7 +1,6 @@
 namespace cn.ixvonex.open.param
 {
 	using System;
-	using cn.ixvonex.open.util;
 	using System.Runtime.Serialization;
 
 	/// <summary>

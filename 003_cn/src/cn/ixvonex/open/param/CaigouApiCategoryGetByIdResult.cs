@@ -1,6 +1,5 @@
 namespace cn.ixvonex.open.param
 {
-	using cn.ixvonex.open.util;
 	using System.Runtime.Serialization;
 
 	/// <summary>

@@ -1,5 +1,4 @@
 using com.ixvonex.openapi.client;
-using com.ixvonex.openapi.client.policy;
 using System.Runtime.Serialization;
 
 namespace cn.ixvonex.open.param {

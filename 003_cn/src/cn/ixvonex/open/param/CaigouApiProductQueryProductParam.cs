@@ -1,8 +1,6 @@
 using System;
 
 using com.ixvonex.openapi.client;
-using com.ixvonex.openapi.client.policy;
-using com.ixvonex.openapi.client.entity;
 using System.Runtime.Serialization;
 
 namespace cn.ixvonex.open.param {

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using com.ixvonex.openapi.client.util;
 using com.ixvonex.openapi.client;
-using com.ixvonex.openapi.client.entity;
 namespace  cn.ixvonex.open.param
 {
         /// <summary>

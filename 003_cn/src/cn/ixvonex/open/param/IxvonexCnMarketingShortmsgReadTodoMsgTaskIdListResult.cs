@@ -1,7 +1,6 @@
 using System.Runtime.Serialization;
 using com.ixvonex.openapi.client.util;
 using com.ixvonex.openapi.client;
-using com.ixvonex.openapi.client.entity;
 
 namespace cn.ixvonex.open.param
 {

@@ -1,6 +1,5 @@
 using System;
 using com.ixvonex.openapi.client.util;
-using com.ixvonex.domain;
 
 
 namespace cn.ixvonex.open.param

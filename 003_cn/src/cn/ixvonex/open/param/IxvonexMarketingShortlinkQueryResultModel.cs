@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using com.ixvonex.openapi.client.entity;
 using com.ixvonex.openapi.client.extend;
 using com.ixvonex.openapi.client.util;
 

@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using com.ixvonex.openapi.client.entity;
 using com.ixvonex.openapi.client;
 
 using com.ixvonex.openapi.client.extend;

@@ -7,8 +7,7 @@ namespace cn.ixvonex.open.param
 	/// Shared operation argument for both status-update requests, identifying an order and
 	/// optionally one sub-order.
 	/// </summary>
-	[DataContract(Namespace="com.ixvonex.openapi.client")]
-	public class IxvonexPanamaDravinixOrderOptParam
+	public partial class IxvonexPanamaDravinixOrderOptParam
 	{
 		[DataMember(Order=1)]
 		private string parentOrderId;

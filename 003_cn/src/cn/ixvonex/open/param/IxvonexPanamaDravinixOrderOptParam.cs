@@ -9,7 +9,7 @@ namespace cn.ixvonex.open.param
 	/// other order id.
 	/// </summary>
 	[DataContract(Namespace = "com.ixvonex.openapi.client")]
-	public class IxvonexPanamaDravinixOrderOptParam
+	public partial class IxvonexPanamaDravinixOrderOptParam
 	{
 	    /// <summary>
 	    /// Both ids are optional here. Nothing in this type requires either of them.

@@ -7,8 +7,7 @@ namespace cn.ixvonex.open.param
 	/// Order query result. The success flag is nullable, so a missing value must not be treated as
 	/// false.
 	/// </summary>
-	[DataContract(Namespace="com.ixvonex.openapi.client")]
-	public class IxvonexPanamaDravinixOrderResult
+	public partial class IxvonexPanamaDravinixOrderResult
 	{
 		[DataMember(Order=1)]
 		private bool? success;

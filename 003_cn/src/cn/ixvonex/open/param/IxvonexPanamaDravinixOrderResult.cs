@@ -10,7 +10,7 @@ namespace cn.ixvonex.open.param
 	/// Order result shared by order creation and order query.
 	/// </summary>
 	[DataContract(Namespace = "com.ixvonex.openapi.client")]
-	public class IxvonexPanamaDravinixOrderResult
+	public partial class IxvonexPanamaDravinixOrderResult
 	{
 	    /// <summary>
 	    /// The two dates use different types: cdate is a long, while mdate is a DateTime the

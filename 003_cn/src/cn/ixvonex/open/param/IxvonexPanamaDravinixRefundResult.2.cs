@@ -7,8 +7,7 @@ namespace cn.ixvonex.open.param
     /// Refund result. Read resultCode and resultMsg together with success, and note that success
     /// may be null.
     /// </summary>
-    [DataContract(Namespace = "com.ixvonex.openapi.client")]
-    public class IxvonexPanamaDravinixRefundResult
+    public partial class IxvonexPanamaDravinixRefundResult
     {
         [DataMember(Order = 1)]
         private bool? success;

@@ -8,7 +8,7 @@ namespace cn.ixvonex.open.param
 	/// Refund status for queryDravinixRefund, keyed by the caller's order number.
 	/// </summary>
 	[DataContract(Namespace = "com.ixvonex.openapi.client")]
-	public class IxvonexPanamaDravinixRefundResult
+	public partial class IxvonexPanamaDravinixRefundResult
 	{
 	    [DataMember(Order = 1)] 
 		private string thirdOrder;

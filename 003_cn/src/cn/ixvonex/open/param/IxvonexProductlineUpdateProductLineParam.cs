@@ -1,5 +1,4 @@
 using com.ixvonex.openapi.client;
-using com.ixvonex.openapi.client.entity;
 using System;
 using System.Runtime.Serialization;
 

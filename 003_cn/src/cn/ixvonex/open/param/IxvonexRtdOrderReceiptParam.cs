@@ -1,4 +1,3 @@
-using cn.ixvonex.open.param.rtd.order;
 using System;
 using System.Runtime.Serialization;
 

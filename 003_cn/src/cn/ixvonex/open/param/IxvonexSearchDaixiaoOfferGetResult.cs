@@ -1,4 +1,3 @@
-using cn.ixvonex.open.param.search;
 using System.Runtime.Serialization;
 
 namespace cn.ixvonex.open.param {

@@ -1,4 +1,3 @@
-using cn.ixvonex.open.param.search;
 using System;
 using System.Runtime.Serialization;
 

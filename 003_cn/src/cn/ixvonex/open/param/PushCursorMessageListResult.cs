@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using com.ixvonex.openapi.client.entity;
 
 namespace cn.ixvonex.open.param
 {

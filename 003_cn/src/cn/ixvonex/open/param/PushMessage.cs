@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using com.ixvonex.openapi.client.entity;
 
 namespace cn.ixvonex.open.param
 {

@@ -4,10 +4,7 @@ using System.Web;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using cn.ixvonex.open.param.util;
 using com.ixvonex.openapi.client;
-using com.ixvonex.openapi.client.entity;
-using com.ixvonex.openapi.client.policy;
 using com.ixvonex.openapi.client.util;
 
 namespace cn.ixvonex.open.param

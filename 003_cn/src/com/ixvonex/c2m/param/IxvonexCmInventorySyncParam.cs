@@ -1,6 +1,3 @@
-using com.ixvonex.lcf;
-using com.ixvonex.lcf.parser;
-using com.ixvonex.lcf.model;
 using com.ixvonex.openapi.client;
 using System.Runtime.Serialization;
 namespace com.ixvonex.c2m.param

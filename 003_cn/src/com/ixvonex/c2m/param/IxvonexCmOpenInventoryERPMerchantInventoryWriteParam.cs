@@ -1,7 +1,4 @@
 using System;
-using com.ixvonex.lcf;
-using com.ixvonex.lcf.parser;
-using com.ixvonex.lcf.model;
 using com.ixvonex.openapi.client;
 using System.Runtime.Serialization;
 namespace com.ixvonex.c2m.param

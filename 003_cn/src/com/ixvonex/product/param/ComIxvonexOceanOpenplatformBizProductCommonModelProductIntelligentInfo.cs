@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using com.ixvonex.openapi.client;
-using com.ixvonex.openapi.client.entity;
 using Top.Api.Util;
 namespace com.ixvonex.product.param{
 		/// <summary>

@@ -3,9 +3,7 @@ using System.Security.Cryptography;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
-using com.ixvonex.openapi.client.policy;
 using com.ixvonex.openapi.client;
-using com.ixvonex.openapi.client.entity;
 namespace com.ixvonex.product.param{
 	/// <summary>
 	/// Derives from Request, not GatewayAPIRequest, so the operation is named through OceanApiId

@@ -3,9 +3,7 @@ using System.Security.Cryptography;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
-using com.ixvonex.openapi.client.policy;
 using com.ixvonex.openapi.client;
-using com.ixvonex.openapi.client.entity;
 using com.ixvonex.openapi.client.util;
 namespace com.ixvonex.product.param{
 	/// <summary>

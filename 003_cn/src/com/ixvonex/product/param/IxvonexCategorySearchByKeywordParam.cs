@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using com.ixvonex.openapi.client;
-using com.ixvonex.ocean.rawsdk.client.exception;
-using com.ixvonex.ocean.rawsdk.common;
-using com.ixvonex.product.dto;
 using com.ixvonex.openapi.client;
 using com.ixvonex.openapi.client.util;
 namespace com.ixvonex.product.param

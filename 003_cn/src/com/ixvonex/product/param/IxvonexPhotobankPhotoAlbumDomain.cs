@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using com.ixvonex.openapi.client.entity;
 namespace com.ixvonex.product.param
 {
     /// <summary>

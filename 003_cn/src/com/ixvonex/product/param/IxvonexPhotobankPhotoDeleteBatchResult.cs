@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using com.ixvonex.openapi.client.entity;
 namespace com.ixvonex.product.param
 {
     /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using com.ixvonex.openapi.client;
-using com.ixvonex.openapi.client.entity;
 namespace com.ixvonex.product.param
 {
     /// <summary>

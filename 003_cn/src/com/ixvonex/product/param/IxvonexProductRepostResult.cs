@@ -1,8 +1,5 @@
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using com.ixvonex.openapi.client.entity;
-using com.ixvonex.openapi.client.policy;
-using com.ixvonex.openapi.client.constant;
 using com.ixvonex.openapi.client.util;
 namespace com.ixvonex.product.param
 {

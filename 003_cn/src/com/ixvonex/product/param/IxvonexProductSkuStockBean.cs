@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using com.ixvonex.openapi.client;
-using com.ixvonex.openapi.client.entity;
 using Top.Api.Util;
 namespace com.ixvonex.product.param{
 		[DataContractAttribute(Namespace="com.ixvonex.openapi.client", Name="IxvonexProductSkuStockBean")]

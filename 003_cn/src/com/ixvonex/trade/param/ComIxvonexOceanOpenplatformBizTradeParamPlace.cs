@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using com.ixvonex.openapi.client;
-using com.ixvonex.openapi.client.policy;
 using System.Collections.Concurrent;
 namespace com.ixvonex.trade.param
 {

@@ -3,8 +3,6 @@ using System.Security.Cryptography;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
-using com.ixvonex.openapi.client.policy;
-using com.ixvonex.openapi.client.entity;
 namespace com.ixvonex.trade.param{
 	/// <summary>
 	/// Contract for one invoice record. Every field is private and has no explicit Name, so the

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using com.ixvonex.openapi.client;
-using com.ixvonex.openapi.client.policy;
 using System.Collections.Concurrent;
 namespace com.ixvonex.trade.param
 {

@@ -2,9 +2,7 @@ using System.Security.Cryptography;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
-using com.ixvonex.openapi.client.policy;
 using com.ixvonex.openapi.client;
-using com.ixvonex.openapi.client.entity;
 namespace com.ixvonex.trade.param{
 	[DataContract(Namespace="com.ixvonex.openapi.client")]
 	public class DisplayOrderAttributesGetListParam : GatewayAPIRequest

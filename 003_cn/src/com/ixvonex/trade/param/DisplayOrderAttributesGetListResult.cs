@@ -3,8 +3,6 @@ using System.Security.Cryptography;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
-using com.ixvonex.openapi.client.policy;
-using com.ixvonex.openapi.client.entity;
 using com.ixvonex.openapi.client;
 namespace com.ixvonex.trade.param{
 	/// <summary>

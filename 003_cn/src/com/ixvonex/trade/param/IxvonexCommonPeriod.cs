@@ -3,8 +3,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using com.ixvonex.openapi.client;
 using com.ixvonex.openapi.client.util;
-using com.ixvonex.openapi.client.entity;
-using com.ixvonex.openapi.client.policy;
 
 
 namespace com.ixvonex.trade.param

@@ -3,8 +3,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using com.ixvonex.openapi.client;
 using com.ixvonex.openapi.client.util;
-using com.ixvonex.openapi.client.entity;
-using com.ixvonex.openapi.client.policy;
 
 
 namespace com.ixvonex.trade.param
@@ -22,7 +20,7 @@ namespace com.ixvonex.trade.param
 ///
 		/// </summary>
 		[DataMember(Order = 1)]
-		private   IxvonexOceanOpenplatformBizAscpResultAscpTradeContact	ascpTradeContact ;
+		private   IxvonexAscpTradeTradeContact	ascpTradeContact ;
 
  		///<summary>		 
 		/// 剩余解密天数
@@ -42,10 +40,10 @@ namespace com.ixvonex.trade.param
 
 
 
-	    public IxvonexOceanOpenplatformBizAscpResultAscpTradeContact getAscpTradeContact() {
+	    public IxvonexAscpTradeTradeContact getAscpTradeContact() {
             return this.ascpTradeContact;
         }
-        public void setAscpTradeContact(IxvonexOceanOpenplatformBizAscpResultAscpTradeContact ascpTradeContact) {
+        public void setAscpTradeContact(IxvonexAscpTradeTradeContact ascpTradeContact) {
             this.ascpTradeContact = ascpTradeContact;
         }
 	    public System.Nullable<long> getRemainInvokeDayCount() {

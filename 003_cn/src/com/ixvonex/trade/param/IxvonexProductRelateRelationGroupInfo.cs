@@ -1,8 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using com.ixvonex.openapi.client.conv;
-using com.ixvonex.openapi.client.policy;
 
 namespace com.ixvonex.trade.param
 {

@@ -1,7 +1,5 @@
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using com.ixvonex.openapi.client.conv;
-using com.ixvonex.openapi.client.policy;
 
 namespace com.ixvonex.trade.param
 {

@@ -5,8 +5,6 @@ using Price = System.Collections.IDictionary;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using com.ixvonex.openapi.client;
-using com.ixvonex.openapi.client.conv;
-using com.ixvonex.openapi.client.policy;
 
 namespace com.ixvonex.trade.param
 {

@@ -2,8 +2,6 @@ using System.Web;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
 using com.ixvonex.openapi.client;
-using com.ixvonex.openapi.client.entity;
-using com.ixvonex.openapi.client.policy;
 using com.ixvonex.openapi.client.util;
 
 namespace com.ixvonex.trade.param

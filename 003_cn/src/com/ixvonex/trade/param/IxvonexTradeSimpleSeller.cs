@@ -3,7 +3,6 @@ using com.ixvonex.openapi.client;
 
 namespace com.ixvonex.trade.param{
 using Address =  com.ixvonex.trade.param.IxvonexAddressAddress;
-using CommonAmount =  com.ixvonex.trade.param.IxvonexCommonAmount;
 using Contact =  com.ixvonex.trade.param.IxvonexCommonContact;
 
 /// <summary>

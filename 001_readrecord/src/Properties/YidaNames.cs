@@ -1,0 +1,2 @@
+// 旧名 Yida_* 即 Fenteren_* (PLAN.md Names)
+global using Yida_order_BLL = dallelor.Fenteren_order_BLL;

@@ -1,0 +1,13 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace cn.ixvonex.open.param
+{
+    /// <summary>
+    /// Named by the offer detail info; no member of it is read.
+    /// </summary>
+    [DataContract(Namespace = "com.ixvonex.openapi.client")]
+    public class PriceRangeInfo
+    {
+    }
+}

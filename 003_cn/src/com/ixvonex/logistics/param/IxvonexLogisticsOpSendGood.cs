@@ -1,0 +1,13 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace com.ixvonex.logistics.param
+{
+    /// <summary>
+    /// Named by the send-order model result; no member of it is read.
+    /// </summary>
+    [DataContract(Namespace = "com.ixvonex.openapi.client")]
+    public class IxvonexLogisticsOpSendGood
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace com.ixvonex.trade.param
+{
+    /// <summary>
+    /// Named by the invoice get/seller-view results; no member of it is read.
+    /// </summary>
+    [DataContract(Namespace = "com.ixvonex.openapi.client")]
+    public class IxvonexInvoiceOrderInvoiceModel
+    {
+    }
+}

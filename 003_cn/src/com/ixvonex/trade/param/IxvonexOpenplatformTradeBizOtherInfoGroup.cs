@@ -1,0 +1,13 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace com.ixvonex.trade.param
+{
+    /// <summary>
+    /// Named by the create-order params (other information); no member of it is read.
+    /// </summary>
+    [DataContract(Namespace = "com.ixvonex.openapi.client")]
+    public class IxvonexOpenplatformTradeBizOtherInfoGroup
+    {
+    }
+}

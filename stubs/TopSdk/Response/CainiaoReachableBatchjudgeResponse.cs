@@ -1,0 +1,9 @@
+// Stand-in for the Taobao TOP .NET SDK (TopSdk.dll, Top.Api.Response; not served on any registry).
+// Written from the callers: CainiaoSDK TaoBaoHelper.Zip_cainiaoreachablebatchjudge parses it; no member beyond the error fields is read.
+
+namespace Top.Api.Response
+{
+    public class CainiaoReachableBatchjudgeResponse : Top.Api.TopResponse
+    {
+    }
+}

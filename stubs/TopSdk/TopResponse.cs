@@ -1,0 +1,27 @@
+// Stand-in for the Taobao TOP .NET SDK (TopSdk.dll, Top.Api; not served on any registry).
+// Written from the callers: every response carries the raw body and the error code and message; IsError tells failure.
+using Newtonsoft.Json;
+
+namespace Top.Api
+{
+    /// <summary>Base of the TOP responses.</summary>
+    public abstract class TopResponse
+    {
+        /// <summary>The reply text the response was parsed from.</summary>
+        [JsonIgnore]
+        public string Body { get; set; }
+
+        [JsonProperty("code")]
+        public string ErrCode { get; set; }
+
+        [JsonProperty("msg")]
+        public string ErrMsg { get; set; }
+
+        /// <summary>True when the reply carried an error code.</summary>
+        [JsonIgnore]
+        public bool IsError
+        {
+            get { return !string.IsNullOrEmpty(ErrCode); }
+        }
+    }
+}

@@ -1,0 +1,103 @@
+using System;
+using System.Collections.Specialized;
+using System.IO;
+using fenlanix.Commons;
+using Xunit;
+
+namespace Tests.Fenlanix
+{
+    /// <summary>
+    /// The settings file rules every job rests on (sysconfig.ini and the per-shop ini are read and
+    /// written through IniFiles as the Windows profile API does), and the platform name/code
+    /// conversion that login and the shop tree use.
+    /// </summary>
+    public class IniAndPlatformTests
+    {
+        private static string NewIniPath()
+        {
+            // Built with backslashes as the program builds its paths; MONO_IOMAP=all maps them.
+            return AppDomain.CurrentDomain.BaseDirectory + "\\initest\\" + Guid.NewGuid().ToString("N") + "\\yidadata\\pindd\\u1\\sysconfig.ini";
+        }
+
+        [Fact]
+        public void Write_creates_file_and_folders_and_reads_back_case_insensitively()
+        {
+            string path = NewIniPath();
+            IniFiles ini = new IniFiles(path);
+            ini.WriteString("打印设置", "默认账号", "张三");
+            ini.WriteInteger("GridList", "RowHeight", 30);
+            ini.WriteBool("printset", "yinSiName", true);
+
+            Assert.True(File.Exists(path));
+            IniFiles again = new IniFiles(path);
+            Assert.Equal("张三", again.ReadString("打印设置", "默认账号", ""));
+            Assert.Equal(30, again.ReadInteger("gridlist", "ROWHEIGHT", 0));
+            Assert.True(again.ReadBool("PRINTSET", "yinsiname", false));
+        }
+
+        [Fact]
+        public void Missing_section_or_key_gives_the_default()
+        {
+            IniFiles ini = new IniFiles(NewIniPath());
+            Assert.Equal("sqlite", ini.ReadString("db", "dbtype", "sqlite"));
+            Assert.Equal(90, ini.ReadInteger("datebase", "days", 90));
+            Assert.False(ini.ReadBool("download", "waitbuyerpay", false));
+
+            ini.WriteString("db", "other", "x");
+            Assert.Equal("sqlite", ini.ReadString("db", "dbtype", "sqlite"));
+            Assert.Equal(10, ini.ReadInteger("db", "other", 10));
+        }
+
+        [Fact]
+        public void Rewriting_a_key_keeps_one_entry_values_carry_no_nul_and_sections_keep_file_order()
+        {
+            IniFiles ini = new IniFiles(NewIniPath());
+            ini.WriteString("顺丰", "id_pindd", "1");
+            ini.WriteString("中通", "id_pindd", "2");
+            ini.WriteString("顺丰", "ID_PINDD", "3\0junk");
+
+            Assert.Equal("3", ini.ReadString("顺丰", "id_pindd", ""));
+            Assert.Equal("3", ini.ReadString("顺丰", "id_pindd", "").Replace("\0", ""));
+            StringCollection sections = new StringCollection();
+            ini.ReadSections(sections);
+            Assert.Equal(new[] { "顺丰", "中通" }, new[] { sections[0], sections[1] });
+            Assert.Equal(2, sections.Count);
+        }
+
+        [Theory]
+        [InlineData("淘工厂", "C2M")]
+        [InlineData("torsatra", "torsatra")]
+        [InlineData("拼多多", "pindd")]
+        [InlineData("微店", "weidian")]
+        [InlineData("蜜芽", "mia")]
+        [InlineData("抖店", "douyin")]
+        [InlineData("蘑菇街", "mogujie")]
+        [InlineData("快手小店", "kuaishou")]
+        [InlineData("今日爆团", "jrbt")]
+        [InlineData("零售通", "lst")]
+        [InlineData("小红书", "xiaohongshu")]
+        [InlineData("视频号小店", "shipinhao")]
+        public void Platform_name_and_code_convert_both_ways(string name, string code)
+        {
+            Assert.Equal(code, PingTaiNameCrovert.PtCodeCrovert(name));
+            Assert.Equal(name, PingTaiNameCrovert.PtNameCrovert(code));
+        }
+
+        [Fact]
+        public void Unknown_platform_converts_to_empty()
+        {
+            Assert.Equal("", PingTaiNameCrovert.PtCodeCrovert("未知平台"));
+            Assert.Equal("", PingTaiNameCrovert.PtNameCrovert("unknown"));
+        }
+
+        [Theory]
+        [InlineData("pindd", "PIN_DUO_DUO")]
+        [InlineData("torsatra", "torsatra")]
+        [InlineData("C2M", "torsatra")]
+        [InlineData("weidian", "OTHERS")]
+        public void Print_order_channel_follows_the_platform(string pttype, string channel)
+        {
+            Assert.Equal(channel, CainiaoSDK.CaiNiaoHelper.GetOrderChannelsType(pttype));
+        }
+    }
+}
