@@ -346,7 +346,7 @@ namespace LansaVik
             {
                 // The file is removed from disk first, and then every list is rebuilt from the
                 // folders so the deleted entry disappears.
-                File.Delete(currentReportFullPath);
+                System.IO.File.Delete(currentReportFullPath);
                 treeView_fa.Nodes.Clear();
                 GetGrid2();
             }

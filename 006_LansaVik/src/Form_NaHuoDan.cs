@@ -136,7 +136,7 @@ namespace LansaVik
                 return false;
             }
             string path = Application.StartupPath + "\\模板\\拿货单模板\\" + txt_grid.Text + ".grf";
-            if (txt_grid.Text == "" || !File.Exists(path))
+            if (txt_grid.Text == "" || !System.IO.File.Exists(path))
             {
                 MessageBox.Show("请选择拿货单模板", "提示");
                 return false;

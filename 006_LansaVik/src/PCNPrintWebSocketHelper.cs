@@ -13,7 +13,7 @@ namespace LansaVik
     {
         public   void PCNPrintWebSocket_OnError(Object sender, ErrorEventArgs e)
         {
-            DateTime Expire_Date = Commons.CurrentUser.UserInfo.Expire_time;
+            DateTime Expire_Date = fenlanix.Commons.CurrentUser.UserInfo.Expire_time;
             // The notice is shown only when an expiry date is set, meaning its date part differs
             // from DateTime.MinValue.
             if (Expire_Date.ToString("yyyy-MM-dd") != DateTime.MinValue.ToString("yyyy-MM-dd"))

@@ -1,9 +1,10 @@
 // Stand-in server: the vendor's relay to the Cainiao / Taobao logistics open API (CainiaoSDK.TaoBaoApiUrlHelper:
 // FenterenWebUrl + "/ali_post/<call>" and "/Express/<call>"). Answers are TOP JSON ({"<api>_response": {...}}, snake_case
-// names, lists wrapped as the TOP gateway wraps them) that Top.Api.Parser.TopJsonParser reads; the zip_ calls are
+// names, lists as plain arrays) that Top.Api.Parser.TopJsonParser reads (the cancel reply has no wrapper: its caller uses
+// TopSimplifyJsonParser); errors are {"error_response": {"code", "msg", "sub_code", "sub_msg"}}. The zip_ calls are
 // ZipUtil bodies. Waybill numbers come from a counter per courier; cancel marks the stored waybill cancelled.
 // Data files (folder cainiao/):
-//   subscriptions.json  [waybill_apply_subscription_info {cp_code, cp_type, branch_account_cols:{waybill_branch_account:[...]}}]
+//   subscriptions.json  [waybill_apply_subscription_info {cp_code, cp_type, branch_account_cols:[{branch_code, ..., shipp_address_cols:[...], service_info_cols:[...]}]}]
 //   waybills.json       issued waybills {waybill_code, cp_code, object_id, status, print_data, time} (written by the server)
 //   products.json       [waybill_product_type]   stdtemplates.json [standard_template_result]   mystdtemplates.json [user_template_result]
 //   customares.json     [custom_area_result (+template_id)]   isvtemplates.json [isv_template_type_result]   isvresources.json [isv_resource_top_dto]
@@ -55,9 +56,10 @@ namespace Server
             return new JObject { [root] = body }.ToString(Formatting.None);
         }
 
-        static JObject Wrap(string name, JArray list)
+        /// <summary>A TOP list: the Top.Api stand-in reads lists as plain arrays (the simplified form), so the item name is not written.</summary>
+        static JArray Wrap(string name, JArray list)
         {
-            return new JObject { [name] = list };
+            return list;
         }
 
         static JObject Datas(string name, JArray list)
@@ -83,7 +85,7 @@ namespace Server
         /// <summary>cainiao.waybill.ii.get: one waybill number per trade order info, print_data holding the document to print.</summary>
         static string WaybillGet(JToken req)
         {
-            if (req == null) return Top("error_response", new JObject { ["code"] = 41, ["msg"] = "Invalid arguments: jsonText" });
+            if (req == null) return new JObject { ["error_response"] = new JObject { ["code"] = "41", ["msg"] = "Invalid arguments: jsonText" } }.ToString(Formatting.None);
             string cp = Text(req, "cp_code") ?? "";
             var sender = Find(req, "sender");
             var infos = Find(req, "trade_order_info_dtos") as JArray ?? new JArray();
@@ -136,11 +138,11 @@ namespace Server
             var w = all.FirstOrDefault(x => Vendor.Str(x, "waybill_code") == code && (string.IsNullOrEmpty(cp) || Vendor.Str(x, "cp_code") == cp) && Vendor.Str(x, "status") != "cancelled");
             if (w == null)
             {
-                return new JObject { ["error_response"] = new JObject { ["code"] = 15, ["msg"] = "Remote service error", ["sub_code"] = "isv.waybill-not-exist", ["sub_msg"] = "面单不存在或已回收: " + code } }.ToString(Formatting.None);
+                return new JObject { ["error_response"] = new JObject { ["code"] = "15", ["msg"] = "面单不存在或已回收: " + code, ["sub_code"] = "isv.waybill-not-exist", ["sub_msg"] = "面单不存在或已回收: " + code } }.ToString(Formatting.None);
             }
             w["status"] = "cancelled";
             Store.Save("cainiao/waybills.json", all);
-            return Top("cainiao_waybill_ii_cancel_response", new JObject { ["cancel_result"] = true });
+            return new JObject { ["cancel_result"] = true, ["request_id"] = "stub" + DateTime.Now.Ticks }.ToString(Formatting.None);
         }
 
         static string Search(Req q)
@@ -159,7 +161,7 @@ namespace Server
             string code = Text(p, "waybill_code");
             var all = Store.Array("cainiao/waybills.json");
             var w = all.FirstOrDefault(x => Vendor.Str(x, "waybill_code") == code);
-            if (w == null) return new JObject { ["error_response"] = new JObject { ["code"] = 15, ["sub_msg"] = "面单不存在: " + code } }.ToString(Formatting.None);
+            if (w == null) return new JObject { ["error_response"] = new JObject { ["code"] = "15", ["msg"] = "面单不存在: " + code, ["sub_msg"] = "面单不存在: " + code } }.ToString(Formatting.None);
             var pd = JObject.Parse(Vendor.Str(w, "print_data") ?? "{}");
             if (Find(p, "recipient") != null) Store.Put(pd, "data.recipient", Find(p, "recipient"));
             if (Find(p, "sender") != null) Store.Put(pd, "data.sender", Find(p, "sender"));

@@ -120,6 +120,7 @@ namespace Server
             string cursor = Vendor.Str(p, "cursor");
             if (!string.IsNullOrEmpty(cursor) && cursor != "nomore") int.TryParse(cursor, out page);
             else if (p["currentPage"] != null) page = (int)p["currentPage"];
+            if (page < 1) page = 1;
             var rows = OrderStore.Page(list, page, size);
             string next = page * size < list.Count ? (page + 1).ToString() : "nomore";
             return Ok(new JObject { ["pageSize"] = size, ["beginTime"] = p["beginTime"], ["endTime"] = p["endTime"], ["cursor"] = next, ["orderList"] = new JArray(rows) });

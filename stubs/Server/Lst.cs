@@ -2,9 +2,9 @@
 // LstSDK.LstHelper posts them (postStr = the TOP request domain as JSON, sessionKey) and reads them (ZipUtil body holding
 // IxvonexLst*Response). Wrapper names are given both as the .NET property name and in TOP snake_case.
 // Data files (folder lst/):
-//   orders.json     [ContentDomain] {BaseInfo{MainOrderId, Status, CreateTime, ModifyTime, ...}, SubOrders[...]}
-//                   Status: waitbuyerpay / waitsellersend / waitbuyerreceive / success / cancel
-//   companies.json  [IxvonexLstLogisticsThirdpartCompanyListResponse.ContentDomain]
+//   orders.json     [ContentDomain] {BaseInfo{MainOrderId, OrderStatus, CreateTime, ModifyTime, ...}, SubOrders[...]}
+//                   OrderStatus: waitbuyerpay / waitsellersend / waitbuyerreceive / success / cancel
+//   companies.json  [IxvonexLstLogisticsThirdpartCompanyListResponse.ContentDomain {CpCompanyCode, CpCompanyName}]
 using System;
 using System.Linq;
 using Newtonsoft.Json;
@@ -38,8 +38,8 @@ namespace Server
             var p = q.Json("postStr") ?? new JObject();
             var all = Orders.All();
             var status = Reply.IdList(Vendor.Str(p, "OrderStatus"));
-            var list = Orders.Filter(all, "BaseInfo.Status", status, "BaseInfo.CreateTime", Dates.Parse(Store.Pick(p, "CreateStartTime")), Dates.Parse(Store.Pick(p, "CreateEndTime")));
-            DateTime? ms = Dates.Parse(Store.Pick(p, "ModifyStartTime")), me = Dates.Parse(Store.Pick(p, "ModifyEndTime"));
+            var list = Orders.Filter(all, "BaseInfo.OrderStatus", status, "BaseInfo.CreateTime", Dates.Parse(Store.Pick(p, "CreateStartTime")), Dates.Parse(Store.Pick(p, "CreateEndTime")));
+            DateTime? ms = Dates.Parse(Store.Pick(p, "UpdateStartTime") ?? Store.Pick(p, "ModifyStartTime")), me = Dates.Parse(Store.Pick(p, "UpdateEndTime") ?? Store.Pick(p, "ModifyEndTime"));
             list = list.Where(o =>
             {
                 DateTime? m = Dates.Parse(Store.Pick(o, "BaseInfo.ModifyTime") ?? Store.Pick(o, "BaseInfo.CreateTime"));

@@ -88,7 +88,7 @@ namespace Server
         public static DateTime? Parse(JToken t)
         {
             if (t == null || t.Type == JTokenType.Null) return null;
-            if (t.Type == JTokenType.Integer || t.Type == JTokenType.Float) return FromNumber((double)t);
+            if (t.Type == JTokenType.Integer || t.Type == JTokenType.Float) return (double)t > 0 ? FromNumber((double)t) : (DateTime?)null;
             if (t.Type == JTokenType.Date) return (DateTime)t;
             return Parse((string)t);
         }
@@ -98,6 +98,7 @@ namespace Server
             if (string.IsNullOrWhiteSpace(s)) return null;
             s = s.Trim();
             double n;
+            if (s == "0") return null;
             if (s.All(char.IsDigit) && s.Length >= 9 && s.Length <= 13 && double.TryParse(s, out n)) return FromNumber(n);
             // 1688 gateway text: 20240102030405000+0800
             int plus = s.IndexOf('+');

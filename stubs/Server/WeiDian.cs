@@ -4,7 +4,8 @@
 // Data files (folder weidian/):
 //   orders.json    [WeiDian_VdianordergetResponse]  order details (order_id, status, add_time, update_time, items, buyer_info,
 //                  express_no...). The list call answers them as list orders (time = add_time).
-//                  status: unpay / pay (paid, to ship) / ship / finish / close; order_type "unship" matches pay and unship.
+//                  status: unpay / pay (paid, to ship) / ship / finish / close (status_ori 1..5 the list's numeric status);
+//                  order_type "unship" matches pay and unship.
 //   items.json     [Item] goods (itemid, item_name, skus...)      expresses.json  WeiDian_VdianorderexpresslistResponse
 using System;
 using System.Collections.Generic;
@@ -37,7 +38,7 @@ namespace Server
                     o["total"] = (Vendor.Dec(Vendor.Str(pr, "total_items_price")) + Vendor.Dec(Vendor.Str(o, "express_fee") ?? "0")).ToString("0.00");
                 }
             })));
-            r.Add(p + "Weidian_Vdianordercancel", q => Z(Change(P(q), o => { o["status"] = "close"; o["status_desc"] = "已关闭"; o["close_reason"] = P(q)["reason"]; })));
+            r.Add(p + "Weidian_Vdianordercancel", q => Z(Change(P(q), o => { o["status"] = "close"; o["status_ori"] = "3"; o["status_desc"] = "已关闭"; o["close_reason"] = P(q)["reason"]; })));
             r.Add(p + "WeiDian_Vdianorderrefundaccept", q => Z(Change(P(q), o => { o["refund_status"] = "accept"; })));
             r.Add(p + "WeiDian_Vdianorderexpresslist", q => Z(Ok(Store.Load("weidian/expresses.json") ?? new JObject { ["common_express"] = new JArray() })));
             r.Add(p + "Weidian_Vdianitemlistget", q => Z(Items(P(q))));
@@ -97,9 +98,26 @@ namespace Server
                 var c = (JObject)o.DeepClone();
                 if (c["time"] == null) c["time"] = o["add_time"];
                 if (c["update_time"] == null) c["update_time"] = o["add_time"];
+                c["status"] = StatusCode(o);
                 return c;
             }).ToList();
             return Ok(new JObject { ["total_num"] = list.Count, ["order_num"] = rows.Count, ["orders"] = new JArray(rows) });
+        }
+
+        /// <summary>The list's numeric status: status_ori when stored, else from the detail's status text.</summary>
+        static int StatusCode(JObject o)
+        {
+            int n;
+            if (int.TryParse(Vendor.Str(o, "status_ori"), out n)) return n;
+            switch (Vendor.Str(o, "status") ?? "")
+            {
+                case "unpay": return 1;
+                case "pay": case "unship": return 2;
+                case "close": return 3;
+                case "ship": return 4;
+                case "finish": return 5;
+                default: return 0;
+            }
         }
 
         static JObject Ids(JObject p)
@@ -130,6 +148,7 @@ namespace Server
             return Change(p, o =>
             {
                 o["status"] = "ship";
+                o["status_ori"] = "4";
                 o["status_desc"] = "已发货";
                 o["express_no"] = p["express_no"];
                 o["express_type"] = p["express_type"];

@@ -1,5 +1,5 @@
 // Stand-in for the Taobao TOP .NET SDK (TopSdk.dll, Top.Api; not served on any registry).
-// Written from the callers: every response carries the raw body and the error code and message; IsError tells failure.
+// Written from the callers: every response carries the raw body, the error code and messages; IsError tells failure.
 using Newtonsoft.Json;
 
 namespace Top.Api
@@ -16,6 +16,9 @@ namespace Top.Api
 
         [JsonProperty("msg")]
         public string ErrMsg { get; set; }
+
+        [JsonProperty("sub_msg")]
+        public string SubErrMsg { get; set; }
 
         /// <summary>True when the reply carried an error code.</summary>
         [JsonIgnore]

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Specialized;
-using System.IO;
 using fenlanix.Commons;
 using Xunit;
 
@@ -28,7 +27,7 @@ namespace Tests.Fenlanix
             ini.WriteInteger("GridList", "RowHeight", 30);
             ini.WriteBool("printset", "yinSiName", true);
 
-            Assert.True(File.Exists(path));
+            Assert.True(System.IO.File.Exists(path));
             IniFiles again = new IniFiles(path);
             Assert.Equal("张三", again.ReadString("打印设置", "默认账号", ""));
             Assert.Equal(30, again.ReadInteger("gridlist", "ROWHEIGHT", 0));

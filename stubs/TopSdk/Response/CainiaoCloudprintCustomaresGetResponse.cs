@@ -3,6 +3,7 @@
 
 namespace Top.Api.Response
 {
+    /// <summary>Reply of Cainiao Cloudprint Customares Get.</summary>
     public class CainiaoCloudprintCustomaresGetResponse : Top.Api.TopResponse
     {
     }

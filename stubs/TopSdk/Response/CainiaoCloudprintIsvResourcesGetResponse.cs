@@ -3,6 +3,7 @@
 
 namespace Top.Api.Response
 {
+    /// <summary>Reply of Cainiao Cloudprint Isv Resources Get.</summary>
     public class CainiaoCloudprintIsvResourcesGetResponse : Top.Api.TopResponse
     {
     }

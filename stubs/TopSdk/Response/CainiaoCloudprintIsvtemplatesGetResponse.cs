@@ -3,6 +3,7 @@
 
 namespace Top.Api.Response
 {
+    /// <summary>Reply of Cainiao Cloudprint Isvtemplates Get.</summary>
     public class CainiaoCloudprintIsvtemplatesGetResponse : Top.Api.TopResponse
     {
     }

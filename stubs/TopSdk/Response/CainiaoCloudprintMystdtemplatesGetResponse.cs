@@ -3,6 +3,7 @@
 
 namespace Top.Api.Response
 {
+    /// <summary>Reply of Cainiao Cloudprint Mystdtemplates Get.</summary>
     public class CainiaoCloudprintMystdtemplatesGetResponse : Top.Api.TopResponse
     {
     }

@@ -3,6 +3,7 @@
 
 namespace Top.Api.Response
 {
+    /// <summary>Reply of Cainiao Reachable Batchjudge.</summary>
     public class CainiaoReachableBatchjudgeResponse : Top.Api.TopResponse
     {
     }

@@ -3,6 +3,7 @@
 
 namespace Top.Api.Response
 {
+    /// <summary>Reply of Cainiao Waybill Ii Product.</summary>
     public class CainiaoWaybillIiProductResponse : Top.Api.TopResponse
     {
     }

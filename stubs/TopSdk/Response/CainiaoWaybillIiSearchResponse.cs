@@ -1,5 +1,6 @@
 // Stand-in for the Taobao TOP .NET SDK (TopSdk.dll, Top.Api.Response; not served on any registry).
-// Written from the callers: CainiaoSDK (CaiNiaoInfo, CainiaoConfig), 006 Form_CancelCaiNiao (WaybillApplySubscriptionCols, CpCode) and 006 Form_KuaiYun
+// Written from the callers: CainiaoSDK (CaiNiaoInfo, CainiaoConfig), 006 Form_CancelCaiNiao (WaybillApplySubscriptionCols, CpCode), 006 Form_PrintEx.11/.12
+// (BranchAccountCols: BranchName, Quantity, ShippAddressCols of Province/City/District/Detail) and 006 Form_KuaiYun
 // (branch services: ServiceInfoCols, ServiceCode, ServiceName, Required, ServiceAttributes, AttributeCode, AttributeName, TypeDesc).
 using System.Collections.Generic;
 
@@ -14,12 +15,32 @@ namespace Top.Api.Response
         public class WaybillApplySubscriptionInfoDomain
         {
             public string CpCode { get; set; }
+
+            public List<WaybillBranchAccountDomain> BranchAccountCols { get; set; }
         }
 
-        /// <summary>A branch account of a subscription, with its value-added services.</summary>
+        /// <summary>A branch account of a subscription: name, waybills left, shipping addresses and value-added services.</summary>
         public class WaybillBranchAccountDomain
         {
+            public string BranchName { get; set; }
+
+            public long Quantity { get; set; }
+
+            public List<AddressDtoDomain> ShippAddressCols { get; set; }
+
             public List<ServiceInfoDtoDomain> ServiceInfoCols { get; set; }
+        }
+
+        /// <summary>A shipping address of a branch account.</summary>
+        public class AddressDtoDomain
+        {
+            public string Province { get; set; }
+
+            public string City { get; set; }
+
+            public string District { get; set; }
+
+            public string Detail { get; set; }
         }
 
         /// <summary>A value-added service of a branch.</summary>

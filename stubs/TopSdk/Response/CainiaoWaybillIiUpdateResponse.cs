@@ -3,6 +3,7 @@
 
 namespace Top.Api.Response
 {
+    /// <summary>Reply of Cainiao Waybill Ii Update.</summary>
     public class CainiaoWaybillIiUpdateResponse : Top.Api.TopResponse
     {
     }

@@ -3,6 +3,7 @@
 
 namespace Top.Api.Response
 {
+    /// <summary>Reply of Wlb Waybill I Distributeinfo.</summary>
     public class WlbWaybillIDistributeinfoResponse : Top.Api.TopResponse
     {
     }

@@ -586,6 +586,11 @@ namespace fenlanix.Commons
 		}
 		public List<fenteren_product> list_fenteren_product { get; set; }
 		public List<fenteren_product_sku> list_fenteren_product_sku { get; set; }
+		/// <summary>
+		/// 旧名称，与 list_fenteren_product 是同一个列表
+		/// </summary>
+		[JsonIgnore]
+		public List<fenteren_product> list_yida_product { get { return list_fenteren_product; } set { list_fenteren_product = value; } }
 		public string msg { get; set; }
 		public string errorCode { get; set; }
 	}

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 
 namespace fenlanix.Commons
 {
@@ -10,7 +11,7 @@ namespace fenlanix.Commons
     {
         public static string Get(string key, string defaultValue)
         {
-            IniFiles ini = new IniFiles(AppDomain.CurrentDomain.BaseDirectory + "\\sysconfig\\sysconfig.ini");
+            IniFiles ini = new IniFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sysconfig", "sysconfig.ini"));
             return ini.ReadString("server", key, defaultValue);
         }
     }
