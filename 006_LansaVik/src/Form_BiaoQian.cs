@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using fenlanix.Commons;
 using System.IO;
-using FenteRenHelpers;
+using LansaVik.FenteRenHelpers;
 using LansaVik.Properties;
 using System.Linq;
 using gregn6Lib;

@@ -595,7 +595,7 @@ namespace LansaVik
         /// <summary>
         /// 分单补单：只能一个订单，显示打印次数和分包数量
         /// </summary>
-        private void FenChanged(RadioButton fen, RadioButton he, Control ci, Control bao, string iniKey)
+        private void FenChanged(CheckBox fen, CheckBox he, Control ci, Control bao, string iniKey)
         {
             if (fen.Checked)
             {

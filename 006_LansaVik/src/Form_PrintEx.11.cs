@@ -530,13 +530,13 @@ namespace LansaVik
         {
             if (!(cb_ExCompany_dy.SelectedItem is KeyValuePair<string, DouYinSDK.Response.Logistics.Netsite>)) return;
             var branch = ((KeyValuePair<string, DouYinSDK.Response.Logistics.Netsite>)cb_ExCompany_dy.SelectedItem).Value;
-            var areas = new List<KeyValuePair<string, DouYinSDK.Response.Logistics.NetsiteAddress>>();
+            var areas = new List<KeyValuePair<string, DouYinSDK.Response.Logistics.SenderAddress>>();
             if (branch.SenderAddress != null)
-                branch.SenderAddress.ForEach(x => areas.Add(new KeyValuePair<string, DouYinSDK.Response.Logistics.NetsiteAddress>(Addr(x.ProvinceName, x.CityName, x.DistrictName, x.DetailAddress), x)));
+                branch.SenderAddress.ForEach(x => areas.Add(new KeyValuePair<string, DouYinSDK.Response.Logistics.SenderAddress>(Addr(x.ProvinceName, x.CityName, x.DistrictName, x.DetailAddress), x)));
             BindKeyValue(cb_sendarea_dy, areas);
             SelectByText(cb_sendarea_dy, inif.ReadString(comGrid_dy.Text, "抖音默认地址", "").Replace("\0", ""));
-            shengYu_dy = branch.Amount;
-            label_shengyu_dy.Text = branch.Amount.ToString();
+            long.TryParse(branch.Amount, out shengYu_dy);
+            label_shengyu_dy.Text = branch.Amount;
         }
 
         private void cb_publictmp_dy_SelectedIndexChanged(object sender, EventArgs e)
@@ -840,7 +840,7 @@ namespace LansaVik
         /// </summary>
         private void Sf150_CheckedChanged(object sender, EventArgs e)
         {
-            RadioButton rb = (RadioButton)sender;
+            CheckBox rb = (CheckBox)sender;
             if (rb.Checked)
                 inif.WriteString("打印设置", "顺丰模板", rb.Text);
         }

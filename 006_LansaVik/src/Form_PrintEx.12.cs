@@ -76,7 +76,7 @@ namespace LansaVik
             }
             if (ck_print_shenqingadd_dy.Checked)
             {
-                var sdd = (KeyValuePair<string, DouYinSDK.Response.Logistics.NetsiteAddress>)cb_sendarea_dy.SelectedItem;
+                var sdd = (KeyValuePair<string, DouYinSDK.Response.Logistics.SenderAddress>)cb_sendarea_dy.SelectedItem;
                 SetSendArea(sdd.Value.ProvinceName, sdd.Value.CityName, sdd.Value.DistrictName, sdd.Value.DetailAddress);
             }
             PrintTab(ExType.抖音, msgDiv4, radioZhuyi_dy.Checked, radio_Fendy.Checked, cb_Ci_dy.Value, cb_Bao_dy.Value);
@@ -323,9 +323,9 @@ namespace LansaVik
                 var a = ((KeyValuePair<string, KuaiShouSDK.Response.Express.SenderAddress>)item).Value;
                 address = new fenlanix.Express.Address { province = a.ProvinceName, city = a.CityName, district = a.DistrictName, detail = a.DetailAddress };
             }
-            else if (item is KeyValuePair<string, DouYinSDK.Response.Logistics.NetsiteAddress>)
+            else if (item is KeyValuePair<string, DouYinSDK.Response.Logistics.SenderAddress>)
             {
-                var a = ((KeyValuePair<string, DouYinSDK.Response.Logistics.NetsiteAddress>)item).Value;
+                var a = ((KeyValuePair<string, DouYinSDK.Response.Logistics.SenderAddress>)item).Value;
                 address = new fenlanix.Express.Address { province = a.ProvinceName, city = a.CityName, district = a.DistrictName, detail = a.DetailAddress };
             }
             else if (item is KeyValuePair<string, XiaoHongShuSDK.Response.Express.SenderAddress_Xhs>)

@@ -38,7 +38,7 @@ public partial class Form_PrintEx : DSkinForm
         // The reply is parsed off the UI thread. The combo box is changed only through Invoke, and
         // only while the window handle exists, so a reply that arrives after the form closes does
         // not touch the control.
-        Task.Factory.StartNew(() =>
+        System.Threading.Tasks.Task.Factory.StartNew(() =>
         {
             var printInfoRP = JsonConvert.DeserializeObject<PrintInfoRP>(data);
             KuaiShouHelper.KuaiShou_Printers = printInfoRP;
@@ -129,7 +129,7 @@ public partial class Form_PrintEx : DSkinForm
     //抖音链接打印机：获取打印机
     private void ProGetDouYinPrintersRP(string data)
     {
-        Task.Factory.StartNew(() =>
+        System.Threading.Tasks.Task.Factory.StartNew(() =>
         {
             var printInfoRP = JsonConvert.DeserializeObject<PrintInfoRP>(data);
             DouYinHelper.DouYin_Printers = printInfoRP;

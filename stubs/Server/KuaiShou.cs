@@ -3,8 +3,9 @@
 // and reads them (ZipUtil body holding the Open*Response: KuaiShouBaseResponse {result, code, msg, error_msg, sub_code, sub_msg} + data).
 // GetKuaiShouToken and AddKuaiShouWW (token and shop-authorisation calls) always refuse.
 // Data files (folder kuaishou/):
-//   orders.json        [OrderDetailData] {orderBaseInfo{oid, status, createTime, updateTime (ms), ...}, orderItemInfo, orderAddress,
-//                      orderNote, orderLogisticsInfo[] ...}  status: 10 待付款, 30 待发货, 40 已发货, 50 已收货, 70 成功, 80 关闭
+//   orders.json        [OrderDetailData] {orderBaseInfo{oid, status, createTime, updateTime (ms), remark (the buyer's) ...},
+//                      orderItemInfo (one line) or subOrderInfo[] (several), orderAddress, orderNote{sellerNote[]}, orderLogisticsInfo[] ...}
+//                      status: 10 待付款, 30 待发货, 40 已发货, 50 已收货, 70 成功, 80 关闭
 //   items.json         [item]   subscriptions.json [ExpressSubscribeQueryDatum]   templates.json [ExpressStandardTemplate]
 //   customtemplates.json [TemplateCustomDTO]   serviceinfo.json   seller.json   bound_users.json [GarreriaUserModel]
 //   ebills.json        issued waybills (written by the server)
@@ -49,15 +50,15 @@ namespace Server
             });
             r.Add(p + "OpenSellerOrderGoodsDeliverWebUrl", q => Z(Deliver(Param(q))));
             r.Add(p + "OpenOrderGoodsSplitDeliverWebUrl", q => Z(Deliver(Param(q))));
-            r.Add(p + "OpenSellerOrderLogisticsUpdateWebUrl", q => Z(Deliver(Param(q))));
+            r.Add(p + "OpenSellerOrderLogisticsUpdateWebUrl", q => Z(Deliver(Param(q), true)));
+            // the seller's note goes to orderNote.sellerNote (orderBaseInfo.remark is the buyer's remark)
             r.Add(p + "OpenSellerOrderNoteAddWebUrl", q => Z(Change(Param(q), (o, pr) =>
             {
                 var note = o["orderNote"] as JObject ?? new JObject();
-                var list = note["orderNote"] as JArray ?? new JArray();
-                list.Add(new JObject { ["note"] = pr["note"], ["createTime"] = Now(), ["staffId"] = pr["staffId"] });
-                note["orderNote"] = list;
+                var list = note["sellerNote"] as JArray ?? new JArray();
+                list.Add(new JObject { ["note"] = pr["note"], ["createTime"] = long.Parse(Now()), ["staffId"] = pr["staffId"] });
+                note["sellerNote"] = list;
                 o["orderNote"] = note;
-                Store.Put(o, "orderBaseInfo.remark", pr["note"]);
             })));
             r.Add(p + "OpenSellerOrderCloseWebUrl", q => Z(Change(Param(q), (o, pr) => Store.Put(o, "orderBaseInfo.status", 80))));
             r.Add(p + "OpenItemListWebUrl", q =>
@@ -138,14 +139,47 @@ namespace Server
             return Ok(null);
         }
 
-        static JObject Deliver(JObject p)
+        /// <summary>Goods delivery (expressNo, expressCode at the root; the split call has them in deliveryItemInfoList[0] and
+        /// names the delivered sub orders in deliveryStatus[].oid): the order (and those sub orders) become 40 已发货.
+        /// update: the logistics update of a sent order (its waybill is replaced, the status stays).</summary>
+        static JObject Deliver(JObject p, bool update = false)
         {
-            return Change(p, (o, pr) =>
+            var pack = (p["deliveryItemInfoList"] as JArray)?.FirstOrDefault() as JObject;
+            string no = Vendor.Str(p, "expressNo") ?? (pack == null ? null : Vendor.Str(pack, "expressNo"));
+            JToken code = p["expressCode"] ?? pack?["expressCode"];
+            if (string.IsNullOrEmpty(no)) return Err("快递单号不能为空");
+            string id = Vendor.Str(p, "orderId") ?? Vendor.Str(p, "oid") ?? Vendor.Str(p, "mainOrderId");
+            var o = Orders.Find(Orders.All(), id);
+            if (o != null && !update)
             {
-                Store.Put(o, "orderBaseInfo.status", 40);
-                Store.Put(o, "orderBaseInfo.sendTime", long.Parse(Now()));
-                string no = Vendor.Str(pr, "expressNo") ?? Store.PickText(pr, "deliveryGoodsInfoList") ?? "";
-                o["orderLogisticsInfo"] = new JArray { new JObject { ["expressNo"] = no, ["expressCode"] = pr["expressCode"] } };
+                int status = (int?)Store.Pick(o, "orderBaseInfo.status") ?? 0;
+                if (status != 30) return Err("订单不是待发货状态: " + status);
+            }
+            var subs = new HashSet<string>((p["deliveryStatus"] as JArray ?? new JArray()).Select(d => Vendor.Str(d, "oid")));
+            return Change(p, (ord, pr) =>
+            {
+                if (update)
+                {
+                    ord["orderLogisticsInfo"] = new JArray { new JObject { ["expressNo"] = no, ["expressCode"] = code } };
+                    return;
+                }
+                long now = long.Parse(Now());
+                var subList = (ord["subOrderInfo"] as JArray ?? new JArray()).OfType<JObject>().ToList();
+                foreach (var sub in subList)
+                {
+                    if (subs.Count > 0 && !subs.Contains(Store.PickText(sub, "subOrderBaseInfo.oid"))) continue;
+                    Store.Put(sub, "subOrderBaseInfo.status", 40);
+                    Store.Put(sub, "subOrderBaseInfo.sendTime", now);
+                }
+                // a split delivery leaves the order waiting while a sub order is still to send
+                if (subList.All(sub => Store.PickText(sub, "subOrderBaseInfo.status") != "30"))
+                {
+                    Store.Put(ord, "orderBaseInfo.status", 40);
+                    Store.Put(ord, "orderBaseInfo.sendTime", now);
+                }
+                var logistics = ord["orderLogisticsInfo"] as JArray ?? new JArray();
+                logistics.Add(new JObject { ["expressNo"] = no, ["expressCode"] = code });
+                ord["orderLogisticsInfo"] = logistics;
             });
         }
 

@@ -6,7 +6,7 @@ using System.Drawing.Drawing2D;
 using System.Reflection.Emit;
 
 using DSkin.Controls;
-using YiDaHelpers;
+using LansaVik.YiDaHelpers;
 using DSkin.DirectUI;
 using System.Windows.Forms;
 using System.Drawing;

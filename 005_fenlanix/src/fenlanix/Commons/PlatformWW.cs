@@ -78,6 +78,7 @@ namespace fenlanix.Commons
         public string AppSecret { get; set; }
         public string Refresh_token { get; set; }
         public string Sph_Access_token { get; set; }
+        public DateTime Sph_Access_time { get; set; }
         public DateTime Expire_time { get; set; }
     }
 }
