@@ -87,5 +87,20 @@ namespace dallelor
                 return dal_sqlite.GetDataSet(strWhere);
             }
         }
+
+        /// <summary>
+        /// 打印后记下快递公司和单号(printExpress=1)
+        /// </summary>
+        public int UpdatePrint(string order_mask_sn, string express, string expressNO)
+        {
+            if (fenlanix.Commons.CurrentUser.DbType == "mysql")
+            {
+                return dal_mysql.UpdatePrint(order_mask_sn, express, expressNO);
+            }
+            else
+            {
+                return dal_sqlite.UpdatePrint(order_mask_sn, express, expressNO);
+            }
+        }
     }
 }

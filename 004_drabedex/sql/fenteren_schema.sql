@@ -152,3 +152,14 @@ CREATE TABLE IF NOT EXISTS timestamp (
   type VARCHAR(100) NOT NULL PRIMARY KEY,
   timestamp TEXT NOT NULL
 );
+
+-- 快捷打印设置 (006 Form_FastPrintSet): 面单账号, 设置值 (fenteren_id 为键)
+CREATE TABLE IF NOT EXISTS express_main_fenteren (
+  auto_num INTEGER PRIMARY KEY AUTOINCREMENT,
+  yunDanType TEXT DEFAULT '', cpCode TEXT DEFAULT '', ptName TEXT DEFAULT ''
+);
+
+CREATE TABLE IF NOT EXISTS mb_com_info (
+  id INTEGER PRIMARY KEY AUTOINCREMENT,
+  fenteren_id VARCHAR(200) DEFAULT '', remark TEXT DEFAULT ''
+);

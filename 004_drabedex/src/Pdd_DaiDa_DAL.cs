@@ -149,6 +149,20 @@ namespace drabedex
             // assumes ids are positive.
             return Convert.ToInt32(obj) > 0;
         }
+        /// <summary>
+        /// 打印后记下快递公司和单号(printExpress=1)
+        /// </summary>
+        public int UpdatePrint(string order_mask_sn, string express, string expressNO)
+        {
+            string strSql = "UPDATE pdd_daida SET express=@express, expressNO=@expressNO, printExpress='1' WHERE order_mask_sn=@order_mask_sn";
+            SQLiteParameter[] parameters = {
+					new SQLiteParameter("@express", express),
+					new SQLiteParameter("@expressNO", expressNO),
+					new SQLiteParameter("@order_mask_sn", order_mask_sn)
+					};
+            return sqlHelper.ExecuteNonQuery(strSql, parameters);
+        }
+
         #region  BasicMethod
         /// <summary>
         /// 获得最近一次更新时间

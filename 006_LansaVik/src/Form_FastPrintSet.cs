@@ -11,6 +11,7 @@ using dallelor.ExpressPrint.CloudPrintTencent;
 using dallelor.Order;
 using yidautil;
 using dallelor.Mb;
+using valvoria.PublicForms;
 
 namespace LansaVik
 {
@@ -2099,5 +2100,135 @@ namespace LansaVik
             this.dSkinGroupBox3.PerformLayout();
             this.ResumeLayout(false);
         }
+
+        /// <summary>
+        /// 当前网点
+        /// </summary>
+        private int p_wd;
+
+        /// <summary>
+        /// 当前快递公司编码
+        /// </summary>
+        private string pt_com;
+
+        private void msg(string text)
+        {
+            lb_show.AppendText(DateTime.Now.ToString("HH:mm:ss") + " " + text + "\r\n");
+        }
+
+        /**
+         * 切换面单平台
+         */
+        private void Pt_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            PrintExpinfo.plat_type = cmb_pt.SelectedIndex == 1 ? "PDD" : "CAINIAO";
+            GetPrinter();
+            if (cmb_productType.SelectedValue != null)
+                Cmb_miandan_SelectedIndexChanged(null, null);
+        }
+
+        /**
+         * 切换发件地址
+         */
+        private void Cmb_ExpAddress_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (cmb_ExpCompany.SelectedItem != null && cmb_productType.SelectedValue != null)
+                GetNetWork(PrintExpinfo.GetExpCompany()[cmb_ExpCompany.SelectedItem.ToString()], cmb_productType.SelectedValue.ToString());
+        }
+
+        /**
+         * 保存设置
+         */
+        private void DSkinButton1_Click(object sender, EventArgs e)
+        {
+            if (cmb_PrinterName.SelectedItem != null)
+                Sys_SetInfoModel.SetValue("print_default", cmb_PrinterName.SelectedItem.ToString());
+            if (cmb_ExpCompany.SelectedItem != null && cmb_pt.SelectedValue != null && cmb_productType.SelectedValue != null)
+                Sys_SetInfoModel.SetValue(PrintExpinfo.company_id.ToString() + "#" + cmb_pt.SelectedValue.ToString() + "#" + cmb_productType.SelectedValue.ToString(), cmb_ExpCompany.SelectedItem.ToString());
+            msg("保存成功");
+        }
+
+        private DSkin.Controls.DSkinButton dSkinButton1;
+        private DSkin.Controls.DSkinLabel dSkinLabel3;
+        private DSkin.Controls.DSkinLabel dSkinLabel5;
+        private DSkin.Controls.DSkinLabel dSkinLabel8;
+        private DSkin.Controls.DSkinLabel dSkinLabel9;
+        private DSkin.Controls.DSkinLabel dSkinLabel10;
+        private DSkin.Controls.DSkinLabel dSkinLabel11;
+        private DSkin.Controls.DSkinGroupBox dSkinGroupBox1;
+        private System.Windows.Forms.ComboBox cmb_ExpAddress;
+        private System.Windows.Forms.ComboBox cmb_PrinterName;
+        private System.Windows.Forms.ComboBox cmb_productType;
+        private System.Windows.Forms.ComboBox cmb_ExpCompany;
+        private System.Windows.Forms.ComboBox cmb_pt;
+        private System.Windows.Forms.ComboBox cmb_miandan;
+        private System.Windows.Forms.ComboBox cmb_publictmp;
+        private System.Windows.Forms.ComboBox cmb_myTem;
+        private System.Windows.Forms.ComboBox cmb_Grid;
+        private DSkin.Controls.DSkinTextBox txt_goodType;
+        private DSkin.Controls.DSkinTextBox txt_kdbm;
+        private DSkin.Controls.DSkinLabel dSkinLabel2;
+        private DSkin.Controls.DSkinLabel dSkinLabel4;
+        private DSkin.Controls.DSkinLabel dSkinLabel14;
+        private DSkin.Controls.DSkinLabel dSkinLabel1;
+        private DSkin.Controls.DSkinLabel dSkinLabel6;
+        private DSkin.Controls.DSkinLabel dSkinLabel15;
+        private DSkin.Controls.DSkinGroupBox dSkinGroupBox6;
+        private DSkin.Controls.DSkinLabel label_shengyu;
+        private DSkin.Controls.DSkinCheckBox checkBox_PrintShortName3;
+        private DSkin.Controls.DSkinCheckBox checkBox_shuliang3;
+        private DSkin.Controls.DSkinLabel dSkinLabel57;
+        private DSkin.Controls.DSkinTextBox txt_Fenge3;
+        private DSkin.Controls.DSkinTextBox txtFenge3;
+        private DSkin.Controls.DSkinLabel dSkinLabel51;
+        private DSkin.Controls.DSkinLabel dSkinLabel52;
+        private DSkin.Controls.DSkinNumericUpDown txtHuanhang3;
+        private DSkin.Controls.DSkinCheckBox checkBox_GoodsLocation3;
+        private DSkin.Controls.DSkinCheckBox checkBox_PrintInfo3;
+        private DSkin.Controls.DSkinCheckBox checkBox_PrintGoodsName3;
+        private DSkin.Controls.DSkinCheckBox checkBox_PrintGoodsNameS3;
+        private DSkin.Controls.DSkinCheckBox checkBox_Dan3;
+        private DSkin.Controls.DSkinCheckBox checkBox_danwei3;
+        private DSkin.Controls.DSkinPanel Panel1;
+        private DSkin.Controls.DSkinTextBox lb_show;
+        private DSkin.Controls.DSkinGroupBox dSkinGroupBox3;
+        private DSkin.Controls.DSkinLabel dSkinLabel30;
+        private DSkin.Controls.DSkinLabel dSkinLabel27;
+        private DSkin.Controls.DSkinCheckBox ch_henan;
+        private DSkin.Controls.DSkinCheckBox ck_hunan;
+        private DSkin.Controls.DSkinCheckBox ck_hubeo;
+        private DSkin.Controls.DSkinCheckBox ck_haiwai;
+        private DSkin.Controls.DSkinCheckBox ck_taiwan;
+        private DSkin.Controls.DSkinCheckBox ck_aomen;
+        private DSkin.Controls.DSkinCheckBox ck_guizhou;
+        private DSkin.Controls.DSkinCheckBox ck_xizang;
+        private DSkin.Controls.DSkinCheckBox ck_xianggang;
+        private DSkin.Controls.DSkinCheckBox ck_sichuan;
+        private DSkin.Controls.DSkinCheckBox ck_chongqing;
+        private DSkin.Controls.DSkinCheckBox ck_yunnan;
+        private DSkin.Controls.DSkinCheckBox ck_qinghai;
+        private DSkin.Controls.DSkinCheckBox ck_ningxia;
+        private DSkin.Controls.DSkinCheckBox ck_xinjiang;
+        private DSkin.Controls.DSkinCheckBox ck_shan;
+        private DSkin.Controls.DSkinCheckBox ck_jilin;
+        private DSkin.Controls.DSkinCheckBox ck_gansu;
+        private DSkin.Controls.DSkinCheckBox ck_hainan;
+        private DSkin.Controls.DSkinCheckBox ck_heilongjiang;
+        private DSkin.Controls.DSkinCheckBox ck_liaoning;
+        private DSkin.Controls.DSkinCheckBox ck_fujiang;
+        private DSkin.Controls.DSkinCheckBox ck_guangxi;
+        private DSkin.Controls.DSkinCheckBox ck_guangdong;
+        private DSkin.Controls.DSkinCheckBox ck_shandong;
+        private DSkin.Controls.DSkinCheckBox ck_neimenggu;
+        private DSkin.Controls.DSkinCheckBox ck_hebei;
+        private DSkin.Controls.DSkinCheckBox ck_shanxi;
+        private DSkin.Controls.DSkinCheckBox ck_tianjin;
+        private DSkin.Controls.DSkinCheckBox ck_beijing;
+        private DSkin.Controls.DSkinCheckBox ck_anhui;
+        private DSkin.Controls.DSkinCheckBox ck_jiangxi;
+        private DSkin.Controls.DSkinCheckBox ck_zhejiang;
+        private DSkin.Controls.DSkinCheckBox ck_jiangsu;
+        private DSkin.Controls.DSkinCheckBox ck_shanghai;
+        private System.Windows.Forms.ComboBox cmb_PtName;
     }
 }

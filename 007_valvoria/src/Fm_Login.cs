@@ -14,6 +14,7 @@ using valvoria.PublicForms;
 using dallelor;
 using System.IO;
 using fenlanix;
+using File = System.IO.File;
 
 namespace valvoria
 {

@@ -1,7 +1,10 @@
 // Stand-in server: the carriers' own e-waybill gateways ([server] deppon, kdniao, yto, yunda, zto, ems, ht, ttkd, and the
 // aikucun / beibei marketplace gateways). Deppon (德邦, fenlanix.Express.Deppon.DepponHelper: form fields timestamp, digest,
 // companyCode, params = JSON) is served: order push gives a waybill number from a counter, cancel and query use the kept
-// waybills (deppon/waybills.json). The others answer 404 naming the call (nothing in the program's jobs calls them).
+// waybills (deppon/waybills.json). Kdniao (快递鸟, KdniaoSDK.KdApi.orderTracesSubByJson: /kdniao/api/Eorderservice, form
+// fields RequestData (the KdniaoOrderRequest JSON), EBusinessID, RequestType 1007, DataSign, DataType) is served: a waybill
+// number from a counter per ShipperCode, the same OrderCode again answers its number (kdniao/orders.json).
+// The others answer 404 naming the call (nothing in the program's jobs calls them).
 using System;
 using System.Linq;
 using Newtonsoft.Json;
@@ -16,6 +19,7 @@ namespace Server
             r.Add("/deppon/sandbox-web/dop-standard-ewborder/createOrderNotify.action", DepponCreate);
             r.Add("/deppon/sandbox-web/standard-order/cancelOrder.action", DepponCancel);
             r.Add("/deppon/sandbox-web/standard-order/queryOrder.action", DepponQuery);
+            r.Add("/kdniao/api/Eorderservice", KdniaoEorder);
             foreach (string key in new[] { "kdniao", "yto", "yunda", "zto", "ems", "ht", "ttkd", "aikucun", "beibei" })
             {
                 string k = key;
@@ -41,6 +45,50 @@ namespace Server
                 ["arrivedOrgSimpleName"] = Vendor.Str(p, "receiver.city") ?? "",
                 ["uniquerRequestNumber"] = Guid.NewGuid().ToString("N")
             }.ToString(Formatting.None);
+        }
+
+        /// <summary>Kdniao e-waybill order (RequestType 1007) → KdniaoOrderResponse {EBusinessID, Success, ResultCode, Reason, Order}.</summary>
+        static string KdniaoEorder(Req q)
+        {
+            Func<bool, string, string, JObject, string> answer = (ok, code, reason, order) => new JObject
+            {
+                ["EBusinessID"] = q.Get("EBusinessID"),
+                ["UniquerRequestNumber"] = Guid.NewGuid().ToString(),
+                ["Success"] = ok,
+                ["ResultCode"] = code,
+                ["Reason"] = reason,
+                ["Order"] = order
+            }.ToString(Formatting.None);
+            if (q.Get("RequestType") != "1007") return answer(false, "101", "RequestType 不支持: " + q.Get("RequestType"), null);
+            var p = q.Json("RequestData") as JObject;
+            if (p == null) return answer(false, "105", "RequestData 不是 JSON", null);
+            string cp = Vendor.Str(p, "ShipperCode") ?? "";
+            string orderCode = Vendor.Str(p, "OrderCode") ?? "";
+            if (cp == "" || orderCode == "") return answer(false, "105", "ShipperCode 和 OrderCode 不能为空", null);
+            foreach (string who in new[] { "Sender", "Receiver" })
+            {
+                if (string.IsNullOrEmpty(Vendor.Str(p, who + ".Name")) || string.IsNullOrEmpty(Vendor.Str(p, who + ".ProvinceName")) || string.IsNullOrEmpty(Vendor.Str(p, who + ".Address"))
+                    || (string.IsNullOrEmpty(Vendor.Str(p, who + ".Mobile")) && string.IsNullOrEmpty(Vendor.Str(p, who + ".Tel"))))
+                    return answer(false, "105", (who == "Sender" ? "寄件人" : "收件人") + "信息不完整", null);
+            }
+            var all = Store.Array("kdniao/orders.json");
+            var old = all.FirstOrDefault(x => Vendor.Str(x, "OrderCode") == orderCode && Vendor.Str(x, "ShipperCode") == cp);
+            if (old != null) return answer(true, "106", "该订单号已下单成功", (JObject)old["Order"]);
+            var order = new JObject
+            {
+                ["OrderCode"] = orderCode,
+                ["ShipperCode"] = cp,
+                ["LogisticCode"] = cp + Store.Next("kdniao_" + cp, 4300000000001),
+                ["MarkDestination"] = ((Vendor.Str(p, "Receiver.ProvinceName") ?? "").Replace("省", "").Replace("市", "") + " " + (Vendor.Str(p, "Receiver.CityName") ?? "").Replace("市", "")).Trim(),
+                ["OriginCode"] = Vendor.Str(p, "SendSite") ?? "",
+                ["OriginName"] = Vendor.Str(p, "Sender.CityName") ?? "",
+                ["PackageCode"] = "",
+                ["PackageName"] = (Vendor.Str(p, "Receiver.CityName") ?? "") + "集包地",
+                ["KDNOrderCode"] = "KDN" + Store.Next("kdniao_order", 100000001)
+            };
+            all.Add(new JObject { ["OrderCode"] = orderCode, ["ShipperCode"] = cp, ["time"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), ["Request"] = p, ["Order"] = order });
+            Store.Save("kdniao/orders.json", all);
+            return answer(true, "100", "", order);
         }
 
         static string DepponCancel(Req q)

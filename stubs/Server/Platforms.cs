@@ -46,6 +46,8 @@ namespace Server
         {
             JrbtApi.Register();
             MiaApi.Register();
+            DouYinApi.Register();
+            ShiPinHaoApi.Register();
             foreach (var kv in Calls)
             {
                 string prefix = kv.Key;

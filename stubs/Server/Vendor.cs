@@ -10,6 +10,7 @@
 //   tongjisql.json    [fenteren_sql]
 //   express/<pttype>.json   the courier list of a platform, in the shape CainiaoSDK.Express_<platform> reads
 //   printrecords.json [PrintRecord + pttype]     fhdrecords.json [PrintFhdRecord]
+//   tables/<table>.json  rows of the vendor's shared tables for reNetRecord (yd_ShopList: memberid, shoptype, AppId, UseStatus)
 //   products.json     [Product]                  skus.json [ProductInfo]
 using System;
 using System.Collections.Generic;
@@ -82,6 +83,43 @@ namespace Server
             r.Add("/GetExpress", GetExpress);
             // China Post e-waybill numbers (fenlanix.Express.POST)
             r.Add("/GetPOSTMailNO", GetPOSTMailNO);
+            // the vendor's shared tables (LansaVik.pub.reNetRecord)
+            r.Add("/reNetRecord", ReNetRecord);
+        }
+
+        /// <summary>reNetRecord: op "query" on vendor/tables/&lt;table&gt;.json, the columns cols ("*" or "a,b") of the rows
+        /// matching where ("col=value and col='text'", = / != / &lt;&gt;), answered as a DataTable in JSON (an array of rows).</summary>
+        static string ReNetRecord(Req q)
+        {
+            if (!string.Equals(q.Get("op"), "query", StringComparison.OrdinalIgnoreCase)) return "不支持的操作: " + q.Get("op");
+            string table = q.Get("table");
+            if (table == "" || table.IndexOfAny(new[] { '/', '\\', '.' }) >= 0 || !Store.Exists("vendor/tables/" + table + ".json")) return "表不存在: " + table;
+            var conds = new List<Tuple<string, string, string>>();
+            string where = q.Get("where").Trim();
+            if (where != "")
+            {
+                foreach (string part in System.Text.RegularExpressions.Regex.Split(where, @"\s+and\s+", System.Text.RegularExpressions.RegexOptions.IgnoreCase))
+                {
+                    var m = System.Text.RegularExpressions.Regex.Match(part.Trim(), @"^(\w+)\s*(=|!=|<>)\s*(?:'([^']*)'|(\S+))$");
+                    if (!m.Success) return "不支持的条件: " + part;
+                    conds.Add(Tuple.Create(m.Groups[1].Value, m.Groups[2].Value, m.Groups[3].Success ? m.Groups[3].Value : m.Groups[4].Value));
+                }
+            }
+            var cols = q.Get("cols", "*").Split(',').Select(c => c.Trim()).Where(c => c.Length > 0).ToList();
+            var rows = new JArray();
+            foreach (JObject row in Store.Array("vendor/tables/" + table + ".json").OfType<JObject>())
+            {
+                if (!conds.All(c => (string.Equals(Str(row, c.Item1) ?? "", c.Item3, StringComparison.OrdinalIgnoreCase)) == (c.Item2 == "="))) continue;
+                if (cols.Contains("*")) { rows.Add(row); continue; }
+                var o = new JObject();
+                foreach (string c in cols)
+                {
+                    var v = Store.Pick(row, c);
+                    o[c] = v == null ? JValue.CreateNull() : v.DeepClone();
+                }
+                rows.Add(o);
+            }
+            return rows.ToString(Formatting.None);
         }
 
         static string Refuse(Req q)

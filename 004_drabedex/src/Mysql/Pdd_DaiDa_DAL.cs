@@ -101,6 +101,18 @@ namespace drabedex.Mysql
         }
 		#endregion  BasicMethod
         /// <summary>
+        /// 打印后记下快递公司和单号(printExpress=1)
+        /// </summary>
+        public int UpdatePrint(string order_mask_sn, string express, string expressNO)
+        {
+            string strSql = "UPDATE pdd_daida SET express=@express, expressNO=@expressNO, printExpress='1' WHERE order_mask_sn=@order_mask_sn";
+            MySqlParameter[] parameters = {
+					new MySqlParameter("@express", express),
+					new MySqlParameter("@expressNO", expressNO),
+					new MySqlParameter("@order_mask_sn", order_mask_sn)};
+            return MySqlHelper.ExecuteNonQuery(CommandType.Text, strSql, parameters);
+        }
+        /// <summary>
         /// 获取最后修改时间
         /// </summary>
         /// <returns></returns>

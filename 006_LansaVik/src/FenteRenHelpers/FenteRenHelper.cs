@@ -11,6 +11,8 @@ using DSkin.Controls;
 using Newtonsoft.Json;
 using dallelor;
 using fenlanix.Commons;
+using fenlanix;
+using File = System.IO.File;
 
 namespace LansaVik.FenteRenHelpers
 {

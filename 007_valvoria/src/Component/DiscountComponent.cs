@@ -24,13 +24,13 @@ namespace valvoria.Component
         /// </summary>
         public DiscountComponent()
         {
-            InitializeComponent(Commons.CurrentUser.Set_Config.Set_GridList.Font);
+            InitializeComponent(fenlanix.Commons.CurrentUser.Set_Config.Set_GridList.Font);
         }
 
         public DiscountComponent(IContainer container)
         {
             container.Add(this);
-            InitializeComponent(Commons.CurrentUser.Set_Config.Set_GridList.Font);
+            InitializeComponent(fenlanix.Commons.CurrentUser.Set_Config.Set_GridList.Font);
         }
         protected override void OnLoad(EventArgs e)
         {

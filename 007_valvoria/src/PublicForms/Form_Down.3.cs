@@ -23,6 +23,7 @@ namespace valvoria.PublicForms
     using dallelor;
     using fenlanix.Commons;
     using valvoria.PublicForms;
+    using XiaodianTradeSoldGet = MogujieSDK.Request.XiaodianTradeSoldGet;
 
 
 public partial class Form_Down : DSkinForm
@@ -97,33 +98,33 @@ public partial class Form_Down : DSkinForm
                     {
                         if(source[i].BaseInfo.RefundStatus == "WAIT_SELLER_AGREE")
                         {
-                            list9.Add(string.Format("UPDATE yida_order SET refundStatus='等待卖家同意' WHERE (tid='{0}')", source[i].BaseInfo.MainOrderId));
-                            list9.Add(string.Format("UPDATE yida_order_list SET entryRefundStatus='等待卖家同意' WHERE tid='{0}'", source[i].BaseInfo.MainOrderId));
+                            list9.Add(string.Format("UPDATE fenteren_order SET refundStatus='等待卖家同意' WHERE (tid='{0}')", source[i].BaseInfo.MainOrderId));
+                            list9.Add(string.Format("UPDATE fenteren_order_list SET entryRefundStatus='等待卖家同意' WHERE tid='{0}'", source[i].BaseInfo.MainOrderId));
                         }
                         else if(source[i].BaseInfo.RefundStatus == "REFUND_SUCCESS")
                         {
-                            list9.Add(string.Format("UPDATE yida_order SET refundStatus='退款成功' WHERE tid='{0}'", source[i].BaseInfo.MainOrderId));
-                            list9.Add(string.Format("UPDATE yida_order_list SET entryRefundStatus='退款成功' WHERE tid='{0}'", source[i].BaseInfo.MainOrderId));
+                            list9.Add(string.Format("UPDATE fenteren_order SET refundStatus='退款成功' WHERE tid='{0}'", source[i].BaseInfo.MainOrderId));
+                            list9.Add(string.Format("UPDATE fenteren_order_list SET entryRefundStatus='退款成功' WHERE tid='{0}'", source[i].BaseInfo.MainOrderId));
                         }
                         else if(source[i].BaseInfo.RefundStatus == "REFUND_CLOSED")
                         {
-                            list9.Add(string.Format("UPDATE yida_order SET refundStatus='退款关闭' WHERE tid='{0}'", source[i].BaseInfo.MainOrderId));
-                            list9.Add(string.Format("UPDATE yida_order_list SET entryRefundStatus='退款关闭' WHERE tid='{0}'", source[i].BaseInfo.MainOrderId));
+                            list9.Add(string.Format("UPDATE fenteren_order SET refundStatus='退款关闭' WHERE tid='{0}'", source[i].BaseInfo.MainOrderId));
+                            list9.Add(string.Format("UPDATE fenteren_order_list SET entryRefundStatus='退款关闭' WHERE tid='{0}'", source[i].BaseInfo.MainOrderId));
                         }
                         for(int j = 0; j < source[i].SubOrders.Count; j++)
                         {
                             if(source[i].SubOrders[j].Status == "success")
                             {
-                                list9.Add(string.Format("UPDATE yida_order_list SET entryStatus='交易成功' WHERE oid='{0}'", source[i].SubOrders[j].SubOrderId));
+                                list9.Add(string.Format("UPDATE fenteren_order_list SET entryStatus='交易成功' WHERE oid='{0}'", source[i].SubOrders[j].SubOrderId));
                                 continue;
                             }
                             if(source[i].SubOrders[j].Status == "cancel")
                             {
-                                list9.Add(string.Format("UPDATE yida_order_list SET entryStatus='交易关闭' WHERE oid='{0}'", source[i].SubOrders[j].SubOrderId));
+                                list9.Add(string.Format("UPDATE fenteren_order_list SET entryStatus='交易关闭' WHERE oid='{0}'", source[i].SubOrders[j].SubOrderId));
                             }
                             else if(source[i].SubOrders[j].Status == "waitsellersend")
                             {
-                                list9.Add(string.Format("UPDATE yida_order_list SET entryStatus='等待卖家发货' WHERE oid='{0}'", source[i].SubOrders[j].SubOrderId));
+                                list9.Add(string.Format("UPDATE fenteren_order_list SET entryStatus='等待卖家发货' WHERE oid='{0}'", source[i].SubOrders[j].SubOrderId));
                                 list6.Add(source[i].SubOrders[j].SubOrderId.ToString());
                             }
                         }
@@ -212,33 +213,33 @@ public partial class Form_Down : DSkinForm
                     {
                         if(source[i].BaseInfo.RefundStatus == "WAIT_SELLER_AGREE")
                         {
-                            list9.Add(string.Format("UPDATE yida_order SET refundStatus='等待卖家同意' WHERE tid='{0}'", source[i].BaseInfo.MainOrderId));
-                            list9.Add(string.Format("UPDATE yida_order_list SET entryRefundStatus='等待卖家同意' WHERE tid='{0}'", source[i].BaseInfo.MainOrderId));
+                            list9.Add(string.Format("UPDATE fenteren_order SET refundStatus='等待卖家同意' WHERE tid='{0}'", source[i].BaseInfo.MainOrderId));
+                            list9.Add(string.Format("UPDATE fenteren_order_list SET entryRefundStatus='等待卖家同意' WHERE tid='{0}'", source[i].BaseInfo.MainOrderId));
                         }
                         else if(source[i].BaseInfo.RefundStatus == "REFUND_SUCCESS")
                         {
-                            list9.Add(string.Format("UPDATE yida_order SET refundStatus='退款成功' WHERE tid='{0}'", source[i].BaseInfo.MainOrderId));
-                            list9.Add(string.Format("UPDATE yida_order_list SET entryRefundStatus='退款成功' WHERE tid='{0}'", source[i].BaseInfo.MainOrderId));
+                            list9.Add(string.Format("UPDATE fenteren_order SET refundStatus='退款成功' WHERE tid='{0}'", source[i].BaseInfo.MainOrderId));
+                            list9.Add(string.Format("UPDATE fenteren_order_list SET entryRefundStatus='退款成功' WHERE tid='{0}'", source[i].BaseInfo.MainOrderId));
                         }
                         else if(source[i].BaseInfo.RefundStatus == "REFUND_CLOSED")
                         {
-                            list9.Add(string.Format("UPDATE yida_order SET refundStatus='退款关闭' WHERE tid='{0}'", source[i].BaseInfo.MainOrderId));
-                            list9.Add(string.Format("UPDATE yida_order_list SET entryRefundStatus='退款关闭' WHERE tid='{0}'", source[i].BaseInfo.MainOrderId));
+                            list9.Add(string.Format("UPDATE fenteren_order SET refundStatus='退款关闭' WHERE tid='{0}'", source[i].BaseInfo.MainOrderId));
+                            list9.Add(string.Format("UPDATE fenteren_order_list SET entryRefundStatus='退款关闭' WHERE tid='{0}'", source[i].BaseInfo.MainOrderId));
                         }
                         for(int j = 0; j < source[i].SubOrders.Count; j++)
                         {
                             if(source[i].SubOrders[j].Status == "success")
                             {
-                                list9.Add(string.Format("UPDATE yida_order_list SET entryStatus='交易成功' WHERE oid='{0}'", source[i].SubOrders[j].SubOrderId));
+                                list9.Add(string.Format("UPDATE fenteren_order_list SET entryStatus='交易成功' WHERE oid='{0}'", source[i].SubOrders[j].SubOrderId));
                                 continue;
                             }
                             if(source[i].SubOrders[j].Status == "cancel")
                             {
-                                list9.Add(string.Format("UPDATE yida_order_list SET entryStatus='交易关闭' WHERE oid='{0}'", source[i].SubOrders[j].SubOrderId));
+                                list9.Add(string.Format("UPDATE fenteren_order_list SET entryStatus='交易关闭' WHERE oid='{0}'", source[i].SubOrders[j].SubOrderId));
                             }
                             else if(source[i].SubOrders[j].Status == "waitsellersend")
                             {
-                                list9.Add(string.Format("UPDATE yida_order_list SET entryStatus='等待卖家发货' WHERE oid='{0}'", source[i].SubOrders[j].SubOrderId));
+                                list9.Add(string.Format("UPDATE fenteren_order_list SET entryStatus='等待卖家发货' WHERE oid='{0}'", source[i].SubOrders[j].SubOrderId));
                                 list6.Add(source[i].SubOrders[j].SubOrderId.ToString());
                             }
                         }

@@ -290,7 +290,7 @@ namespace valvoria.PublicForms
                             // before they are stored.
                             var newstatus = PinddSDK.PinddHelper.ConvertOrderStatus(item.order_status.ToString());
                             var newrefundstatus = PinddSDK.PinddHelper.ConvertRefundStatus(item.refund_status.ToString());
-                            strSql.Append("UPDATE yida_order SET refundStatus=@refundStatus, status=@status WHERE (tid=@tid)");
+                            strSql.Append("UPDATE fenteren_order SET refundStatus=@refundStatus, status=@status WHERE (tid=@tid)");
                             SQLiteParameter[] parameter = new SQLiteParameter[]{
                                     new SQLiteParameter("@refundStatus", newrefundstatus),
                                     new SQLiteParameter("@status", newstatus),

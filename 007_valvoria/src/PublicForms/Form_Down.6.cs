@@ -2,7 +2,6 @@ using com.ixvonex.trade.param;
 using DouYinSDK;
 using DSkin.Forms;
 using KuaiShouSDK;
-using MalaSDK;
 using MiaSDK;
 using MogujieSDK;
 using Newtonsoft.Json;
@@ -19,13 +18,11 @@ using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
-using TopSdk;
 using WeiDianSDK;
 using dallelor;
 using fenlanix;
 using fenlanix.Commons;
 using LansaVik;
-using LansaVik.Model;
 
 namespace valvoria.PublicForms
 {
@@ -136,7 +133,7 @@ namespace valvoria.PublicForms
 						string value2 = Cn1688SDK.Cn1688Helper.ConvertOrderStatus(list[i].getBaseInfo().getStatus());
 						string value3 = (list[i].getBaseInfo().getBuyerFeedback() != null) ? list[i].getBaseInfo().getBuyerFeedback() : "";
 						string value4 = (list[i].getBaseInfo().getSellerMemo() != null) ? list[i].getBaseInfo().getSellerMemo() : "";
-						hashtable.Add(new StringBuilder("UPDATE yida_order SET refundStatus=@refundStatus,status=@status,sellerRemark=@sellerRemark,buyerFeedback=@buyerFeedback WHERE tid=@tid"), new SQLiteParameter[5]
+						hashtable.Add(new StringBuilder("UPDATE fenteren_order SET refundStatus=@refundStatus,status=@status,sellerRemark=@sellerRemark,buyerFeedback=@buyerFeedback WHERE tid=@tid"), new SQLiteParameter[5]
 						{
 							new SQLiteParameter("@refundStatus", value ?? ""),
 							new SQLiteParameter("@status", value2 ?? ""),
@@ -148,7 +145,7 @@ namespace valvoria.PublicForms
 						{
 							// One update per line item, keyed by sub-item id, so item-level status
 							// follows the order-level update in the same transaction.
-							hashtable.Add(new StringBuilder("UPDATE yida_order_list SET entryStatus=@entryStatus,canSendGoods=@canSendGoods,cantSendReason=@cantSendReason WHERE oid=@oid"), new SQLiteParameter[4]
+							hashtable.Add(new StringBuilder("UPDATE fenteren_order_list SET entryStatus=@entryStatus,canSendGoods=@canSendGoods,cantSendReason=@cantSendReason WHERE oid=@oid"), new SQLiteParameter[4]
 							{
 								new SQLiteParameter("@entryStatus", list[i].getProductItems()[j].getStatusStr() ?? ""),
 								new SQLiteParameter("@canSendGoods", (list[i].getProductItems()[j].getCanSendGoods() == true) ? "1" : "0"),
@@ -257,7 +254,7 @@ namespace valvoria.PublicForms
 							StringBuilder sb = new StringBuilder();
 							string value = PinddHelper.ConvertOrderStatus(order_status2.order_status.ToString());
 							string value2 = PinddHelper.ConvertRefundStatus(order_status2.refund_status.ToString());
-							sb.Append("UPDATE yida_order SET refundStatus=@refundStatus, status=@status WHERE (tid=@tid)");
+							sb.Append("UPDATE fenteren_order SET refundStatus=@refundStatus, status=@status WHERE (tid=@tid)");
 							SQLiteParameter[] parameters = new SQLiteParameter[3]
 							{
 								new SQLiteParameter("@refundStatus", value2),

@@ -424,12 +424,12 @@ namespace valvoria.PublicForms
                         string refundStatus = Cn1688SDK.Cn1688Helper.ConvertRefundStatus(tradeList[i].getBaseInfo().getRefundStatus());
                         string status = Cn1688SDK.Cn1688Helper.ConvertOrderStatus(tradeList[i].getBaseInfo().getStatus());
                         string buyerFeedback = tradeList[i].getBaseInfo().getRemark() == null ? "" : tradeList[i].getBaseInfo().getRemark().Replace("'","''");
-                        sqlList.Add("UPDATE yida_order SET refundStatus='" + QuoteSqlText(refundStatus) + "',status='" + QuoteSqlText(status) + "',buyerFeedback='" + buyerFeedback + "' WHERE tid='" + QuoteSqlText(tradeList[i].getBaseInfo().getId()) + "'");
+                        sqlList.Add("UPDATE fenteren_order SET refundStatus='" + QuoteSqlText(refundStatus) + "',status='" + QuoteSqlText(status) + "',buyerFeedback='" + buyerFeedback + "' WHERE tid='" + QuoteSqlText(tradeList[i].getBaseInfo().getId()) + "'");
                         //订单抓取，修改子订单状态
                         for (int j = 0; j < tradeList[i].getProductItems().Length; j++)
                         {
                             var canSendGoods = tradeList[i].getProductItems()[j].getStatus() == "waitsellersend" ? 1 : 0;
-                            sqlList.Add(string.Format("UPDATE yida_order_list SET entryStatus='{0}',canSendGoods='{1}' WHERE oid='{2}'",
+                            sqlList.Add(string.Format("UPDATE fenteren_order_list SET entryStatus='{0}',canSendGoods='{1}' WHERE oid='{2}'",
                                         QuoteSqlText(Cn1688SDK.Cn1688Helper.ConvertOrderStatus(tradeList[i].getProductItems()[j].getStatus())), canSendGoods,
                                         QuoteSqlText(tradeList[i].getProductItems()[j].getSubItemID())));
                         }

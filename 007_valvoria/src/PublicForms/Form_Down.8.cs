@@ -216,15 +216,6 @@ namespace valvoria.PublicForms
 
         #endregion
 
-        /// <summary>
-        /// Turns null into an empty string and doubles single quotes for use inside a quoted SQL
-        /// literal.
-        /// </summary>
-        private static string EscapeSqlLiteral(object value)
-        {
-            return value == null ? "" : value.ToString().Replace("'", "''");
-        }
-
         #region 小红书下载
         /// <summary>
         /// 小红书增量下载

@@ -11,19 +11,10 @@ using System.IO.Ports;
 using System.Threading.Tasks;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
-using fenlanix.AliOrderModel;
-using dallelor.AliBLL;
 using Top.Api.Response;
 using Top.Api;
 using Top.Api.Request;
 using Top.Api.Domain;
-using Ocean.SDK.Net.Entity.Request;
-using fenlanix.KuaiShou;
-using dallelor.KuaiShouBLL;
-using Ocean.SDK.Net.Entity.Response;
-using Ocean.SDK.Net.Entity.Domain;
-using fenlanix.YTO;
-using dallelor.YTO;
 using DSkin.Controls;
 namespace valvoria.PublicForms
 {

@@ -10,6 +10,7 @@ using dallelor;
 using fenlanix;
 using fenlanix.Commons;
 using fenlanix.Express;
+using Task = System.Threading.Tasks.Task;
 
 namespace valvoria.PublicForms
 {
@@ -21,7 +22,7 @@ namespace valvoria.PublicForms
 
         Yida_product_BLL probll = new Yida_product_BLL();
 
-        Yida_product_sku_BLL skubll = new dallelor.Yida_product_sku_BLL();
+        Yida_product_sku_BLL skubll = new dallelor.Fenteren_product_sku_BLL();
 
         /// <summary>
         /// This ini file is handed to the Pinduoduo helper on every request.

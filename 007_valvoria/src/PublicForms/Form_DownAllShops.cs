@@ -11,6 +11,7 @@ using System.Windows.Forms;
 using fenlanix.Express;
 using fenlanix.PinddSDK;
 using fenlanix.velverio;
+using Task = System.Threading.Tasks.Task;
 
 namespace valvoria.PublicForms
 {
@@ -29,10 +30,10 @@ namespace valvoria.PublicForms
 
 		IniFiles inif = new IniFiles(Application.StartupPath + "\\sysconfig\\pddlogisticsCompanies.ini");
 		List<string> downTids = new List<string>();
-		dallelor.Yida_order_BLL bll;
-		dallelor.Yida_order_list_BLL list_bll;
-		dallelor.Yida_product_BLL probll;
-		dallelor.Yida_product_sku_BLL skubll;
+		dallelor.Fenteren_order_BLL bll;
+		dallelor.Fenteren_order_list_BLL list_bll;
+		dallelor.Fenteren_product_BLL probll;
+		dallelor.Fenteren_product_sku_BLL skubll;
 		/// <summary>
 		/// Both end times are fixed when the form is built, as the end of that day. A run that
 		/// crosses midnight keeps the earlier end.
@@ -55,10 +56,10 @@ namespace valvoria.PublicForms
 		public Form_DownAllShops(GarreriaUserModel userModel)
 		{
 			InitializeComponent();
-			bll = new dallelor.Yida_order_BLL(userModel.Pt,userModel.UserName);
-			list_bll = new dallelor.Yida_order_list_BLL(userModel.Pt, userModel.UserName);
-			probll = new dallelor.Yida_product_BLL(userModel.Pt, userModel.UserName);
-			skubll = new dallelor.Yida_product_sku_BLL(userModel.Pt, userModel.UserName);
+			bll = new dallelor.Fenteren_order_BLL(userModel.Pt,userModel.UserName);
+			list_bll = new dallelor.Fenteren_order_list_BLL(userModel.Pt, userModel.UserName);
+			probll = new dallelor.Fenteren_product_BLL(userModel.Pt, userModel.UserName);
+			skubll = new dallelor.Fenteren_product_sku_BLL(userModel.Pt, userModel.UserName);
 			garreriaUserModel = userModel;
 			this.Text = "同步店铺：" + userModel.UserName;
 		}
@@ -2132,43 +2133,43 @@ namespace valvoria.PublicForms
 						// listed leave the stored value unchanged.
 						if (model[i].getBaseInfo().getRefundStatus() == "WAIT_SELLER_AGREE")
 						{
-							AddStatusSql(list, "UPDATE yida_order SET refundStatus='等待卖家同意' WHERE (tid=@tid)", "@tid", model[i].getBaseInfo().getIdOfStr());
+							AddStatusSql(list, "UPDATE fenteren_order SET refundStatus='等待卖家同意' WHERE (tid=@tid)", "@tid", model[i].getBaseInfo().getIdOfStr());
 						}
 						else if (model[i].getBaseInfo().getRefundStatus() == "REFUND_SUCCESS")
 						{
-							AddStatusSql(list, "UPDATE yida_order SET refundStatus='退款成功' WHERE (tid=@tid)", "@tid", model[i].getBaseInfo().getIdOfStr());
+							AddStatusSql(list, "UPDATE fenteren_order SET refundStatus='退款成功' WHERE (tid=@tid)", "@tid", model[i].getBaseInfo().getIdOfStr());
 						}
 						else if (model[i].getBaseInfo().getRefundStatus() == "REFUND_CLOSED")
 						{
-							AddStatusSql(list, "UPDATE yida_order SET refundStatus='退款关闭' WHERE (tid=@tid)", "@tid", model[i].getBaseInfo().getIdOfStr());
+							AddStatusSql(list, "UPDATE fenteren_order SET refundStatus='退款关闭' WHERE (tid=@tid)", "@tid", model[i].getBaseInfo().getIdOfStr());
 						}
 						for (int j = 0; j < model[i].getProductItems().Length; j++)
 						{
 							if (model[i].getProductItems()[j].getStatus() == "success")
 							{
-								AddStatusSql(list, "UPDATE yida_order_list SET entryStatus='交易成功' WHERE (oid=@oid)", "@oid", model[i].getProductItems()[j].getSubItemID().Value.ToString());
+								AddStatusSql(list, "UPDATE fenteren_order_list SET entryStatus='交易成功' WHERE (oid=@oid)", "@oid", model[i].getProductItems()[j].getSubItemID().Value.ToString());
 							}
 							else if (model[i].getProductItems()[j].getStatus() == "cancel")
 							{
-								AddStatusSql(list, "UPDATE yida_order_list SET entryStatus='交易关闭' WHERE (oid=@oid)", "@oid", model[i].getProductItems()[j].getSubItemID().Value.ToString());
+								AddStatusSql(list, "UPDATE fenteren_order_list SET entryStatus='交易关闭' WHERE (oid=@oid)", "@oid", model[i].getProductItems()[j].getSubItemID().Value.ToString());
 							}
 							else if (model[i].getProductItems()[j].getStatus() == "waitsellersend")
 							{
-								AddStatusSql(list, "UPDATE yida_order_list SET entryStatus='等待卖家发货' WHERE (oid=@oid)", "@oid", model[i].getProductItems()[j].getSubItemID().Value.ToString());
+								AddStatusSql(list, "UPDATE fenteren_order_list SET entryStatus='等待卖家发货' WHERE (oid=@oid)", "@oid", model[i].getProductItems()[j].getSubItemID().Value.ToString());
 								sendids.Add(model[i].getProductItems()[j].getSubItemID().Value.ToString());
 							}
 
 							if (model[i].getProductItems()[j].getRefundStatus() == "REFUND_SUCCESS")
 							{
-								AddStatusSql(list, "UPDATE yida_order_list SET entryRefundStatus='退款成功' WHERE (oid=@oid)", "@oid", model[i].getProductItems()[j].getSubItemID().Value.ToString());
+								AddStatusSql(list, "UPDATE fenteren_order_list SET entryRefundStatus='退款成功' WHERE (oid=@oid)", "@oid", model[i].getProductItems()[j].getSubItemID().Value.ToString());
 							}
 							else if (model[i].getProductItems()[j].getRefundStatus() == "WAIT_SELLER_AGREE")
 							{
-								AddStatusSql(list, "UPDATE yida_order_list SET entryRefundStatus='等待卖家同意' WHERE (oid=@oid)", "@oid", model[i].getProductItems()[j].getSubItemID().Value.ToString());
+								AddStatusSql(list, "UPDATE fenteren_order_list SET entryRefundStatus='等待卖家同意' WHERE (oid=@oid)", "@oid", model[i].getProductItems()[j].getSubItemID().Value.ToString());
 							}
 							else if (model[i].getProductItems()[j].getRefundStatus() == "REFUND_CLOSE")
 							{
-								AddStatusSql(list, "UPDATE yida_order_list SET entryRefundStatus='退款关闭' WHERE (oid=@oid)", "@oid", model[i].getProductItems()[j].getSubItemID().Value.ToString());
+								AddStatusSql(list, "UPDATE fenteren_order_list SET entryRefundStatus='退款关闭' WHERE (oid=@oid)", "@oid", model[i].getProductItems()[j].getSubItemID().Value.ToString());
 							}
 						}
 					}
@@ -2292,43 +2293,43 @@ namespace valvoria.PublicForms
 					{
 						if (model[i].getBaseInfo().getRefundStatus() == "WAIT_SELLER_AGREE")
 						{
-							AddStatusSql(list1, "UPDATE yida_order SET refundStatus='等待卖家同意' WHERE (tid=@tid)", "@tid", model[i].getBaseInfo().getIdOfStr());
+							AddStatusSql(list1, "UPDATE fenteren_order SET refundStatus='等待卖家同意' WHERE (tid=@tid)", "@tid", model[i].getBaseInfo().getIdOfStr());
 						}
 						else if (model[i].getBaseInfo().getRefundStatus() == "REFUND_SUCCESS")
 						{
-							AddStatusSql(list1, "UPDATE yida_order SET refundStatus='退款成功' WHERE (tid=@tid)", "@tid", model[i].getBaseInfo().getIdOfStr());
+							AddStatusSql(list1, "UPDATE fenteren_order SET refundStatus='退款成功' WHERE (tid=@tid)", "@tid", model[i].getBaseInfo().getIdOfStr());
 						}
 						else if (model[i].getBaseInfo().getRefundStatus() == "REFUND_CLOSED")
 						{
-							AddStatusSql(list1, "UPDATE yida_order SET refundStatus='退款关闭' WHERE (tid=@tid)", "@tid", model[i].getBaseInfo().getIdOfStr());
+							AddStatusSql(list1, "UPDATE fenteren_order SET refundStatus='退款关闭' WHERE (tid=@tid)", "@tid", model[i].getBaseInfo().getIdOfStr());
 						}
 						for (int j = 0; j < model[i].getProductItems().Length; j++)
 						{
 							if (model[i].getProductItems()[j].getStatus() == "success")
 							{
-								AddStatusSql(list1, "UPDATE yida_order_list SET entryStatus='交易成功' WHERE (oid=@oid)", "@oid", model[i].getProductItems()[j].getSubItemID().Value.ToString());
+								AddStatusSql(list1, "UPDATE fenteren_order_list SET entryStatus='交易成功' WHERE (oid=@oid)", "@oid", model[i].getProductItems()[j].getSubItemID().Value.ToString());
 							}
 							else if (model[i].getProductItems()[j].getStatus() == "cancel")
 							{
-								AddStatusSql(list1, "UPDATE yida_order_list SET entryStatus='交易关闭' WHERE (oid=@oid)", "@oid", model[i].getProductItems()[j].getSubItemID().Value.ToString());
+								AddStatusSql(list1, "UPDATE fenteren_order_list SET entryStatus='交易关闭' WHERE (oid=@oid)", "@oid", model[i].getProductItems()[j].getSubItemID().Value.ToString());
 							}
 							else if (model[i].getProductItems()[j].getStatus() == "waitsellersend")
 							{
-								AddStatusSql(list1, "UPDATE yida_order_list SET entryStatus='等待卖家发货' WHERE (oid=@oid)", "@oid", model[i].getProductItems()[j].getSubItemID().Value.ToString());
+								AddStatusSql(list1, "UPDATE fenteren_order_list SET entryStatus='等待卖家发货' WHERE (oid=@oid)", "@oid", model[i].getProductItems()[j].getSubItemID().Value.ToString());
 								sendids.Add(model[i].getProductItems()[j].getSubItemID().Value.ToString());
 							}
 
 							if (model[i].getProductItems()[j].getRefundStatus() == "REFUND_SUCCESS")
 							{
-								AddStatusSql(list1, "UPDATE yida_order_list SET entryRefundStatus='退款成功' WHERE (oid=@oid)", "@oid", model[i].getProductItems()[j].getSubItemID().Value.ToString());
+								AddStatusSql(list1, "UPDATE fenteren_order_list SET entryRefundStatus='退款成功' WHERE (oid=@oid)", "@oid", model[i].getProductItems()[j].getSubItemID().Value.ToString());
 							}
 							else if (model[i].getProductItems()[j].getRefundStatus() == "WAIT_SELLER_AGREE")
 							{
-								AddStatusSql(list1, "UPDATE yida_order_list SET entryRefundStatus='等待卖家同意' WHERE (oid=@oid)", "@oid", model[i].getProductItems()[j].getSubItemID().Value.ToString());
+								AddStatusSql(list1, "UPDATE fenteren_order_list SET entryRefundStatus='等待卖家同意' WHERE (oid=@oid)", "@oid", model[i].getProductItems()[j].getSubItemID().Value.ToString());
 							}
 							else if (model[i].getProductItems()[j].getRefundStatus() == "REFUND_CLOSE")
 							{
-								AddStatusSql(list1, "UPDATE yida_order_list SET entryRefundStatus='退款关闭' WHERE (oid=@oid)", "@oid", model[i].getProductItems()[j].getSubItemID().Value.ToString());
+								AddStatusSql(list1, "UPDATE fenteren_order_list SET entryRefundStatus='退款关闭' WHERE (oid=@oid)", "@oid", model[i].getProductItems()[j].getSubItemID().Value.ToString());
 							}
 						}
 					}
@@ -2425,7 +2426,7 @@ namespace valvoria.PublicForms
 							StringBuilder sb = new StringBuilder();
 							string status = PinddSDK.PinddHelper.ConvertOrderStatus(model.order_status.ToString());
 							string refundStatus = PinddSDK.PinddHelper.ConvertRefundStatus(model.refund_status.ToString());
-							sb.Append("UPDATE yida_order SET refundStatus=@refundStatus, status=@status WHERE (tid=@tid)");
+							sb.Append("UPDATE fenteren_order SET refundStatus=@refundStatus, status=@status WHERE (tid=@tid)");
 							SQLiteParameter[] parameters = {
 						        		new SQLiteParameter("@refundStatus", refundStatus),
 						        		new SQLiteParameter("@status", status),
@@ -3222,43 +3223,43 @@ namespace valvoria.PublicForms
 					{
 						if (model[i].getBaseInfo().getRefundStatus() == "WAIT_SELLER_AGREE")
 						{
-							AddStatusSql(list, "UPDATE yida_order SET refundStatus='等待卖家同意' WHERE (tid=@tid)", "@tid", model[i].getBaseInfo().getId());
+							AddStatusSql(list, "UPDATE fenteren_order SET refundStatus='等待卖家同意' WHERE (tid=@tid)", "@tid", model[i].getBaseInfo().getId());
 						}
 						else if (model[i].getBaseInfo().getRefundStatus() == "REFUND_SUCCESS")
 						{
-							AddStatusSql(list, "UPDATE yida_order SET refundStatus='退款成功' WHERE (tid=@tid)", "@tid", model[i].getBaseInfo().getId());
+							AddStatusSql(list, "UPDATE fenteren_order SET refundStatus='退款成功' WHERE (tid=@tid)", "@tid", model[i].getBaseInfo().getId());
 						}
 						else if (model[i].getBaseInfo().getRefundStatus() == "REFUND_CLOSED")
 						{
-							AddStatusSql(list, "UPDATE yida_order SET refundStatus='退款关闭' WHERE (tid=@tid)", "@tid", model[i].getBaseInfo().getId());
+							AddStatusSql(list, "UPDATE fenteren_order SET refundStatus='退款关闭' WHERE (tid=@tid)", "@tid", model[i].getBaseInfo().getId());
 						}
 						for (int j = 0; j < model[i].getProductItems().Length; j++)
 						{
 							if (model[i].getProductItems()[j].getStatus() == "success")
 							{
-								AddStatusSql(list, "UPDATE yida_order_list SET entryStatus='交易成功' WHERE (oid=@oid)", "@oid", model[i].getProductItems()[j].getSubItemID().ToString());
+								AddStatusSql(list, "UPDATE fenteren_order_list SET entryStatus='交易成功' WHERE (oid=@oid)", "@oid", model[i].getProductItems()[j].getSubItemID().ToString());
 							}
 							else if (model[i].getProductItems()[j].getStatus() == "cancel")
 							{
-								AddStatusSql(list, "UPDATE yida_order_list SET entryStatus='交易关闭' WHERE (oid=@oid)", "@oid", model[i].getProductItems()[j].getSubItemID().ToString());
+								AddStatusSql(list, "UPDATE fenteren_order_list SET entryStatus='交易关闭' WHERE (oid=@oid)", "@oid", model[i].getProductItems()[j].getSubItemID().ToString());
 							}
 							else if (model[i].getProductItems()[j].getStatus() == "waitsellersend")
 							{
-								AddStatusSql(list, "UPDATE yida_order_list SET entryStatus='等待卖家发货' WHERE (oid=@oid)", "@oid", model[i].getProductItems()[j].getSubItemID().ToString());
+								AddStatusSql(list, "UPDATE fenteren_order_list SET entryStatus='等待卖家发货' WHERE (oid=@oid)", "@oid", model[i].getProductItems()[j].getSubItemID().ToString());
 								sendids.Add(model[i].getProductItems()[j].getSubItemID().ToString());
 							}
 
 							if (model[i].getProductItems()[j].getRefundStatus() == "REFUND_SUCCESS")
 							{
-								AddStatusSql(list, "UPDATE yida_order_list SET entryRefundStatus='退款成功' WHERE (oid=@oid)", "@oid", model[i].getProductItems()[j].getSubItemID().ToString());
+								AddStatusSql(list, "UPDATE fenteren_order_list SET entryRefundStatus='退款成功' WHERE (oid=@oid)", "@oid", model[i].getProductItems()[j].getSubItemID().ToString());
 							}
 							else if (model[i].getProductItems()[j].getRefundStatus() == "WAIT_SELLER_AGREE")
 							{
-								AddStatusSql(list, "UPDATE yida_order_list SET entryRefundStatus='等待卖家同意' WHERE (oid=@oid)", "@oid", model[i].getProductItems()[j].getSubItemID().ToString());
+								AddStatusSql(list, "UPDATE fenteren_order_list SET entryRefundStatus='等待卖家同意' WHERE (oid=@oid)", "@oid", model[i].getProductItems()[j].getSubItemID().ToString());
 							}
 							else if (model[i].getProductItems()[j].getRefundStatus() == "REFUND_CLOSE")
 							{
-								AddStatusSql(list, "UPDATE yida_order_list SET entryRefundStatus='退款关闭' WHERE (oid=@oid)", "@oid", model[i].getProductItems()[j].getSubItemID().ToString());
+								AddStatusSql(list, "UPDATE fenteren_order_list SET entryRefundStatus='退款关闭' WHERE (oid=@oid)", "@oid", model[i].getProductItems()[j].getSubItemID().ToString());
 							}
 						}
 					}
@@ -3358,7 +3359,7 @@ namespace valvoria.PublicForms
 							PageSize = "20"
 						};
 
-						fenlanix.Commons.Yida_orderModel reauslt1 = Cn1688SDK.Cn1688Helper.GetloadOrderList_C2M(reqOrder, products, skuLocationDict);
+						fenlanix.Commons.Fenteren_orderModel reauslt1 = Cn1688SDK.Cn1688Helper.GetloadOrderList_C2M(reqOrder, products, skuLocationDict);
 						if (reauslt1.Success)
 						{
 							int tatol1 = Convert.ToInt32(reauslt1.Tatol);
@@ -3391,42 +3392,42 @@ namespace valvoria.PublicForms
 										{
 											if (model[index1].getBaseInfo().getRefundStatus() == "WAIT_SELLER_AGREE")
 											{
-												AddStatusSql(list, "UPDATE yida_order SET refundStatus='等待卖家同意' WHERE (tid=@tid)", "@tid", model[index1].getBaseInfo().getId());
+												AddStatusSql(list, "UPDATE fenteren_order SET refundStatus='等待卖家同意' WHERE (tid=@tid)", "@tid", model[index1].getBaseInfo().getId());
 											}
 											else if (model[index1].getBaseInfo().getRefundStatus() == "REFUND_SUCCESS")
 											{
-												AddStatusSql(list, "UPDATE yida_order SET refundStatus='退款成功' WHERE (tid=@tid)", "@tid", model[index1].getBaseInfo().getId());
+												AddStatusSql(list, "UPDATE fenteren_order SET refundStatus='退款成功' WHERE (tid=@tid)", "@tid", model[index1].getBaseInfo().getId());
 											}
 											else if (model[index1].getBaseInfo().getRefundStatus() == "REFUND_CLOSED")
 											{
-												AddStatusSql(list, "UPDATE yida_order SET refundStatus='退款关闭' WHERE (tid=@tid)", "@tid", model[index1].getBaseInfo().getId());
+												AddStatusSql(list, "UPDATE fenteren_order SET refundStatus='退款关闭' WHERE (tid=@tid)", "@tid", model[index1].getBaseInfo().getId());
 											}
 											for (int j = 0; j < model[index1].getProductItems().Length; j++)
 											{
 												if (model[index1].getProductItems()[j].getStatus() == "success")
 												{
-													AddStatusSql(list, "UPDATE yida_order_list SET entryStatus='交易成功' WHERE (oid=@oid)", "@oid", model[index1].getProductItems()[j].getSubItemID().ToString());
+													AddStatusSql(list, "UPDATE fenteren_order_list SET entryStatus='交易成功' WHERE (oid=@oid)", "@oid", model[index1].getProductItems()[j].getSubItemID().ToString());
 												}
 												else if (model[index1].getProductItems()[j].getStatus() == "cancel")
 												{
-													AddStatusSql(list, "UPDATE yida_order_list SET entryStatus='交易关闭' WHERE (oid=@oid)", "@oid", model[index1].getProductItems()[j].getSubItemID().ToString());
+													AddStatusSql(list, "UPDATE fenteren_order_list SET entryStatus='交易关闭' WHERE (oid=@oid)", "@oid", model[index1].getProductItems()[j].getSubItemID().ToString());
 												}
 												else if (model[index1].getProductItems()[j].getStatus() == "waitsellersend")
 												{
-													AddStatusSql(list, "UPDATE yida_order_list SET entryStatus='等待卖家发货' WHERE (oid=@oid)", "@oid", model[index1].getProductItems()[j].getSubItemID().ToString());
+													AddStatusSql(list, "UPDATE fenteren_order_list SET entryStatus='等待卖家发货' WHERE (oid=@oid)", "@oid", model[index1].getProductItems()[j].getSubItemID().ToString());
 												}
 
 												if (model[index1].getProductItems()[j].getRefundStatus() == "REFUND_SUCCESS")
 												{
-													AddStatusSql(list, "UPDATE yida_order_list SET entryRefundStatus='退款成功' WHERE (oid=@oid)", "@oid", model[index1].getProductItems()[j].getSubItemID().ToString());
+													AddStatusSql(list, "UPDATE fenteren_order_list SET entryRefundStatus='退款成功' WHERE (oid=@oid)", "@oid", model[index1].getProductItems()[j].getSubItemID().ToString());
 												}
 												else if (model[index1].getProductItems()[j].getRefundStatus() == "WAIT_SELLER_AGREE")
 												{
-													AddStatusSql(list, "UPDATE yida_order_list SET entryRefundStatus='等待卖家同意' WHERE (oid=@oid)", "@oid", model[index1].getProductItems()[j].getSubItemID().ToString());
+													AddStatusSql(list, "UPDATE fenteren_order_list SET entryRefundStatus='等待卖家同意' WHERE (oid=@oid)", "@oid", model[index1].getProductItems()[j].getSubItemID().ToString());
 												}
 												else if (model[index1].getProductItems()[j].getRefundStatus() == "REFUND_CLOSE")
 												{
-													AddStatusSql(list, "UPDATE yida_order_list SET entryRefundStatus='退款关闭' WHERE (oid=@oid)", "@oid", model[index1].getProductItems()[j].getSubItemID().ToString());
+													AddStatusSql(list, "UPDATE fenteren_order_list SET entryRefundStatus='退款关闭' WHERE (oid=@oid)", "@oid", model[index1].getProductItems()[j].getSubItemID().ToString());
 												}
 											}
 										}

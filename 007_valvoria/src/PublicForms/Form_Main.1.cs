@@ -4,6 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DSkin.Controls;
+using fenlanix;
 using fenlanix.Commons;
 using LansaVik.FenteRenHelpers;
 using valvoria.Component;

@@ -7,18 +7,13 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Web;
 using System.Data.SQLite;
-using Ocean.General.Util.Guid;
-using valvoria.Common;
 using fenlanix.Commons;
 using fenlanix.Express;
 using dallelor;
 using DSkin.Forms;
-using dallelor.mocuishangcheng;
-using fenlanix.mocuishangcheng;
 using LansaVik;
 using LansaVik.FenteRenHelpers;
 using valvoria.Component;
-using valvoria.Service;
 using valvoria.SetForms;
 using Cn1688SDK;
 using fenlanix.velverio;
@@ -26,6 +21,7 @@ using System.Text.RegularExpressions;
 
 
 using PinddSDK;
+using FenterenIxvonexHelper = fenlanix.velverio.FenterenIxvonexHelper;
 
  
 namespace valvoria.PublicForms

@@ -15,6 +15,7 @@ using fenlanix.Commons;
 using LansaVik.YiDaHelpers;
 using valvoria.Component;
 using valvoria.OtherForms;
+using File = System.IO.File;
 
 namespace valvoria.PublicForms
 {
@@ -150,10 +151,10 @@ namespace valvoria.PublicForms
             try
             {
                 DataTable dt = (DataTable)gridlist.DataSource;
-                // GetOrderBy2 returns column names prefixed with "yida_order."; the prefix is
+                // GetOrderBy2 returns column names prefixed with "fenteren_order."; the prefix is
                 // stripped because DataView.Sort takes bare DataTable column names. For index 1
                 // the result is " gmtPayment DESC".
-                this.orderbyStr = GetOrderBy2(cmb_sort.SelectedIndex).Replace("yida_order.", "");
+                this.orderbyStr = GetOrderBy2(cmb_sort.SelectedIndex).Replace("fenteren_order.", "");
                 if (dt != null)
                 {
 
@@ -188,70 +189,70 @@ namespace valvoria.PublicForms
             switch (i)
             {
                 case 0:
-                    orderbyStr = " yida_order.gmtPayment";
+                    orderbyStr = " fenteren_order.gmtPayment";
                     break;
                 case 1:
-                    orderbyStr = " yida_order.gmtPayment DESC";
+                    orderbyStr = " fenteren_order.gmtPayment DESC";
                     break;
                 case 2:
-                    orderbyStr = " yida_order.toArea,yida_order.toArea1";
+                    orderbyStr = " fenteren_order.toArea,fenteren_order.toArea1";
                     break;
                 case 3:
-                    orderbyStr = " yida_order.buyerLoginId";
+                    orderbyStr = " fenteren_order.buyerLoginId";
                     break;
                 case 4:
-                    orderbyStr = " yida_order.buyerLoginId  DESC";
+                    orderbyStr = " fenteren_order.buyerLoginId  DESC";
                     break;
                 case 5:
-                    orderbyStr = " yida_order.printexpress";
+                    orderbyStr = " fenteren_order.printexpress";
                     break;
                 case 6:
-                    orderbyStr = " sum(yida_order.Entries.quantity) DESC";
+                    orderbyStr = " sum(fenteren_order.Entries.quantity) DESC";
                     break;
                 case 7:
-                    orderbyStr = " sum(yida_order.Entries.quantity)";
+                    orderbyStr = " sum(fenteren_order.Entries.quantity)";
                     break;
                 case 8:
-                    orderbyStr = " yida_order.sellerFlag";
+                    orderbyStr = " fenteren_order.sellerFlag";
                     break;
                 case 9:
-                    orderbyStr = " yida_order.sellerFlag DESC";
+                    orderbyStr = " fenteren_order.sellerFlag DESC";
                     break;
                 case 10:
-                    orderbyStr = " yida_order.id DESC";
+                    orderbyStr = " fenteren_order.id DESC";
                     break;
                 case 11:
-                    orderbyStr = " yida_order.biztype DESC";
+                    orderbyStr = " fenteren_order.biztype DESC";
                     break;
                 case 12:
-                    orderbyStr = " yida_order.biztype";
+                    orderbyStr = " fenteren_order.biztype";
                     break;
                 case 13:
-                    orderbyStr = " yida_order.productName DESC";
+                    orderbyStr = " fenteren_order.productName DESC";
                     break;
                 case 14:
-                    orderbyStr = " yida_order.productName";
+                    orderbyStr = " fenteren_order.productName";
                     break;
                 case 15:
-                    orderbyStr = " yida_order.sumPayment/100 DESC";
+                    orderbyStr = " fenteren_order.sumPayment/100 DESC";
                     break;
                 case 16:
-                    orderbyStr = " yida_order.sumPayment/100";
+                    orderbyStr = " fenteren_order.sumPayment/100";
                     break;
                 case 17:
-                    orderbyStr = " yida_order.gmtCreate ";
+                    orderbyStr = " fenteren_order.gmtCreate ";
                     break;
                 case 18:
-                    orderbyStr = " yida_order.gmtCreate DESC";
+                    orderbyStr = " fenteren_order.gmtCreate DESC";
                     break;
                 case 19:
-                    orderbyStr = " yida_order.expressNO ";
+                    orderbyStr = " fenteren_order.expressNO ";
                     break;
                 case 20:
-                    orderbyStr = " yida_order.expressNO DESC";
+                    orderbyStr = " fenteren_order.expressNO DESC";
                     break;
                 default:
-                    orderbyStr = " yida_order.toArea";
+                    orderbyStr = " fenteren_order.toArea";
                     break;
             }
         }
@@ -268,67 +269,67 @@ namespace valvoria.PublicForms
             switch (i)
             {
                 case 0:
-                    orderbystr = " yida_order.gmtPayment";
+                    orderbystr = " fenteren_order.gmtPayment";
                     break;
                 case 1:
-                    orderbystr = " yida_order.gmtPayment DESC";
+                    orderbystr = " fenteren_order.gmtPayment DESC";
                     break;
                 case 2:
-                    orderbystr = " yida_order.toArea";
+                    orderbystr = " fenteren_order.toArea";
                     break;
                 case 3:
-                    orderbystr = " yida_order.buyerLoginId";
+                    orderbystr = " fenteren_order.buyerLoginId";
                     break;
                 case 4:
-                    orderbystr = " yida_order.buyerLoginId  DESC";
+                    orderbystr = " fenteren_order.buyerLoginId  DESC";
                     break;
                 case 5:
-                    orderbystr = " yida_order.printexpress";
+                    orderbystr = " fenteren_order.printexpress";
                     break;
                 case 6:
-                    orderbystr = " yida_order.quantity DESC";
+                    orderbystr = " fenteren_order.quantity DESC";
                     break;
                 case 7:
-                    orderbystr = " yida_order.quantity";
+                    orderbystr = " fenteren_order.quantity";
                     break;
                 case 8:
-                    orderbystr = " yida_order.sellerFlag";
+                    orderbystr = " fenteren_order.sellerFlag";
                     break;
                 case 9:
-                    orderbystr = " yida_order.sellerFlag DESC";
+                    orderbystr = " fenteren_order.sellerFlag DESC";
                     break;
                 case 10:
-                    orderbystr = " yida_order.tid DESC";
+                    orderbystr = " fenteren_order.tid DESC";
                     break;
                 case 11:
-                    orderbystr = " yida_order.biztype DESC";
+                    orderbystr = " fenteren_order.biztype DESC";
                     break;
                 case 12:
-                    orderbystr = " yida_order.biztype ";
+                    orderbystr = " fenteren_order.biztype ";
                     break;
                 case 13:
-                    orderbystr = " yida_order.productName DESC";
+                    orderbystr = " fenteren_order.productName DESC";
                     break;
                 case 14:
-                    orderbystr = " yida_order.productName";
+                    orderbystr = " fenteren_order.productName";
                     break;
                 case 15:
-                    orderbystr = " yida_order.sumpayment DESC";
+                    orderbystr = " fenteren_order.sumpayment DESC";
                     break;
                 case 16:
-                    orderbystr = " yida_order.sumpayment";
+                    orderbystr = " fenteren_order.sumpayment";
                     break;
                 case 17:
-                    orderbystr = " yida_order.gmtCreate ";
+                    orderbystr = " fenteren_order.gmtCreate ";
                     break;
                 case 18:
-                    orderbystr = " yida_order.gmtCreate DESC";
+                    orderbystr = " fenteren_order.gmtCreate DESC";
                     break;
                 case 19:
-                    orderbystr = " yida_order.expressNO ";
+                    orderbystr = " fenteren_order.expressNO ";
                     break;
                 case 20:
-                    orderbystr = " yida_order.expressNO DESC";
+                    orderbystr = " fenteren_order.expressNO DESC";
                     break;
                 default:
                     orderbystr = "";

@@ -22,8 +22,6 @@ using fenlanix.velverio;
 using valvoria.Class;
 using valvoria.Component;
 using valvoria.pdd;
-using valvoria.Public;
-using valvoria.Set;
 
 namespace valvoria.PublicForms
 {

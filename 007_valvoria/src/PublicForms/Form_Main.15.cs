@@ -1,9 +1,7 @@
 using CainiaoSDK;
 using DSkin.Controls;
 using DSkin.DirectUI;
-using DSkin.DirectUI.Items;
 using DSkin.Forms;
-using DSkin.Tools;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -11,12 +9,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using TopSdk;
 using fenlanix;
 using fenlanix.Commons;
 using fenlanix.velverio;
 using valvoria.Component;
-using valvoria.Operation;
 using dallelor;
 
 namespace valvoria.PublicForms

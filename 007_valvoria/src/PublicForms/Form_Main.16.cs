@@ -2,15 +2,6 @@ using DSkin;
 using DSkin.Controls;
 using DSkin.DirectUI;
 using DSkin.Forms;
-using DSkin.Win32;
-using HR.BLL;
-using HR.Model;
-using Ocean.SDK.Framework;
-using Ocean.SDK.Message;
-using Ocean.SDK.Message.Request;
-using Ocean.SDK.ModelMain.MainData.scm;
-using Ocean.SDK.Net;
-using Ocean.SDK.Util;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.IO.Ports;
@@ -19,7 +10,6 @@ using System.Web.UI.WebControls;
 using System.Windows.Forms;
 using dallelor;
 using fenlanix;
-using valvoria.YDateControl;
 
 namespace valvoria.PublicForms
 {

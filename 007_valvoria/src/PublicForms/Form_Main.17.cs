@@ -7,17 +7,11 @@ using System.Windows.Forms;
 using System.Media;
 using System.Security;
 using System.Resources;
-using valvoria.Helper_class;
 using valvoria.Properties;
-using valvoria.ConfigForms;
-using valvoria.Taobao;
-using valvoria.YPPublicForms;
 using Newtonsoft.Json;
 using fenlanix;
 using dallelor;
 using LansaVik;
-using dallelor.YdMessage;
-using valvoria.PublicForms.shopLabel;
 
 namespace valvoria.PublicForms
 {

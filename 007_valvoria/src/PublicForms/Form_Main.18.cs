@@ -8,16 +8,10 @@ using System.IO.Ports;
 using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using TaoBaoOrderFahuo;
-using TaobaoOrderFahuo;
 using fenlanix;
-using valvoria.DBbase;
-using valvoria.GetInterface;
 using valvoria.Properties;
-using valvoria.PublicTaobaoForms;
-using valvoria.RegisterInfo;
-using valvoria.SearchOrder;
-using valvoria.Tools;
+using DSkin;
+using DSkin.Controls;
 namespace valvoria.PublicForms
 {
     public partial class Form_Main : DSkinForm

@@ -1,15 +1,7 @@
-using com.taobao.api;
-using com.taobao.api.request;
-using com.taobao.api.response;
 using DSkin;
 using DSkin.Controls;
-using DSkin.Core;
-using DSkin.Direct2D;
 using DSkin.DirectUI;
-using DSkin.Drawing;
-using DSkin.Enum;
 using DSkin.Forms;
-using DSkin.Win32;
 using readrecord;
 using System;
 using System.Data.SqlClient;
@@ -17,7 +9,6 @@ using System.Linq;
 using System.Text;
 using System.Windows;
 using System.Windows.Forms;
-using WindowsFormsApp1;
 using dallelor;
 
 namespace valvoria.PublicForms

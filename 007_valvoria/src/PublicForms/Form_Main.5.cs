@@ -1,11 +1,7 @@
 using CainiaoSDK;
 using DSkin.Controls;
 using DSkin.DirectUI;
-using DSkin.Win32;
-using dyn;
 using Newtonsoft.Json;
-using Ocean.OpenApi;
-using OceanEASLIB;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -16,12 +12,11 @@ using System.Windows.Forms;
 using dallelor;
 using fenlanix.Commons;
 using LansaVik;
-using LansaVik.Print;
 using LansaVik.FenteRenHelpers;
 using System.Net.Sockets;
-using ExpClass.APP.APIBLL;
 using valvoria.Component;
 using valvoria.SetForms;
+using Commons = fenlanix.Commons;
 
 namespace valvoria.PublicForms
 {

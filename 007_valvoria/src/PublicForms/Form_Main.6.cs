@@ -6,20 +6,13 @@ using fenlanix.Commons;
 using Cn1688SDK;
 using dallelor;
 using System.Threading.Tasks;
-using C2MSDK;
 using System.Collections.Generic;
 using readrecord;
 using Newtonsoft.Json.Linq;
 using System.Linq;
 using LansaVik;
 using System.Data.SQLite;
-using dallelor.JdWuliu;
-using dallelor.MeituanWuliu;
-using fenlanix.Commons.CutImage;
-using valvoria.Tools;
-using Ocean.SDK.Net;
 using System.Dynamic;
-using dallelor.Explorer;
 
 namespace valvoria.PublicForms
 {

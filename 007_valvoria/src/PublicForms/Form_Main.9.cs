@@ -6,18 +6,14 @@ using System.Windows.Forms;
 using CainiaoSDK;
 using DSkin.Controls;
 using DSkin.Forms;
-using PrinterPanel.Model;
 using readrecord;
 using dallelor;
 using fenlanix;
 using fenlanix.Commons;
 using valvoria;
-using valvoria.Common;
 using valvoria.Component;
-using valvoria.Modals;
 using LansaVik;
 using LansaVik.YiDaHelpers;
-using YouZanSdkHelper.YouZanModel;
 
 namespace valvoria.PublicForms
 {

@@ -1,8 +1,4 @@
 using DSkin.DirectUI;
-using DSkin.Win32;
-using DSkin.Win32.Enum;
-using DSkin.Win32.Struct;
-using FileHelper;
 using Cn1688SDK;
 using Newtonsoft.Json;
 using System;
@@ -15,18 +11,12 @@ using System.Text;
 using System.Threading.Tasks;
 using System.Web;
 using System.Windows.Forms;
-using TaskBar;
-using XHSdk.Response;
-using XHSDK;
 using dallelor;
 using fenlanix;
 using LansaVik;
 using LansaVik.FenteRenHelpers;
 using valvoria.Component;
-using valvoria.Net;
 using valvoria.PublicForms;
-using TopSdk = MeituanSDK.Request.TopSdk;
-using static valvoria.PublicForms.YdStruct.MainData;
 using System.Security.Policy;
 using PinddSDK.Response;
 using PinddSDK;
@@ -36,9 +26,6 @@ using fenlanix.Commons;
 using Microsoft.CSharp;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.TrackBar;
-using valvoria.Utils;
-using Demos;
-using DSkin.Compatible;
 using DSkin.Forms;
 
 namespace valvoria.PublicForms

@@ -16,24 +16,13 @@ using dallelor;
 using fenlanix;
 using fenlanix.Commons;
 using fenlanix.velverio;
-using valvoria.PublicClass;
-using valvoria.PublicControl;
-using valvoria.Source;
-using valvoria.YiDaHelpers;
-using Ocean.SDK.Net;
 using com.ixvonex.product.param;
 
-using com.ixvonex.order.param;
 using com.ixvonex.product;
-using Com.Ixvonex.Product.Ws;
 using com.ixvonex.trade.param;
-using com.ixvonex.youzan.open.sdk.gen.param;
 using System.Threading.Tasks;
-using TopSdk.Request;
-using LansaVik.Commons;
 using System.Data.SQLite;
-using LansaVik.Partner;
-using readrecord.DAO;
+using File = System.IO.File;
 namespace valvoria.PublicForms
 {
     /// <summary>
@@ -64,7 +53,7 @@ namespace valvoria.PublicForms
                         // Orders waiting to be shipped are deleted so the next sync fetches them
                         // again in the new layout. The message above tells the user that print
                         // records are kept.
-                        orderbll.ExecuteScalar("DELETE  from yida_order where status ='等待卖家发货';");
+                        orderbll.ExecuteScalar("DELETE  from fenteren_order where status ='等待卖家发货';");
                     }
                     catch (Exception E)
                     {
@@ -74,7 +63,7 @@ namespace valvoria.PublicForms
                 {
                     // SQLite's ADD COLUMN fails if the column is already there; the empty catch
                     // turns that failure into a no-op.
-                    orderbll.ExecuteScalar("ALTER TABLE yida_order ADD COLUMN outPlatformOrderNo TEXT DEFAULT '';");
+                    orderbll.ExecuteScalar("ALTER TABLE fenteren_order ADD COLUMN outPlatformOrderNo TEXT DEFAULT '';");
                 }
                 catch (Exception E)
                 {
@@ -84,7 +73,7 @@ namespace valvoria.PublicForms
                 {
                     // Without IF NOT EXISTS this throws on every later run once the index exists,
                     // and the catch absorbs that.
-                    orderbll.ExecuteScalar("CREATE INDEX \"outPlatformOrderNo\" ON \"yida_order\" (\"outPlatformOrderNo\" ASC);");
+                    orderbll.ExecuteScalar("CREATE INDEX \"outPlatformOrderNo\" ON \"fenteren_order\" (\"outPlatformOrderNo\" ASC);");
                 }
                 catch { }
 
@@ -92,63 +81,63 @@ namespace valvoria.PublicForms
                 {
                     // The default is the text '0' on an INTEGER column. Because of SQLite type
                     // affinity, existing rows read back as the integer 0.
-                    orderbll.ExecuteScalar("ALTER TABLE yida_order ADD COLUMN isTui INTEGER DEFAULT '0';");
+                    orderbll.ExecuteScalar("ALTER TABLE fenteren_order ADD COLUMN isTui INTEGER DEFAULT '0';");
                 }
                 catch (Exception E)
                 {
                 }
                 try
                 {
-                    orderbll.ExecuteScalar("ALTER TABLE yida_product_sku ADD COLUMN isShowColor INTEGER DEFAULT '0';");
+                    orderbll.ExecuteScalar("ALTER TABLE fenteren_product_sku ADD COLUMN isShowColor INTEGER DEFAULT '0';");
                 }
                 catch (Exception E)
                 {
                 }
                 try
                 {
-                    orderbll.ExecuteScalar("ALTER TABLE yida_product_sku ADD COLUMN skuColor TEXT DEFAULT '';");
+                    orderbll.ExecuteScalar("ALTER TABLE fenteren_product_sku ADD COLUMN skuColor TEXT DEFAULT '';");
                 }
                 catch (Exception E)
                 {
                 }
                 try
                 {
-                    orderbll.ExecuteScalar("ALTER TABLE yida_order ADD COLUMN outChannel TEXT DEFAULT '';");
+                    orderbll.ExecuteScalar("ALTER TABLE fenteren_order ADD COLUMN outChannel TEXT DEFAULT '';");
                 }
                 catch (Exception E)
                 {
                 }
                 try
                 {
-                    orderbll.ExecuteScalar("ALTER TABLE yida_order ADD COLUMN fromEncryptOrder TEXT DEFAULT '';");
+                    orderbll.ExecuteScalar("ALTER TABLE fenteren_order ADD COLUMN fromEncryptOrder TEXT DEFAULT '';");
                 }
                 catch (Exception E)
                 {
                 }
                 try
                 {
-                    orderbll.ExecuteScalar("ALTER TABLE yida_order ADD COLUMN encryptOutOrderInfo TEXT DEFAULT '';");
+                    orderbll.ExecuteScalar("ALTER TABLE fenteren_order ADD COLUMN encryptOutOrderInfo TEXT DEFAULT '';");
                 }
                 catch (Exception E)
                 {
                 }
                 try
                 {
-                    orderbll.ExecuteScalar("ALTER TABLE yida_product_sku ADD COLUMN isChange INTEGER DEFAULT '1';");
+                    orderbll.ExecuteScalar("ALTER TABLE fenteren_product_sku ADD COLUMN isChange INTEGER DEFAULT '1';");
                 }
                 catch (Exception E)
                 {
                 }
                 try
                 {
-                    orderbll.ExecuteScalar("ALTER TABLE yida_order_list ADD COLUMN isChange INTEGER DEFAULT '1';");
+                    orderbll.ExecuteScalar("ALTER TABLE fenteren_order_list ADD COLUMN isChange INTEGER DEFAULT '1';");
                 }
                 catch (Exception E)
                 {
                 }
                 try
                 {
-                    orderbll.ExecuteScalar("ALTER TABLE yida_print_record ADD COLUMN parentWaybillCode TEXT DEFAULT '';");
+                    orderbll.ExecuteScalar("ALTER TABLE fenteren_print_record ADD COLUMN parentWaybillCode TEXT DEFAULT '';");
                 }
                 catch (Exception E)
                 {
@@ -156,14 +145,14 @@ namespace valvoria.PublicForms
                 //增加发货时间栏位
                 try
                 {
-                    orderbll.ExecuteScalar("ALTER TABLE yida_order_list ADD COLUMN gmtGoodsSend TEXT DEFAULT '';");
+                    orderbll.ExecuteScalar("ALTER TABLE fenteren_order_list ADD COLUMN gmtGoodsSend TEXT DEFAULT '';");
                 }
                 catch (Exception E)
                 {
                 }
                 try
                 {
-                    orderbll.ExecuteScalar("ALTER TABLE yida_product ADD COLUMN groupOfferId TEXT DEFAULT '';");
+                    orderbll.ExecuteScalar("ALTER TABLE fenteren_product ADD COLUMN groupOfferId TEXT DEFAULT '';");
                 }
                 catch (Exception E)
                 {
@@ -173,14 +162,14 @@ namespace valvoria.PublicForms
                 {
                     // Order rows with an empty or NULL sellerMemberId cannot belong to any
                     // account, so they are removed on every upgrade pass.
-                    orderbll.ExecuteScalar("DELETE FROM yida_order WHERE sellerMemberId='' OR sellerMemberId ISNULL;");
+                    orderbll.ExecuteScalar("DELETE FROM fenteren_order WHERE sellerMemberId='' OR sellerMemberId ISNULL;");
                 }
                 catch (Exception E)
                 {
                 }
                 try
                 {
-                    orderbll.ExecuteScalar("DELETE FROM yida_order_list WHERE sellerMemberId='' OR sellerMemberId ISNULL;");
+                    orderbll.ExecuteScalar("DELETE FROM fenteren_order_list WHERE sellerMemberId='' OR sellerMemberId ISNULL;");
                 }
                 catch (Exception E)
                 {
@@ -194,7 +183,7 @@ namespace valvoria.PublicForms
                 }
                 try
                 {
-                    orderbll.ExecuteScalar(@"ALTER TABLE yida_contacts ADD COLUMN district TEXT DEFAULT ''");
+                    orderbll.ExecuteScalar(@"ALTER TABLE fenteren_contacts ADD COLUMN district TEXT DEFAULT ''");
                 }
                 catch (Exception E)
                 {
@@ -203,7 +192,7 @@ namespace valvoria.PublicForms
                 //发票已下载
                 try
                 {
-                    orderbll.ExecuteScalar(@"ALTER TABLE yida_order ADD COLUMN invoice_status TEXT DEFAULT '0'");
+                    orderbll.ExecuteScalar(@"ALTER TABLE fenteren_order ADD COLUMN invoice_status TEXT DEFAULT '0'");
                 }
                 catch (Exception E)
                 {
@@ -212,7 +201,7 @@ namespace valvoria.PublicForms
                 {
                     // Here the default is the bare number 0 instead of '0'. Under TEXT affinity it
                     // is still stored as the text "0".
-                    orderbll.ExecuteScalar("ALTER TABLE yida_order_list ADD COLUMN refund TEXT DEFAULT 0");
+                    orderbll.ExecuteScalar("ALTER TABLE fenteren_order_list ADD COLUMN refund TEXT DEFAULT 0");
                 }
                 catch (Exception E)
                 {
@@ -221,7 +210,7 @@ namespace valvoria.PublicForms
                 //TBOrder.waybill_status
                 try
                 {
-                    orderbll.ExecuteScalar(@"ALTER TABLE yida_order ADD COLUMN waybill_status TEXT DEFAULT ''");
+                    orderbll.ExecuteScalar(@"ALTER TABLE fenteren_order ADD COLUMN waybill_status TEXT DEFAULT ''");
                 }
                 catch (Exception E)
                 {
@@ -231,7 +220,7 @@ namespace valvoria.PublicForms
                 //TBOrderList.b_status
                 try
                 {
-                    orderbll.ExecuteScalar(@"ALTER TABLE yida_order_list ADD COLUMN b_status TEXT DEFAULT '0'");
+                    orderbll.ExecuteScalar(@"ALTER TABLE fenteren_order_list ADD COLUMN b_status TEXT DEFAULT '0'");
                 }
                 catch (Exception E)
                 {
@@ -239,7 +228,7 @@ namespace valvoria.PublicForms
                 //TBOrderList.n_status
                 try
                 {
-                    orderbll.ExecuteScalar(@"ALTER TABLE yida_order_list ADD COLUMN n_status TEXT DEFAULT '0'");
+                    orderbll.ExecuteScalar(@"ALTER TABLE fenteren_order_list ADD COLUMN n_status TEXT DEFAULT '0'");
                 }
                 catch (Exception E)
                 {
@@ -247,7 +236,7 @@ namespace valvoria.PublicForms
                 //TBOrderList.canSendGoods
                 try
                 {
-                    orderbll.ExecuteScalar(@"ALTER TABLE yida_order_list ADD COLUMN canSendGoods TEXT DEFAULT '0'");
+                    orderbll.ExecuteScalar(@"ALTER TABLE fenteren_order_list ADD COLUMN canSendGoods TEXT DEFAULT '0'");
                 }
                 catch (Exception E)
                 {
@@ -255,7 +244,7 @@ namespace valvoria.PublicForms
                 //TBOrderList.cantSendReason
                 try
                 {
-                    orderbll.ExecuteScalar(@"ALTER TABLE yida_order_list ADD COLUMN cantSendReason TEXT DEFAULT ''");
+                    orderbll.ExecuteScalar(@"ALTER TABLE fenteren_order_list ADD COLUMN cantSendReason TEXT DEFAULT ''");
                 }
                 catch (Exception E)
                 {
@@ -263,7 +252,7 @@ namespace valvoria.PublicForms
                 //TBOrder.isTuan
                 try
                 {
-                    orderbll.ExecuteScalar(@"ALTER TABLE yida_order ADD COLUMN isTuan TEXT DEFAULT '0'");
+                    orderbll.ExecuteScalar(@"ALTER TABLE fenteren_order ADD COLUMN isTuan TEXT DEFAULT '0'");
                 }
                 catch (Exception E)
                 {
@@ -271,7 +260,7 @@ namespace valvoria.PublicForms
                 //sumweight
                 try
                 {
-                    orderbll.ExecuteScalar(@"ALTER TABLE yida_order ADD COLUMN sumweight TEXT DEFAULT '0'");
+                    orderbll.ExecuteScalar(@"ALTER TABLE fenteren_order ADD COLUMN sumweight TEXT DEFAULT '0'");
                 }
                 catch (Exception E)
                 {
@@ -281,20 +270,20 @@ namespace valvoria.PublicForms
                 {
                     // Creates the table only on the first run. On later runs it already exists,
                     // and the error is swallowed.
-                    orderbll.ExecuteScalar("CREATE TABLE \"yida_fahuodan\" (\"id\" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,\"tid\"  TEXT,\"oid\"  TEXT,\"printdate\"  TEXT);");
+                    orderbll.ExecuteScalar("CREATE TABLE \"fenteren_fahuodan\" (\"id\" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,\"tid\"  TEXT,\"oid\"  TEXT,\"printdate\"  TEXT);");
                 }
                 catch { }
                 //快递公司
                 try
                 {
-                    orderbll.ExecuteScalar(@"ALTER TABLE yida_order_list ADD COLUMN express TEXT DEFAULT ''");
+                    orderbll.ExecuteScalar(@"ALTER TABLE fenteren_order_list ADD COLUMN express TEXT DEFAULT ''");
                 }
                 catch (Exception E)
                 {
                 }
                 try
                 {
-                    orderbll.ExecuteScalar(@"ALTER TABLE yida_order_list ADD COLUMN expressNO TEXT DEFAULT ''");
+                    orderbll.ExecuteScalar(@"ALTER TABLE fenteren_order_list ADD COLUMN expressNO TEXT DEFAULT ''");
                 }
                 catch (Exception E)
                 {
@@ -326,7 +315,7 @@ namespace valvoria.PublicForms
                 {
                     // The same batching applies here. If name already exists, the later hash,
                     // mobile and address columns depend on having been added in an earlier pass.
-                    orderbll.ExecuteScalar(@"ALTER TABLE yida_order ADD COLUMN name TEXT DEFAULT '';ALTER TABLE yida_order ADD COLUMN name_hash TEXT DEFAULT '';ALTER TABLE yida_order ADD COLUMN mobile TEXT DEFAULT '';ALTER TABLE yida_order ADD COLUMN mobile_hash TEXT DEFAULT '';ALTER TABLE yida_order ADD COLUMN address TEXT DEFAULT '';ALTER TABLE yida_order ADD COLUMN address_hash TEXT DEFAULT '';");
+                    orderbll.ExecuteScalar(@"ALTER TABLE fenteren_order ADD COLUMN name TEXT DEFAULT '';ALTER TABLE fenteren_order ADD COLUMN name_hash TEXT DEFAULT '';ALTER TABLE fenteren_order ADD COLUMN mobile TEXT DEFAULT '';ALTER TABLE fenteren_order ADD COLUMN mobile_hash TEXT DEFAULT '';ALTER TABLE fenteren_order ADD COLUMN address TEXT DEFAULT '';ALTER TABLE fenteren_order ADD COLUMN address_hash TEXT DEFAULT '';");
                 }
                 catch (Exception E)
                 {
@@ -346,7 +335,7 @@ namespace valvoria.PublicForms
                         // Fills the new name, mobile and address columns from the existing
                         // receiver fields. Only rows whose mobile_hash is still empty or NULL are
                         // touched, so a rerun leaves values that are already set alone.
-                        orderbll.ExecuteScalar("UPDATE yida_order SET name_hash = yida_order.toFullName,name = yida_order.toFullName, mobile_hash = yida_order.toMobile, mobile = yida_order.toMobile,address_hash = yida_order.toAddress,address = yida_order.toAddress WHERE\tmobile_hash = ''OR mobile_hash IS NULL ; ");
+                        orderbll.ExecuteScalar("UPDATE fenteren_order SET name_hash = fenteren_order.toFullName,name = fenteren_order.toFullName, mobile_hash = fenteren_order.toMobile, mobile = fenteren_order.toMobile,address_hash = fenteren_order.toAddress,address = fenteren_order.toAddress WHERE\tmobile_hash = ''OR mobile_hash IS NULL ; ");
                     }
                     catch (Exception E)
                     {
@@ -354,17 +343,17 @@ namespace valvoria.PublicForms
                 }
                 try
                 {
-                    orderbll.ExecuteScalar(@"ALTER TABLE yida_order ADD COLUMN pei TEXT DEFAULT ''");
+                    orderbll.ExecuteScalar(@"ALTER TABLE fenteren_order ADD COLUMN pei TEXT DEFAULT ''");
                 }
                 catch { }
                 try
                 {
-                    orderbll.ExecuteScalar(@"ALTER TABLE yida_order ADD COLUMN logisticslist TEXT DEFAULT ''");
+                    orderbll.ExecuteScalar(@"ALTER TABLE fenteren_order ADD COLUMN logisticslist TEXT DEFAULT ''");
                 }
                 catch { }
                 try
                 {
-                    orderbll.ExecuteScalar(@"ALTER TABLE yida_product ADD COLUMN hisshortname TEXT DEFAULT ''");
+                    orderbll.ExecuteScalar(@"ALTER TABLE fenteren_product ADD COLUMN hisshortname TEXT DEFAULT ''");
                 }
                 catch { }
 
@@ -641,18 +630,18 @@ namespace valvoria.PublicForms
         /// </summary>
         public void SetPageConfigs()
         {
-            YiDaHelpers.AllOrderPages.PageConfig = new List<valvoria.YiDaHelpers.PageConfig>();
+            FenteRenHelpers.AllOrderPages.PageConfig = new List<valvoria.FenteRenHelpers.PageConfig>();
             foreach (DSkinTreeViewNode node1 in treeView_OrderList.Nodes)
             {
-                YiDaHelpers.PageConfig config1 = new YiDaHelpers.PageConfig();
+                FenteRenHelpers.PageConfig config1 = new FenteRenHelpers.PageConfig();
                 config1.SetOrderStatus(node1.Name);
-                YiDaHelpers.AllOrderPages.PageConfig.Add(config1);
+                FenteRenHelpers.AllOrderPages.PageConfig.Add(config1);
             }
             foreach (DSkinTreeViewNode node2 in (treeView_OrderList.Nodes[0]).Nodes)
             {
-                YiDaHelpers.PageConfig config2 = new YiDaHelpers.PageConfig();
+                FenteRenHelpers.PageConfig config2 = new FenteRenHelpers.PageConfig();
                 config2.SetOrderStatus(node2.Name);
-                YiDaHelpers.AllOrderPages.PageConfig.Add(config2);
+                FenteRenHelpers.AllOrderPages.PageConfig.Add(config2);
             }
         }
         #endregion 页面配置生成

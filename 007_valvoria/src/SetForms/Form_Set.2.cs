@@ -18,7 +18,6 @@ using MiaSDK.Request;
 using ShiPinHaoSDK;
 using ShiPinHaoSDK.Request.Channels;
 using DSkin.Forms;
-using DSkin.Controls;
 
 
 namespace valvoria.SetForms

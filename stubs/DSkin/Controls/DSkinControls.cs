@@ -333,17 +333,4 @@ namespace DSkin.Controls
         public KeyModifiers KeyModifier { get; set; }
         public object Tag { get; set; }
     }
-
-    public static class DSkinMessageBox
-    {
-        public static DialogResult Show(string text)
-        {
-            return MessageBox.Show(text);
-        }
-
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
-        {
-            return MessageBox.Show(text, caption, buttons, icon);
-        }
-    }
 }

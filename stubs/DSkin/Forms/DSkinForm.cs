@@ -10,6 +10,20 @@ using System.Windows.Forms;
 
 namespace DSkin.Forms
 {
+    // DSkinMessageBox shows a plain MessageBox.
+    public static class DSkinMessageBox
+    {
+        public static DialogResult Show(string text)
+        {
+            return MessageBox.Show(text);
+        }
+
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
+        {
+            return MessageBox.Show(text, caption, buttons, icon);
+        }
+    }
+
     public class SystemButton
     {
         internal Button Button;

@@ -1,0 +1,61 @@
+using System;
+using System.IO;
+using fenlanix.Commons;
+using LansaVik.FenteRenHelpers;
+
+namespace Tests.Support
+{
+    /// <summary>
+    /// Sets the program's logged-in user as a successful 登录 in Fm_Login leaves it (PLAN.md, Licence and login):
+    /// the vendor stand-in always refuses the real login, so tests begin behind it.
+    /// CurrentUser.pttype, UserInfo (with Pt), Version; the shop's folder yidadata\&lt;pttype&gt;\&lt;user&gt;\ (ShowMainForm);
+    /// DbType from the [db] section (Form_Main_Load); the per-shop ini and Set_Config (Form_Main.NewBodyLogin).
+    /// </summary>
+    public static class TestLogin
+    {
+        /// <summary>
+        /// Logs in as <paramref name="userName"/> on <paramref name="pttype"/>. memberId defaults to the seller id
+        /// the stand-in's order files use (b2b-2000000001). Returns the UserInfo that was set.
+        /// </summary>
+        public static GarreriaUserModel As(string pttype = "torsatra", string userName = null, string memberId = "b2b-2000000001", string dbType = "sqlite")
+        {
+            if (userName == null)
+                userName = "shop" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            CurrentUser.pttype = pttype;
+            CurrentUser.UserInfo = new GarreriaUserModel
+            {
+                UserName = userName,
+                MemberId = memberId,
+                Pt = pttype,
+                Accesstoken = "test-access-token",
+                Enddate = DateTime.Now.AddYears(1),
+                Now = DateTime.Now,
+                LastLoginTime = DateTime.Now,
+                AccesstokenTime = DateTime.Now,
+                Expire_time = DateTime.Now.AddDays(30),
+                Pindd_Expire_time = DateTime.Now.AddDays(30),
+                KuaiShou_Expire_time = DateTime.Now.AddDays(30),
+                XiaoHongShu_Expire_time = DateTime.Now.AddDays(30),
+                ShiPinHao_Expire_time = DateTime.Now.AddDays(30)
+            };
+            CurrentUser.Version = typeof(TestLogin).Assembly.GetName().Version.ToString();
+            CurrentUser.DbType = dbType;
+            FenteRenHelper.ExistsFolder(pttype, userName);
+            IniFile.inif = new IniFiles(ShopIni(pttype, userName));
+            CurrentUser.Set_Config = new Set_Config();
+            return CurrentUser.UserInfo;
+        }
+
+        /// <summary>The shop's folder: &lt;program dir&gt;\yidadata\&lt;pttype&gt;\&lt;user&gt;\</summary>
+        public static string ShopDir(string pttype, string userName)
+        {
+            return Path.Combine(AppDomain.CurrentDomain.SetupInformation.ApplicationBase, "yidadata", pttype, userName);
+        }
+
+        /// <summary>The shop's settings file, as the program names it (backslashes; MONO_IOMAP=all maps them).</summary>
+        public static string ShopIni(string pttype, string userName)
+        {
+            return string.Format("{0}\\yidadata\\{1}\\{2}\\sysconfig.ini", AppDomain.CurrentDomain.SetupInformation.ApplicationBase, pttype, userName);
+        }
+    }
+}
