@@ -243,13 +243,27 @@ namespace Server
             if (orders.Count == 0) return Z(Fail("没有找到要发货的订单"));
             string billNo = Named(body, "logisticsBillNo", "mailNo", "billNo", "waybillNo", "expressNo");
             string company = Named(body, "logisticsCompanyId", "companyNo", "logisticsCompanyNo", "cpCode", "companyName");
+            // the lines to send: sendgood's orderEntryIds (every line when none is named)
+            var entries = new HashSet<string>((ParseLoose(q["sendgood"]) as JArray ?? new JArray())
+                .SelectMany(g => Reply.IdList(Vendor.Str(g, "orderEntryIds"))));
+            foreach (var o in orders)
+            {
+                var lines = ((o["productItems"] as JArray) ?? new JArray()).OfType<JObject>()
+                    .Where(i => entries.Count == 0 || entries.Contains(Vendor.Str(i, "subItemID") ?? Vendor.Str(i, "subItemIDString"))).ToList();
+                if (lines.Count == 0) return Z(Fail("没有找到要发货的子订单"));
+                if (lines.Any(i => Vendor.Str(i, "status") != "waitsellersend")) return Z(Fail("子订单不是待发货状态"));
+            }
             string logisticsId = "LP" + Store.Next("cn1688_logistics", 100000001);
             foreach (var o in orders)
             {
-                Store.Put(o, "baseInfo.status", "waitbuyerreceive");
+                var lines = ((o["productItems"] as JArray) ?? new JArray()).OfType<JObject>().ToList();
+                foreach (JObject item in lines.Where(i => entries.Count == 0 || entries.Contains(Vendor.Str(i, "subItemID") ?? Vendor.Str(i, "subItemIDString")))) item["status"] = "waitbuyerreceive";
                 Store.Put(o, "baseInfo.modifyTime", Dates.Gateway(DateTime.Now));
-                Store.Put(o, "baseInfo.allDeliveredTime", Dates.Gateway(DateTime.Now));
-                foreach (JObject item in (o["productItems"] as JArray) ?? new JArray()) item["status"] = "waitbuyerreceive";
+                if (lines.All(i => Vendor.Str(i, "status") != "waitsellersend"))
+                {
+                    Store.Put(o, "baseInfo.status", "waitbuyerreceive");
+                    Store.Put(o, "baseInfo.allDeliveredTime", Dates.Gateway(DateTime.Now));
+                }
                 var items = Store.Pick(o, "nativeLogistics.logisticsItems") as JArray;
                 if (items == null)
                 {

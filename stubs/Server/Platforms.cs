@@ -48,6 +48,7 @@ namespace Server
             MiaApi.Register();
             DouYinApi.Register();
             ShiPinHaoApi.Register();
+            PinddApi.Register();
             foreach (var kv in Calls)
             {
                 string prefix = kv.Key;

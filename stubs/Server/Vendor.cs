@@ -34,6 +34,7 @@ namespace Server
             r.Add("/ali/GetWeiDianAccessToken", q => TokenRefused);
             r.Add("/ali/GetXiaoHongShuAccessToken", q => TokenRefused);
             r.Add("/ali/GetMogujieAccessToken", q => TokenRefused);
+            r.Add("/ali/GetPinddAccessToken", q => TokenRefused);
 
             r.Add("/GetSoftVer", GetSoftVer);
             r.Add("/GetNow", q => DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));

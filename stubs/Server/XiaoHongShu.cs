@@ -52,7 +52,7 @@ namespace Server
                 case "order.getOrderDetail":
                     {
                         var o = Orders.Find(Orders.All(), Vendor.Str(p, "orderId"));
-                        return o == null ? Err("订单不存在") : Ok(o);
+                        return o == null ? Err("订单不存在") : Ok(Public(o));
                     }
                 case "order.getOrderReceiverInfo": return ReceiverInfo(p);
                 case "data.batchDecrypt": return Decrypt(p);
@@ -141,8 +141,16 @@ namespace Server
                 ["pageNo"] = page,
                 ["pageSize"] = size,
                 ["maxPageNo"] = Math.Max(1, (list.Count + size - 1) / size),
-                ["orderList"] = new JArray(rows)
+                ["orderList"] = new JArray(rows.Select(Public))
             });
+        }
+
+        /// <summary>An order as the platform answers it (without the stored plain receiver).</summary>
+        static JObject Public(JObject o)
+        {
+            var c = (JObject)o.DeepClone();
+            c.Remove("plainReceiver");
+            return c;
         }
 
         static JObject ReceiverInfo(JObject p)

@@ -58,7 +58,7 @@ namespace CainiaoSDK
         }
 
         /// <summary>
-        /// 菜鸟的快递公司（编码，名称）：已下载的 torsatra、淘工厂、拼多多快递公司列表（编码同菜鸟）
+        /// 菜鸟的快递公司（编码，名称）：已下载的 torsatra、淘工厂快递公司列表（拼多多列表的编码是物流公司ID，不在其中）
         /// </summary>
         private static List<KeyValuePair<string, string>> CpList()
         {
@@ -70,10 +70,6 @@ namespace CainiaoSDK
             if (CainiaoConfig.C2M_Express != null)
             {
                 CainiaoConfig.C2M_Express.ForEach(x => list.Add(new KeyValuePair<string, string>(x.Code, x.Name)));
-            }
-            if (CainiaoConfig.Pindd_Express != null)
-            {
-                CainiaoConfig.Pindd_Express.ForEach(x => list.Add(new KeyValuePair<string, string>(x.Code, x.Name)));
             }
             return list;
         }

@@ -43,6 +43,10 @@ namespace valvoria.PublicForms
         private List<Userpwd> userpwds = new List<Userpwd>();
         private ResponseJsonState<DataTable> response_min;
         /// <summary>
+        /// 快捷打印设置（Form_FastPrintSet 读取：快递公司编码 -> 模板地址）
+        /// </summary>
+        public dallelor.ExpressPrint.PrintSetInfo printSet = new dallelor.ExpressPrint.PrintSetInfo();
+        /// <summary>
         /// 快递公司（sysconfig\express.ini）与按输入筛选后显示的快递公司
         /// </summary>
         private List<string> expressList = new List<string>();

@@ -7,7 +7,7 @@ using fenlanix.Commons;
 namespace valvoria.PublicForms
 {
     /// <summary>
-    /// 拼多多额外运单：一个订单分多个包裹发货时，把主运单号以外的快递单号上传到拼多多（pdd.order.upload.extra.logistic）。
+    /// 拼多多额外运单：一个订单分多个包裹发货时，把主运单号以外的快递单号上传到拼多多（pdd.order.upload.extra.logistics）。
     /// 快递公司的拼多多编号取 sysconfig\express.ini [快递公司] id_pindd（软件设置里同步快递公司时写入）。
     /// </summary>
     public partial class Form_PinddEwai : DSkin.Forms.DSkinForm
@@ -55,7 +55,7 @@ namespace valvoria.PublicForms
             if (list.Rows.Count == 0) return;
             try
             {
-                List<PinddSDK.Request.ExtraTrack> tracks = new List<PinddSDK.Request.ExtraTrack>();
+                PinddSDK.Parameter.PddOrderUploadExtraLogisticsParam p = new PinddSDK.Parameter.PddOrderUploadExtraLogisticsParam(tid);
                 foreach (DataRow row in list.Rows)
                 {
                     string id = inif.ReadString(row["快递公司"].ToString(), "id_pindd", "").Replace("\0", "");
@@ -64,14 +64,9 @@ namespace valvoria.PublicForms
                         MessageBox.Show($"没有找到{row["快递公司"]}的拼多多编号，请先在软件设置里同步快递公司", "提示");
                         return;
                     }
-                    tracks.Add(new PinddSDK.Request.ExtraTrack { ShippingId = Convert.ToInt64(id), TrackingNumber = row["快递单号"].ToString() });
+                    p.ExtraTrackList.Add(new PinddSDK.Parameter.ExtraTrack { ShippingId = Convert.ToInt64(id), TrackingNumber = row["快递单号"].ToString() });
                 }
-                PinddSDK.Request.PddOrderUploadExtraLogisticParam p = new PinddSDK.Request.PddOrderUploadExtraLogisticParam
-                {
-                    OrderSn = tid,
-                    ExtraTrackList = tracks
-                };
-                var result = PinddSDK.PinddHelper.PddOrderUploadExtraLogistic(p);
+                var result = PinddSDK.PinddWebPostHelper.PddOrderUploadRelationLogistics(p);
                 if (result.Response != null && result.Response.Success)
                 {
                     MessageBox.Show("额外运单上传成功", "提示");

@@ -373,6 +373,7 @@ namespace valvoria.pdd
                 var tid = row.Cells[0].Value.ToString();      //获取订单号唯一值,打印模板的表里有<订单号>
 
                 var model = exTypes.Find(x => x.tid == tid);
+                if (model == null) continue;    // 不在这次打印里的订单不变
                 DataTable orderTable = (DataTable)gridlist.DataSource;
 
                 var orders = from t in orderTable.AsEnumerable()

@@ -125,6 +125,72 @@ namespace DSkin.Controls
         public string WaterText { get; set; }
         public Font WaterFont { get; set; }
         public Point WaterTextOffset { get; set; }
+
+        private DuiLayer duiLayer;
+
+        /// <summary>DirectUI elements shown on the text box. Their Parent is one DirectUI element laid
+        /// over the box just where they are (their Location is given on the box), so the rest of the
+        /// box still takes clicks and typing.</summary>
+        public ControlCollection DUIControls
+        {
+            get
+            {
+                if (duiLayer == null)
+                {
+                    duiLayer = new DuiLayer();
+                    Controls.Add(duiLayer);
+                }
+                return duiLayer.Controls;
+            }
+        }
+
+        private class DuiLayer : DuiBaseControl
+        {
+            private readonly System.Collections.Generic.Dictionary<Control, Rectangle> onBox =
+                new System.Collections.Generic.Dictionary<Control, Rectangle>();
+            private bool fitting;
+
+            public DuiLayer()
+            {
+                Bounds = Rectangle.Empty;
+            }
+
+            protected override void OnControlAdded(ControlEventArgs e)
+            {
+                base.OnControlAdded(e);
+                Control c = e.Control;
+                onBox[c] = c.Bounds;
+                c.LocationChanged += (s, a) => { if (!fitting) { onBox[c] = new Rectangle(c.Location, onBox[c].Size); Fit(); } };
+                c.SizeChanged += (s, a) => { if (!fitting) { onBox[c] = new Rectangle(onBox[c].Location, c.Size); Fit(); } };
+                Fit();
+            }
+
+            protected override void OnControlRemoved(ControlEventArgs e)
+            {
+                base.OnControlRemoved(e);
+                onBox.Remove(e.Control);
+            }
+
+            /// <summary>The layer takes the place of its elements (and the anchor of the first).</summary>
+            private void Fit()
+            {
+                Rectangle u = Rectangle.Empty;
+                foreach (Rectangle r in onBox.Values)
+                    u = u.IsEmpty ? r : Rectangle.Union(u, r);
+                fitting = true;
+                foreach (Control c in Controls)
+                    c.Location = new Point(onBox[c].X - u.X, onBox[c].Y - u.Y);
+                if (Controls.Count > 0)
+                    Anchor = Controls[0].Anchor;
+                Bounds = u;
+                fitting = false;
+            }
+
+            /// <summary>The elements stay where Fit puts them.</summary>
+            protected override void OnLayout(LayoutEventArgs levent)
+            {
+            }
+        }
     }
 
     public class DSkinNewTextBox : TextBox

@@ -26,6 +26,8 @@ namespace DSkin.Controls
             set { textAlign = value; Invalidate(); }
         }
 
+        public Borders Borders { get; } = new Borders();
+
         /// <summary>A click on a check box shown on the label is a click on the label.</summary>
         protected override void OnControlAdded(ControlEventArgs e)
         {

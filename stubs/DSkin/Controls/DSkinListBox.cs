@@ -50,11 +50,11 @@ namespace DSkin.Controls
             ResumeLayout();
         }
 
-        void ISupportInitialize.BeginInit()
+        public void BeginInit()
         {
         }
 
-        void ISupportInitialize.EndInit()
+        public void EndInit()
         {
         }
 

@@ -15,8 +15,8 @@ namespace fenlanix.Commons
         /// </summary>
         public string Pt_Type { get; set; }
         /// <summary>
-        /// 公告有效期
+        /// 公告有效期（yyyyMMdd）
         /// </summary>
-        public DateTime UpdateDate { get; set; }
+        public int UpdateDate { get; set; }
     }
 }

@@ -19,10 +19,12 @@ namespace fenlanix.Express
             return ex == null ? "" : ex.ExpressCompanyName;
         }
 
+        /// <summary>
+        /// 拼多多面单的快递公司编码（同菜鸟编码；拼多多快递公司列表的 Code 是物流公司ID）
+        /// </summary>
         public static string PddGetCpCodeByName(string name)
         {
-            var ex = CainiaoConfig.Pindd_Express == null ? null : CainiaoConfig.Pindd_Express.Find(x => x.Name == name);
-            return ex == null ? "" : ex.Code;
+            return CaiNiaoHelper.GetCpCodeByName(name);
         }
     }
 }
