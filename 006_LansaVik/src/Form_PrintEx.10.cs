@@ -60,6 +60,20 @@ namespace LansaVik
             {
                 comGrid_XianXia.Items.Add(s);
             }
+            // Mono 的下拉列表框改选时不发 TextChanged（Windows 会发），按 TextChanged 接的处理改接选项改变
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                cb_tbww.SelectedIndexChanged += Cb_tbww_SelectedIndexChanged;
+                cb_pdd.SelectedIndexChanged += Cb_pdd_TextChanged;
+                cb_ks.SelectedIndexChanged += Cb_KuaiShou_TextChanged;
+                cb_dy.SelectedIndexChanged += cb_dy_TextChanged;
+                cb_Xhs.SelectedIndexChanged += Cb_Xhs_TextChanged;
+                cb_Sph.SelectedIndexChanged += cb_Sph_TextChanged;
+                comGrid_Sph.SelectedIndexChanged += ComGrid_Sph_TextChanged;
+                cb_ExCompany_Sph.SelectedIndexChanged += cb_ExCompany_Sph_TextChanged;
+                cb_myTem_Sph.SelectedIndexChanged += cb_myTem_Sph_TextChanged;
+                cb_publictmp_Sph.SelectedIndexChanged += cb_publictmp_Sph_TextChanged;
+            }
         }
 
         #region 打印组件连接

@@ -359,7 +359,7 @@ namespace LansaVik
             if (KuaiShouSDK.KuaiShouHelper.KuaiShouInfos == null || KuaiShouSDK.KuaiShouHelper.KuaiShouInfos.Find(x => x.Username == cb_ks.Text) == null)
             {
                 var res = KuaiShouSDK.KuaiShouPostHelper.OpenExpressSubscribeQuery(new KuaiShouSDK.Request.Express.OpenExpressSubscribeQueryParam { ExpressCompanyCode = "" });
-                if (res == null || res.Code != "1" || res.Data == null)
+                if (res == null || res.Result != "1" || res.Data == null)
                 {
                     msgDiv3.MsgDivShow(res == null ? "查询电子面单失败" : res.Error_msg ?? cb_ks.Text + "没有申请过电子面单", 3);
                     return;

@@ -521,6 +521,9 @@ namespace LansaVik
             exType2.printexpressdate = DateTime.Now;
             exType2.orderChannelsType = orderChannelsType;
             Success++;
+            // 逐一打印时面单在这里进批；合并打印由调用方按订单逐一加入
+            if (isZhuyi)
+                eventsList.Add(exType2);
         }
 
         /// <summary>
@@ -800,7 +803,8 @@ namespace LansaVik
                 collectList.AddRange(list.Where(x => !string.IsNullOrEmpty(x.expressNO)));
                 return;
             }
-            SendDocuments(exType, list.Where(x => !string.IsNullOrEmpty(x.expressNO)).ToList());
+            // 合并打印时一组订单共用一张面单，只发送一次
+            SendDocuments(exType, list.Where(x => !string.IsNullOrEmpty(x.expressNO)).GroupBy(x => x.expressNO).Select(g => g.First()).ToList());
             SavePrintNoOnLine();
             SavePrintNo();
         }

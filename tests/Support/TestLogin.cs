@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Runtime.CompilerServices;
 using fenlanix.Commons;
 using LansaVik.FenteRenHelpers;
 
@@ -36,14 +38,31 @@ namespace Tests.Support
                 Pindd_Expire_time = DateTime.Now.AddDays(30),
                 KuaiShou_Expire_time = DateTime.Now.AddDays(30),
                 XiaoHongShu_Expire_time = DateTime.Now.AddDays(30),
-                ShiPinHao_Expire_time = DateTime.Now.AddDays(30)
+                ShiPinHao_Expire_time = DateTime.Now.AddDays(30),
+                // the linked shops of other platforms (a login answers them as lists, empty when none)
+                TaoWWs = new List<TaoWW>(),
+                PddWWs = new List<PddWW>(),
+                KuaiShouWWs = new List<KuaiShouWW>(),
+                DouYinWWs = new List<DouYinWW>(),
+                XiaoHongShuWWs = new List<XiaoHongShuWW>(),
+                ShiPinHaoWWs = new List<ShiPinHaoWW>()
             };
             CurrentUser.Version = typeof(TestLogin).Assembly.GetName().Version.ToString();
             CurrentUser.DbType = dbType;
             FenteRenHelper.ExistsFolder(pttype, userName);
-            IniFile.inif = new IniFiles(ShopIni(pttype, userName));
+            SetShopIni(pttype, userName);
             CurrentUser.Set_Config = new Set_Config();
             return CurrentUser.UserInfo;
+        }
+
+        /// <summary>
+        /// IniFile's type initializer reads CurrentUser.UserInfo: Mono may run it when it compiles the method that
+        /// touches IniFile, so that happens in a method of its own, called once the user is set.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static void SetShopIni(string pttype, string userName)
+        {
+            IniFile.inif = new IniFiles(ShopIni(pttype, userName));
         }
 
         /// <summary>The shop's folder: &lt;program dir&gt;\yidadata\&lt;pttype&gt;\&lt;user&gt;\</summary>

@@ -52,7 +52,7 @@ namespace LansaVik.FenteRenHelpers
             {
                 string desktop = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
                 string exe = Application.ExecutablePath;
-                Type shellType = Type.GetTypeFromProgID("WScript.Shell");
+                Type shellType = Environment.OSVersion.Platform == PlatformID.Win32NT ? Type.GetTypeFromProgID("WScript.Shell") : null;
                 if (shellType != null)
                 {
                     string lnk = Path.Combine(desktop, "易打订单助理.lnk");

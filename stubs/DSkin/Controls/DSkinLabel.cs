@@ -18,6 +18,8 @@ namespace DSkin.Controls
                 | ControlStyles.AllPaintingInWmPaint | ControlStyles.ResizeRedraw | ControlStyles.UserPaint, true);
             SetStyle(ControlStyles.Selectable, false);
             TabStop = false;
+            // DSkinLabel sizes to its text unless the designer says AutoSize = false
+            AutoSize = true;
         }
 
         public ContentAlignment TextAlign

@@ -17,6 +17,9 @@ namespace DSkin.Controls
             {
                 if (e.Control is DuiBaseControl)
                     HookChildren((DuiBaseControl)e.Control, e.Control);
+                // a new item goes under the one before it
+                int n = Controls.GetChildIndex(e.Control);
+                e.Control.Location = new Point(AutoScrollPosition.X, n > 0 ? Controls[n - 1].Bottom : AutoScrollPosition.Y);
             };
         }
 

@@ -51,6 +51,12 @@ namespace DSkin.Forms
     {
         public event EventHandler<SystemButtonMouseClickEventArgs> SystemButtonMouseClick;
 
+        /// <summary>A skinned form may have a transparent BackColor (the drop-down lists set one).</summary>
+        public DSkinForm()
+        {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+        }
+
         public Color BorderColor { get; set; }
         public int BorderWidth { get; set; }
         public bool CanResize { get; set; }

@@ -1,0 +1,104 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using dallelor;
+using DSkin.Controls;
+using fenlanix.Commons;
+using Tests.Forms;
+using Tests.Support;
+using valvoria.PublicForms;
+
+namespace Tests.Print
+{
+    /// <summary>
+    /// What the print tests share: orders waiting in the shop's database (as a download leaves them), the main window
+    /// opened behind the login with those orders ticked in its grid, and where the stand-ins put what they printed.
+    /// </summary>
+    public static class PrintUi
+    {
+        /// <summary>An order waiting to be shipped, with one line, stored as a download stores it.</summary>
+        public static void AddOrder(string tid)
+        {
+            new Fenteren_order_BLL().Adds(new List<Fenteren_order> { new Fenteren_order
+            {
+                tid = tid, status = "等待卖家发货", sellerMemberId = CurrentUser.UserInfo.MemberId, buyerLoginId = "buyer1",
+                toFullName = "张三", toProvince = "浙江省", toCity = "杭州市", toCounty = "西湖区", toAddress = "文三路1号",
+                toArea = "浙江省 杭州市 西湖区", toMobile = "13800000000", toAllAddress = "张三，13800000000，浙江省 杭州市 西湖区 文三路1号，000000",
+                gmtCreate = "2024-05-01 10:00:00", gmtModified = "2024-05-01 10:00:00", gmtPayment = "2024-05-01 10:01:00",
+                sumPayment = 12.5m, carriage = 3m, productCount = 1, sellerRemark = "备注"
+            } });
+            new Fenteren_order_list_BLL().Adds(new List<Fenteren_order_list> { new Fenteren_order_list
+            {
+                tid = tid, oid = tid + "01", goodsName = "测试商品", quantity = 2, price = 5m, sellerMemberId = CurrentUser.UserInfo.MemberId,
+                unit = "件", specInfoModelA = "红色", entryStatus = "waitsellersend", gmtModified = DateTime.Now
+            } });
+        }
+
+        /// <summary>The shop's default sender (Form_Set's sender tab stores it).</summary>
+        public static void AddSender()
+        {
+            new Fenteren_Send_Address_BLL().Add(new Send_Address
+            {
+                ContactName = "李四", MobilePhone = "13900000000", Province = "浙江省", City = "杭州市", County = "西湖区", Address = "文一路1号",
+                MemberId = CurrentUser.UserInfo.MemberId, Iscommonuse = "1"
+            });
+        }
+
+        /// <summary>Opens the main window and waits until its order grid shows rows.</summary>
+        public static Form_Main OpenMain(FormsUi ui)
+        {
+            Form_Main main = ui.Call(() => { var m = new Form_Main(); m.Show(); return m; });
+            ui.Until(() => Grid(main).InnerListBox.Items.Count > 0, 60, "order grid filled");
+            return main;
+        }
+
+        public static DSkinGridList Grid(Form_Main main)
+        {
+            return FormsUi.Field<DSkinGridList>(main, "gridlist");
+        }
+
+        /// <summary>Ticks the orders in the main grid (its check cell), as the user does before printing.</summary>
+        public static void Tick(FormsUi ui, Form_Main main, params string[] tids)
+        {
+            ui.Do(() =>
+            {
+                DSkinGridList grid = Grid(main);
+                for (int n = 0; n < grid.InnerListBox.Items.Count; n++)
+                {
+                    var item = grid.InnerListBox.Items[n].Tag as DSkinGridListRow;
+                    var chk = item.Cells[0].CellControl as valvoria.Component.CheckComponent;
+                    chk.duiCheckBox1.Checked = tids.Contains(item.Cells[0].Value.ToString());
+                }
+            });
+        }
+
+        /// <summary>The order's waybill columns in the shop's database.</summary>
+        public static DataRow OrderRow(string tid)
+        {
+            return new Fenteren_order_BLL().ExecuteDataSet("select express, expressNO, printExpress from fenteren_order where tid='" + tid + "'").Rows[0];
+        }
+
+        /// <summary>The print records kept for the order.</summary>
+        public static int RecordCount(string tid)
+        {
+            return Convert.ToInt32(new Fenteren_order_BLL().ExecuteDataSet("select count(*) from fenteren_print_record where orderid='" + tid + "'").Rows[0][0]);
+        }
+
+        /// <summary>Files a print component stand-in wrote (one per printed document).</summary>
+        public static string[] Printed(ServerFixture server, string component)
+        {
+            string dir = Path.Combine(server.OutputDir, component);
+            return Directory.Exists(dir) ? Directory.GetFiles(dir) : new string[0];
+        }
+
+        /// <summary>Files the Grid++ stand-in wrote under the program's output folder.</summary>
+        public static string[] GrfOutput()
+        {
+            string dir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "output");
+            return Directory.Exists(dir) ? Directory.GetFiles(dir, "grf-*") : new string[0];
+        }
+    }
+}
