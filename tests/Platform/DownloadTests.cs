@@ -183,7 +183,7 @@ namespace Tests.Platform
 
             // the order changes on the platform; 同步订单 again picks it up as a changed order
             string text = "改过的备注" + pttype;
-            TouchOrder(s, o => (string)o.SelectToken(s.IdPath) == tid, DateTime.Now, o => Put(o, s.ChangePath, s.ChangeIsList ? (JToken)new JArray(text) : text));
+            TouchOrder(s, o => (string)o.SelectToken(s.IdPath) == tid, DateTime.Now.AddSeconds(-2), o => Put(o, s.ChangePath, s.ChangeIsList ? (JToken)new JArray(text) : text));
 
             RunDownload();
 

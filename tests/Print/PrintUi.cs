@@ -51,7 +51,7 @@ namespace Tests.Print
         public static Form_Main OpenMain(FormsUi ui)
         {
             Form_Main main = ui.Call(() => { var m = new Form_Main(); m.Show(); return m; });
-            ui.Until(() => Grid(main).InnerListBox.Items.Count > 0, 60, "order grid filled");
+            ui.Until(() => Grid(main) != null && Grid(main).InnerListBox.Items.Count > 0, 60, "order grid filled");
             return main;
         }
 

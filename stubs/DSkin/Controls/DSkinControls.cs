@@ -336,6 +336,13 @@ namespace DSkin.Controls
         {
             get { return Controls; }
         }
+
+        // The skin's bar draws a value outside its range at the nearest end instead of throwing.
+        public new int Value
+        {
+            get { return base.Value; }
+            set { base.Value = Math.Max(Minimum, Math.Min(Maximum, value)); }
+        }
     }
 
     public class DSkinDateTimePicker : DateTimePicker
