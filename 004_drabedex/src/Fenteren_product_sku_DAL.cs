@@ -133,7 +133,7 @@ namespace drabedex
                     strSql.AppendLine("insert into fenteren_product_sku(");
                     strSql.AppendLine("offerId,goodsDanpinhuohao,specid,skuID,img,avalue,bvalue,price)");
                     strSql.AppendLine(" values (");
-                    strSql.AppendLine("@offerId,@goodsDanpinhuohao,@specid,@skuId,@img,@avalue,@bvalue,@price)");
+                    strSql.AppendLine("@offerId,@goodsDanpinhuohao,@specid,@skuID,@img,@avalue,@bvalue,@price)");
                     SQLiteParameter[] parameters = {
 					new SQLiteParameter("@offerId", model.offerId),
 					new SQLiteParameter("@goodsDanpinhuohao", model.goodsDanpinhuohao),

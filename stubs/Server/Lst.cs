@@ -3,6 +3,8 @@
 // IxvonexLst*Response). Wrapper names are given both as the .NET property name and in TOP snake_case.
 // Data files (folder lst/):
 //   orders.json     [ContentDomain] {BaseInfo{MainOrderId, OrderStatus, CreateTime, ModifyTime, ...}, SubOrders[...]}
+//                   times: epoch milliseconds as text (LstHelper.ConvertTimeStamp); amounts in fen;
+//                   ReceiverInfo.ToDetailArea "省 市 区 详细地址" (the detail call's address)
 //                   OrderStatus: waitbuyerpay / waitsellersend / waitbuyerreceive / success / cancel
 //   companies.json  [IxvonexLstLogisticsThirdpartCompanyListResponse.ContentDomain {CpCompanyCode, CpCompanyName}]
 using System;

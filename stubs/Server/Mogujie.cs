@@ -2,7 +2,8 @@
 // MogujieSDK.MogujiePostHelper posts it: one form per call, the call named by "method", signed fields (the sign is not
 // checked). Answers {"status":{"code":"0000000","msg":...},"success":true,"result":{"data":...}}.
 // Data files (folder mogujie/):
-//   orders.json  [MogujieOrder] (shopOrderId, orderStatus ORDER_PAID/ORDER_SHIPPED/..., createdStr, updatedStr, itemOrderInfos...)
+//   orders.json  [MogujieOrder] (shopOrderId, orderStatus ORDER_PAID/ORDER_SHIPPED/..., createdStr, updatedStr, itemOrderInfos...;
+//                each item order has orderStatus and refundStatus ("" none), which MogujieHelper reads)
 //   items.json   [Item] (itemId, title, isShelf, skus...)
 using System;
 using System.Linq;
@@ -66,7 +67,9 @@ namespace Server
         static string Sold(JObject p)
         {
             var all = Orders.All();
-            var status = Reply.IdList(Vendor.Str(p, "orderStatus"));
+            // the program names the waiting states in several ways (MogujieOrderStaatus): ORDER_PAID / WAIT_SELLER_SEND / pending,
+            // ORDER_CREATED / WAIT_BUYER_PAY / WaitBuyerPay
+            var status = Reply.IdList(Vendor.Str(p, "orderStatus")).Select(Status).ToList();
             var list = Orders.Filter(all, "orderStatus", status, "createdStr", Dates.Parse(Vendor.Str(p, "startCreated")), Dates.Parse(Vendor.Str(p, "endCreated")));
             DateTime? us = Dates.Parse(Vendor.Str(p, "startUpdated")), ue = Dates.Parse(Vendor.Str(p, "endUpdated"));
             list = list.Where(o =>
@@ -78,6 +81,16 @@ namespace Server
             int size = int.Parse(Vendor.Str(p, "pageSize") ?? "20");
             var rows = OrderStore.Page(list, page, size);
             return Ok(new JObject { ["hasNext"] = page * size < list.Count, ["openApiOrderDetailResDtos"] = new JArray(rows), ["totalNum"] = list.Count });
+        }
+
+        static string Status(string s)
+        {
+            switch (s)
+            {
+                case "WAIT_SELLER_SEND": case "pending": return "ORDER_PAID";
+                case "WAIT_BUYER_PAY": case "WaitBuyerPay": return "ORDER_CREATED";
+                default: return s;
+            }
         }
 
         static string Send(JObject p)

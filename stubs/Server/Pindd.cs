@@ -15,6 +15,8 @@
 //   subscriptions.json   [WaybillApplySubscriptionCol] {wp_code, wp_type (1 加盟: quantity is the balance), branch_account_cols [...]}
 //   stdtemplates.json    [StdtemplatesData]    customareas.json [CustomaresData + template_id]
 //   areas.json           [LogisticsAddress]    companies.json [LogisticsCompany]    refund_addresses.json [ReAddress]
+//   goods.json           [goods_detail_get_response body] {goods_id, goods_name, outer_goods_id, thumb_url, is_onsale, sku_list[{sku_id,
+//                        outer_id, thumb_url, spec[{spec_key, spec_value}]}]} (pdd.goods.detail.get)
 //   mall.json            {mall_role, regex}    waybills.json / fds_waybills.json: issued waybills (written by the server)
 using System;
 using System.Collections.Generic;
@@ -128,6 +130,11 @@ namespace Server
             Gate("pdd.fds.waybill.cancel", q => FdsChange(q.Json("param_fds_waybill_cancel_request") as JObject, false));
             Gate("pdd.refund.address.list.get", q => Ok("refund_address_list_get_response", new JObject { ["refund_address_list"] = Store.Array("pindd/refund_addresses.json") }));
             Gate("pdd.logistics.fulfillment.send", FulfillmentSend);
+            Gate("pdd.goods.detail.get", q =>
+            {
+                var g = Store.Array("pindd/goods.json").FirstOrDefault(x => Vendor.Str(x, "goods_id") == q.Get("goods_id"));
+                return g == null ? Err("20002", "商品不存在", "goods not found: " + q.Get("goods_id")) : Ok("goods_detail_get_response", (JObject)g);
+            });
         }
 
         /// <summary>A gateway call: answered only with an access token (the token call always refuses).</summary>

@@ -4,7 +4,8 @@
 // Data files (folder weidian/):
 //   orders.json    [WeiDian_VdianordergetResponse]  order details (order_id, status, add_time, update_time, items, buyer_info,
 //                  express_no...). The list call answers them as list orders (time = add_time).
-//                  status: unpay / pay (paid, to ship) / ship / finish / close (status_ori 1..5 the list's numeric status);
+//                  status: unpay / pay (paid, to ship) / ship / finish / close (status_ori 10/20/30/50/60, as WeiDianHelper reads it,
+//                  also the list's numeric status); express_note = the seller's remark, note = the buyer's;
 //                  order_type "unship" matches pay and unship.
 //   items.json     [Item] goods (itemid, item_name, skus...)      expresses.json  WeiDian_VdianorderexpresslistResponse
 using System;
@@ -27,7 +28,7 @@ namespace Server
             r.Add(p + "WeiDian_Vdianorderget", q => Z(Get(Vendor.Str(P(q), "order_id"))));
             r.Add(p + "WeiDian_Vdianorderdeliver", q => Z(Deliver(P(q))));
             r.Add(p + "WeiDian_Vdianorderdeliversplit", q => Z(Deliver(P(q))));
-            r.Add(p + "Weidian_Vdianordernotemodify", q => Z(Change(P(q), o => { o["seller_note"] = P(q)["note"]; o["note"] = P(q)["note"]; })));
+            r.Add(p + "Weidian_Vdianordernotemodify", q => Z(Change(P(q), o => { o["seller_note"] = P(q)["note"]; o["express_note"] = P(q)["note"]; })));
             r.Add(p + "Weidian_Vdianordermodify", q => Z(Change(P(q), o =>
             {
                 var pr = P(q);
@@ -38,7 +39,7 @@ namespace Server
                     o["total"] = (Vendor.Dec(Vendor.Str(pr, "total_items_price")) + Vendor.Dec(Vendor.Str(o, "express_fee") ?? "0")).ToString("0.00");
                 }
             })));
-            r.Add(p + "Weidian_Vdianordercancel", q => Z(Change(P(q), o => { o["status"] = "close"; o["status_ori"] = "3"; o["status_desc"] = "已关闭"; o["close_reason"] = P(q)["reason"]; })));
+            r.Add(p + "Weidian_Vdianordercancel", q => Z(Change(P(q), o => { o["status"] = "close"; o["status_ori"] = "60"; o["status_desc"] = "已关闭"; o["close_reason"] = P(q)["reason"]; })));
             r.Add(p + "WeiDian_Vdianorderrefundaccept", q => Z(Change(P(q), o => { o["refund_status"] = "accept"; })));
             r.Add(p + "WeiDian_Vdianorderexpresslist", q => Z(Ok(Store.Load("weidian/expresses.json") ?? new JObject { ["common_express"] = new JArray() })));
             r.Add(p + "Weidian_Vdianitemlistget", q => Z(Items(P(q))));
@@ -111,11 +112,11 @@ namespace Server
             if (int.TryParse(Vendor.Str(o, "status_ori"), out n)) return n;
             switch (Vendor.Str(o, "status") ?? "")
             {
-                case "unpay": return 1;
-                case "pay": case "unship": return 2;
-                case "close": return 3;
-                case "ship": return 4;
-                case "finish": return 5;
+                case "unpay": return 10;
+                case "pay": case "unship": return 20;
+                case "close": return 60;
+                case "ship": return 30;
+                case "finish": return 50;
                 default: return 0;
             }
         }
@@ -148,12 +149,13 @@ namespace Server
             return Change(p, o =>
             {
                 o["status"] = "ship";
-                o["status_ori"] = "4";
+                o["status_ori"] = "30";
                 o["status_desc"] = "已发货";
                 o["express_no"] = p["express_no"];
                 o["express_type"] = p["express_type"];
                 o["express_custom"] = p["express_custom"];
                 o["send_time"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                foreach (var item in (o["items"] as JArray ?? new JArray()).OfType<JObject>()) item["deliver_status_desc"] = "已发货";
             });
         }
 

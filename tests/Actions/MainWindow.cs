@@ -46,15 +46,17 @@ namespace Tests.Actions
             thread.SetApartmentState(ApartmentState.STA);
             thread.IsBackground = true;
             thread.Start();
-            Assert.True(started.WaitOne(TimeSpan.FromMinutes(2)), "Form_Main did not open");
+            Assert.True(started.WaitOne(TimeSpan.FromMinutes(2)), "Form_Main did not open: " + OpenWindows() + "; messages: " + string.Join(" | ", Messages) + "; errors: " + string.Join(" | ", Errors));
             if (startError != null) throw new InvalidOperationException("Form_Main did not open", startError);
             Do(() => { });
         }
 
-        /// <summary>Opens the main window for the user TestLogin set.</summary>
+        /// <summary>Opens the main window for the user TestLogin set and waits until its order list is read (the window is enabled).</summary>
         public static MainWindow Open()
         {
-            return new MainWindow();
+            var w = new MainWindow();
+            Assert.True(w.WaitFor(() => w.Form.Enabled), "the order list was not read: " + w.OpenWindows());
+            return w;
         }
 
         private void Run()
@@ -65,7 +67,9 @@ namespace Tests.Actions
                 Form = new Form_Main();
                 var timer = new System.Windows.Forms.Timer { Interval = 150 };
                 timer.Tick += (s, e) => Watch();
-                Form.Shown += (s, e) => started.Set();
+                EventHandler idle = null;
+                idle = (s, e) => { Application.Idle -= idle; started.Set(); };
+                Application.Idle += idle;
                 timer.Start();
                 Application.Run(Form);
             }
@@ -122,8 +126,12 @@ namespace Tests.Actions
                 if (h.Key != null)
                 {
                     handled.Add(f);
-                    try { h.Value(f); }
-                    catch (Exception ex) { lock (Errors) Errors.Add(ex); }
+                    // posted, so that a modal window the action opens leaves this timer free to answer it
+                    f.BeginInvoke(new Action(() =>
+                    {
+                        try { h.Value(f); }
+                        catch (Exception ex) { lock (Errors) Errors.Add(ex); }
+                    }));
                 }
             }
         }
@@ -176,10 +184,38 @@ namespace Tests.Actions
             return (T)fi.GetValue(Form);
         }
 
+        /// <summary>A field of any form or control (its designer fields).</summary>
+        public static T FieldOf<T>(object o, string name)
+        {
+            FieldInfo fi = null;
+            for (Type t = o.GetType(); fi == null && t != null; t = t.BaseType)
+                fi = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            Assert.True(fi != null, o.GetType().Name + " has no field " + name);
+            return (T)fi.GetValue(o);
+        }
+
+        /// <summary>The open window of type T (a form a menu item showed), or null.</summary>
+        public T Window<T>() where T : Form
+        {
+            return Get(() => Application.OpenForms.OfType<T>().FirstOrDefault());
+        }
+
         /// <summary>Clicks a menu item or toolbar button of the main window, as the user does.</summary>
         public void Click(string itemName)
         {
-            Do(() => Field<ToolStripItem>(itemName).PerformClick());
+            Do(() =>
+            {
+                ToolStripItem item = Field<ToolStripItem>(itemName);
+                if (item is ToolStripSplitButton) ((ToolStripSplitButton)item).PerformButtonClick();
+                else item.PerformClick();
+            });
+            Settle();
+        }
+
+        /// <summary>Waits until an order list being read (the window disabled meanwhile) is shown.</summary>
+        public void Settle()
+        {
+            Assert.True(WaitFor(() => Form.Enabled), "the order list was not read: " + OpenWindows());
         }
 
         /// <summary>Clicks a DirectUI button (or label) of the main window.</summary>
@@ -187,6 +223,7 @@ namespace Tests.Actions
         {
             Do(() => typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(Field<Control>(name), new object[] { new MouseEventArgs(MouseButtons.Left, 1, 3, 3, 0) }));
+            Settle();
         }
 
         /// <summary>The order grid shown now.</summary>
@@ -234,10 +271,24 @@ namespace Tests.Actions
             });
         }
 
+        /// <summary>Shows the orders of a status-tree node (its Name: 等待卖家发货, 暂不发货, 等待买家收货, ...), as a click on it does.</summary>
+        public void Status(string name)
+        {
+            Do(() =>
+            {
+                var tree = Field<DSkinTreeView>("treeView_OrderList");
+                DSkinTreeViewNode n = tree.Nodes.Find(x => x.Name == name) ?? tree.Nodes[0].Nodes.Find(x => x.Name == name);
+                Assert.True(n != null, "no status node " + name);
+                tree.SelectedNode = n;
+            });
+            Settle();
+        }
+
         /// <summary>Reloads the order list as the status tree does.</summary>
         public void Reload()
         {
             Do(() => typeof(Form_Main).GetMethod("ReadOrderList", BindingFlags.Instance | BindingFlags.NonPublic, null, Type.EmptyTypes, null).Invoke(Form, null));
+            Settle();
         }
 
         public void Dispose()

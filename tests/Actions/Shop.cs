@@ -14,6 +14,7 @@ namespace Tests.Actions
     {
         public static GarreriaUserModel LogIn(string pttype, string memberId = "b2b-2000000001")
         {
+            ProgramFolder.Install();
             GarreriaUserModel user = TestLogin.As(pttype, "act" + pttype + Guid.NewGuid().ToString("N").Substring(0, 6), memberId);
             user.AccesstokenTime = DateTime.Now.AddHours(5);
             user.AppKey = "demo_key";
@@ -42,7 +43,7 @@ namespace Tests.Actions
         }
 
         /// <summary>A waiting order (one line) of the logged-in shop.</summary>
-        public static Fenteren_order AddOrder(string tid, Action<Fenteren_order> change = null)
+        public static Fenteren_order AddOrder(string tid, Action<Fenteren_order> change = null, Action<Fenteren_order_list> line = null)
         {
             var o = new Fenteren_order
             {
@@ -51,19 +52,26 @@ namespace Tests.Actions
                 toArea = "浙江省 杭州市 西湖区", toMobile = "13800000000", toAllAddress = "张三，13800000000，浙江省 杭州市 西湖区 文三路1号，000000",
                 gmtCreate = DateTime.Now.AddHours(-2).ToString("yyyy-MM-dd HH:mm:ss"), gmtModified = DateTime.Now.AddHours(-1).ToString("yyyy-MM-dd HH:mm:ss"),
                 gmtPayment = DateTime.Now.AddHours(-2).ToString("yyyy-MM-dd HH:mm:ss"), sumPayment = 12.5m, carriage = 3m, productCount = 1,
-                quantity = 2, productName = "测试商品", sellerRemark = "", express = "", expressNO = ""
+                quantity = 2, productName = "测试商品", sellerRemark = "", buyerFeedback = "", express = "", expressNO = "", refundStatus = "",
+                sellerFlag = "0", isTuan = "0", codStatus = 0, toPhone = "", toPost = "310000", toDistrict = "", bizType = "cn",
+                Name_Hash = "张三", Mobile_Hash = "13800000000", Address_Hash = "13800000000文三路1号"
             };
             if (change != null) change(o);
             new Fenteren_order_BLL().Adds(new List<Fenteren_order> { o });
-            new Fenteren_order_list_BLL().Adds(new List<Fenteren_order_list>
+            var l = new Fenteren_order_list
             {
-                new Fenteren_order_list
-                {
-                    tid = tid, oid = tid + "01", goodsName = "测试商品", quantity = 2, price = 5m, sellerMemberId = CurrentUser.UserInfo.MemberId,
-                    unit = "件", specInfoModelA = "红色", entryStatus = "waitsellersend", gmtModified = DateTime.Now
-                }
-            });
+                tid = tid, oid = tid + "01", goodsName = "测试商品", quantity = 2, price = 5m, sellerMemberId = CurrentUser.UserInfo.MemberId,
+                unit = "件", specInfoModelA = "红色", specInfoModelB = "M", entryStatus = o.status, gmtModified = DateTime.Now, skuID = "", offerId = ""
+            };
+            if (line != null) line(l);
+            new Fenteren_order_list_BLL().Adds(new List<Fenteren_order_list> { l });
             return o;
+        }
+
+        /// <summary>The order's waybill as a print leaves it: courier, number, printed.</summary>
+        public static void Printed(string tid, string courier, string waybill)
+        {
+            new Fenteren_order_BLL().UpdatPrintRecord(courier, waybill, tid, true);
         }
     }
 }

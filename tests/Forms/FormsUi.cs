@@ -20,6 +20,7 @@ namespace Tests.Forms
         private Form host;
         private readonly ManualResetEvent ready = new ManualResetEvent(false);
         private Exception failure;
+        private readonly System.Collections.Concurrent.ConcurrentQueue<Action> work = new System.Collections.Concurrent.ConcurrentQueue<Action>();
 
         /// <summary>Everything a message box of the program said while this thread ran (title: text).</summary>
         public readonly List<string> Messages = new List<string>();
@@ -31,6 +32,13 @@ namespace Tests.Forms
                 try
                 {
                     host = new Form { ShowInTaskbar = false, Opacity = 0, Size = new System.Drawing.Size(1, 1) };
+                    var pump = new System.Windows.Forms.Timer { Interval = 20 };
+                    pump.Tick += (s, e) =>
+                    {
+                        Action a;
+                        while (work.TryDequeue(out a)) a();
+                    };
+                    pump.Start();
                     host.Load += (s, e) => ready.Set();
                     Application.ThreadException += (s, e) => { lock (Messages) Messages.Add("ThreadException: " + e.Exception); };
                     Application.Run(host);
@@ -68,28 +76,48 @@ namespace Tests.Forms
             Call<object>(() => { a(); return null; });
         }
 
-        /// <summary>Runs f on the window thread and returns its value.</summary>
+        /// <summary>
+        /// Runs f on the window thread and returns its value. The work is handed over through a queue that a timer of
+        /// the window thread empties (Control.Invoke from here would race with the program's own Invoke calls from
+        /// its worker threads: under Mono one of them can be lost).
+        /// </summary>
         public T Call<T>(Func<T> f)
         {
             T result = default(T);
             Exception err = null;
-            host.Invoke(new MethodInvoker(() =>
+            var done = new ManualResetEventSlim(false);
+            work.Enqueue(() =>
             {
                 try { result = f(); }
                 catch (Exception ex) { err = ex; }
-            }));
+                finally { done.Set(); }
+            });
+            if (!done.Wait(TimeSpan.FromSeconds(120))) throw new TimeoutException("the window thread did not answer (busy or blocked)");
             if (err != null) throw new InvalidOperationException("on the window thread: " + err.Message, err);
             return result;
         }
 
-        /// <summary>Starts a on the window thread and returns at once (for clicks that open a modal dialog).</summary>
-        public void Start(Action a)
+        /// <summary>
+        /// Starts a on the window thread and returns at once (for clicks that open a modal dialog); the event returned
+        /// is set when a has returned.
+        /// </summary>
+        public ManualResetEventSlim Start(Action a)
         {
-            host.BeginInvoke(new MethodInvoker(() =>
+            var finished = new ManualResetEventSlim(false);
+            work.Enqueue(() =>
             {
-                try { a(); }
-                catch (Exception ex) { lock (Messages) Messages.Add("Start failed: " + ex); }
-            }));
+                // a timer of its own: a modal dialog opened by a keeps that timer's Tick busy, not the queue's
+                var once = new System.Windows.Forms.Timer { Interval = 1 };
+                once.Tick += (s, e) =>
+                {
+                    once.Stop();
+                    try { a(); }
+                    catch (Exception ex) { lock (Messages) Messages.Add("Start failed: " + ex); }
+                    finally { once.Dispose(); finished.Set(); }
+                };
+                once.Start();
+            });
+            return finished;
         }
 
         /// <summary>Waits until a visible window of type T is open (and matches), answering message boxes with OK meanwhile.</summary>
@@ -102,7 +130,17 @@ namespace Tests.Forms
                 if (f != null) return f;
                 Thread.Sleep(200);
             }
-            throw new TimeoutException("no " + typeof(T).Name + " opened; messages: " + string.Join(" | ", Messages));
+            throw new TimeoutException("no " + typeof(T).Name + " opened; open: " + OpenWindows() + "; messages: " + string.Join(" | ", Messages));
+        }
+
+        /// <summary>The visible windows (type: text), message boxes with their text.</summary>
+        public string OpenWindows()
+        {
+            try
+            {
+                return Call(() => string.Join(", ", Application.OpenForms.Cast<Form>().Where(x => x.Visible && x != host).Select(x => x.GetType().Name + ": " + TextOf(x))));
+            }
+            catch (Exception ex) { return ex.Message; }
         }
 
         /// <summary>Waits until cond holds on the window thread.</summary>
@@ -114,7 +152,7 @@ namespace Tests.Forms
                 if (Call(cond)) return;
                 Thread.Sleep(200);
             }
-            throw new TimeoutException(what + " did not hold; messages: " + string.Join(" | ", Messages));
+            throw new TimeoutException(what + " did not hold; open: " + OpenWindows() + "; messages: " + string.Join(" | ", Messages));
         }
 
         /// <summary>Waits until no window of type T is open.</summary>
@@ -163,6 +201,53 @@ namespace Tests.Forms
             throw new TimeoutException("no message box; messages: " + string.Join(" | ", Messages));
         }
 
+        /// <summary>A user's click on a control: its Click and, for the skin's elements, MouseClick.</summary>
+        public static void Click(Control c)
+        {
+            MethodInfo onClick = typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
+            MethodInfo onMouseClick = typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic);
+            try
+            {
+                onClick.Invoke(c, new object[] { EventArgs.Empty });
+                onMouseClick.Invoke(c, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0) });
+            }
+            catch (TargetInvocationException ex) { throw ex.InnerException; }
+        }
+
+        /// <summary>A user's click on a menu item or tool-strip button.</summary>
+        public static void Click(ToolStripItem item)
+        {
+            MethodInfo onClick = typeof(ToolStripItem).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
+            try
+            {
+                if (item is ToolStripSplitButton split)
+                    typeof(ToolStripSplitButton).GetMethod("OnButtonClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(split, new object[] { EventArgs.Empty });
+                else
+                    onClick.Invoke(item, new object[] { EventArgs.Empty });
+            }
+            catch (TargetInvocationException ex) { throw ex.InnerException; }
+        }
+
+        /// <summary>Opens the main window behind the login and waits until its order list is read.</summary>
+        public valvoria.PublicForms.Form_Main OpenMain()
+        {
+            var main = Call(() => { var m = new valvoria.PublicForms.Form_Main(); m.Show(); return m; });
+            Until(() => main.Enabled, 120, "main window loaded");
+            Thread.Sleep(500);
+            Until(() => main.Enabled, 120, "main window loaded");
+            return main;
+        }
+
+        /// <summary>同步订单 on the main window's toolbar: Form_Down downloads from the platform stand-in and the list is reread.</summary>
+        public void Sync(valvoria.PublicForms.Form_Main main)
+        {
+            CurrentUser.Set_Config.Set_Download.GetPrintRec = false;
+            CurrentUser.Set_Config.Set_Download.IsRate = false;
+            if (!Start(() => Click(Field<ToolStripItem>(main, "toolStripButton1"))).Wait(TimeSpan.FromMinutes(4)))
+                throw new TimeoutException("同步订单 did not finish; messages: " + string.Join(" | ", Messages));
+            Until(() => main.Enabled, 120, "order list reread");
+        }
+
         /// <summary>Reads a private or public field of a form (the controls the designer declares).</summary>
         public static T Field<T>(object owner, string name)
         {
@@ -187,7 +272,17 @@ namespace Tests.Forms
         {
             try
             {
-                host.BeginInvoke(new MethodInvoker(() =>
+                // a main window still reading its orders calls back into this thread: let it finish first
+                foreach (var m in Call(() => Application.OpenForms.OfType<valvoria.PublicForms.Form_Main>().ToList()))
+                {
+                    try { Until(() => m.IsDisposed || m.Enabled, 60, "main window idle"); } catch (TimeoutException) { }
+                }
+                Thread.Sleep(300);
+            }
+            catch { }
+            try
+            {
+                work.Enqueue(() =>
                 {
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                     {
@@ -195,7 +290,7 @@ namespace Tests.Forms
                         try { f.Dispose(); } catch { }
                     }
                     Application.ExitThread();
-                }));
+                });
             }
             catch { }
             thread.Join(TimeSpan.FromSeconds(20));

@@ -17,10 +17,25 @@ namespace Tests.Forms
         private readonly ITestOutputHelper output;
         public ProbeForms3(ServerFixture s, ITestOutputHelper o) { output = o; }
 
-        private static void Shot(string name)
+        private static void Shot(string name, System.Drawing.Rectangle r)
         {
-            var p = Process.Start("import", "-window root /work/scratch/forms3/shots/" + name + ".png");
+            var p = Process.Start("import", "-window root -crop " + r.Width + "x" + r.Height + "+" + Math.Max(0, r.X) + "+" + Math.Max(0, r.Y) + " /work/scratch/forms3/shots/" + name + ".png");
             p.WaitForExit();
+        }
+
+        public void Down(string pttype)
+        {
+            FormsUi.LogIn(pttype);
+            using (var ui = new FormsUi())
+            {
+                Form_Main main = ui.OpenMain();
+                ui.Sync(main);
+                var dt = new dallelor.Fenteren_order_BLL().ExecuteDataSet("SELECT tid,status,gmtCreate,buyerLoginId,toFullName,toProvince,sellerMemberId,express,expressNO,printExpress FROM fenteren_order");
+                foreach (DataRow r in dt.Rows) output.WriteLine(string.Join(" | ", r.ItemArray));
+                var g = ui.Call(() => (DataTable)FormsUi.Field<DSkin.Controls.DSkinGridList>(main, "gridlist_waitsend").DataSource);
+                output.WriteLine("waitsend rows " + (g == null ? -1 : g.Rows.Count));
+                output.WriteLine(string.Join(" | ", ui.Messages));
+            }
         }
 
         public void Smoke(string pttype, string only)
@@ -83,7 +98,7 @@ namespace Tests.Forms
                         System.Threading.Thread.Sleep(300);
                         try { ui.Answer(DialogResult.OK, 0); } catch (TimeoutException) { }
                     }
-                    Shot(mk.Item1);
+                    Shot(mk.Item1, ui.Call(() => f.Bounds));
                     output.WriteLine("visible=" + ui.Call(() => f.Visible) + " msgs: " + string.Join(" | ", ui.Messages));
                     try { ui.Do(() => f.Dispose()); } catch (Exception ex) { output.WriteLine("close fail " + ex.Message); }
                 }

@@ -140,7 +140,8 @@ namespace Tests.Main
                 using (new ServerFile(server, "vendor/softver.json", versions))
                 using (MainWindow w = MainWindowTests.Open())
                 {
-                    w.Click("强制升级软件ToolStripMenuItem");
+                    // the window closes for the update, so the click is not followed by waiting for its list
+                    w.Do(() => w.Field<System.Windows.Forms.ToolStripItem>("强制升级软件ToolStripMenuItem").PerformClick());
                     DateTime until = DateTime.Now.AddSeconds(30);
                     while (!File.Exists(ran) && DateTime.Now < until) Thread.Sleep(100);
                     Assert.Equal("valvoria-9.9.9.9", File.ReadAllText(ran).Trim());

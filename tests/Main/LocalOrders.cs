@@ -17,8 +17,8 @@ namespace Tests.Main
             return new DateTime(2026, 12, day, hour, 0, 0);
         }
 
-        /// <summary>One order with one line (goods, colour, size).</summary>
-        public static Fenteren_order Add(string tid, string status, int day, string goods = "演示T恤", string colour = "白色", string size = "M", Action<Fenteren_order> change = null)
+        /// <summary>One order with one line (goods, colour, size; the goods' offer id).</summary>
+        public static Fenteren_order Add(string tid, string status, int day, string goods = "演示T恤", string colour = "白色", string size = "M", Action<Fenteren_order> change = null, string offerId = null)
         {
             string created = Day(day).ToString("yyyy-MM-dd HH:mm:ss");
             var o = new Fenteren_order
@@ -42,7 +42,7 @@ namespace Tests.Main
                 new Fenteren_order_list
                 {
                     tid = tid, oid = tid + "1", goodsName = goods, specInfoModelA = colour, specInfoModelB = size, quantity = 1, price = 59.8m,
-                    sellerMemberId = CurrentUser.UserInfo.MemberId, offerId = "6000" + tid.Substring(tid.Length - 4), skuID = "", unit = "件",
+                    sellerMemberId = CurrentUser.UserInfo.MemberId, offerId = offerId ?? "6000" + tid.Substring(tid.Length - 4), skuID = "", unit = "件",
                     entryStatus = status, gmtModified = Day(day), goodsHuohao = "HH-" + goods, goodsDanpinhuohao = "", weight = "0"
                 }
             });

@@ -96,5 +96,37 @@ namespace Tests.Main
             }
             ProgramFolder.ForgetAccounts("torsatra", user.UserName, other);
         }
+
+        /// <summary>The status tree's rule: each waiting order is counted under exactly one kind (cash on delivery,
+        /// group buying, held, refund in progress apart), and 待发货 adds them up.</summary>
+        [Fact]
+        public void StatusTreeCountsEachWaitingOrderUnderOneKind()
+        {
+            TestLogin.As("torsatra");
+            string p = "75" + DateTime.Now.ToString("HHmmssff");
+            LocalOrders.Add(p + "01", "等待卖家发货", 1);
+            LocalOrders.Add(p + "02", "等待卖家发货", 2, change: o => o.sellerRemark = "加急");
+            LocalOrders.Add(p + "03", "等待卖家发货", 3, change: o => o.codStatus = 1);
+            LocalOrders.Add(p + "04", "等待卖家发货", 4, change: o => o.isTuan = "1");
+            LocalOrders.Add(p + "05", "等待卖家发货", 5);
+            new Fenteren_order_BLL().ModifyDel(new List<string> { p + "05" }, true);
+            LocalOrders.Add(p + "06", "等待卖家发货", 6, change: o => o.refundStatus = "退款关闭");
+            LocalOrders.Add(p + "07", "交易成功", 7, change: o => o.refundStatus = "等待卖家同意");
+
+            using (MainWindow w = Open())
+            {
+                Assert.Equal("未打印-无备注(2)", Node(w, "未打印无备注"));
+                Assert.Equal("未打印-有备注(1)", Node(w, "未打印有备注"));
+                Assert.Equal("已打印-待发货(0)", Node(w, "已打印待发货"));
+                Assert.Equal("货到付款(1)", Node(w, "货到付款"));
+                Assert.Equal("待成团(1)", Node(w, "待成团"));
+                Assert.Equal("暂不发货(1)", Node(w, "暂不发货"));
+                Assert.Equal("退货退款中订单(1)", Node(w, "退货退款中订单"));
+                // 3 ready to ship + cash on delivery + group buying; the held order is not counted
+                Assert.Equal("待发货(5)", Node(w, "等待卖家发货"));
+                Assert.Equal(new[] { p + "01", p + "02", p + "06" }, w.Tids().OrderBy(x => x));
+                Assert.Contains("共【3】单", w.Get(() => w.Field<DSkin.DirectUI.DuiLabel>("lb_tishi").Text));
+            }
+        }
     }
 }

@@ -25,9 +25,12 @@ namespace Tests.Print
     {
         private readonly ServerFixture server;
 
-        public ExpressPrintTests(ServerFixture server)
+        private readonly Xunit.Abstractions.ITestOutputHelper output;
+
+        public ExpressPrintTests(ServerFixture server, Xunit.Abstractions.ITestOutputHelper output)
         {
             this.server = server;
+            this.output = output;
         }
 
         /// <summary>Logs in on pttype, stores a sender and the order, opens the main window, ticks the order and clicks 打印快递单.</summary>
@@ -58,7 +61,7 @@ namespace Tests.Print
         {
             ui.Do(() => FormsUi.Field<CheckBox>(frm, oneByOne).Checked = true);
             ui.Start(() => FormsUi.Invoke(frm, handler, FormsUi.Field<Control>(frm, button), EventArgs.Empty));
-            ui.WaitClosed<Form_PrintEx>();
+            PrintUi.WaitClosedAnswering<Form_PrintEx>(ui);
         }
 
         private void AssertPrinted(string tid, string component, string express)
@@ -72,18 +75,135 @@ namespace Tests.Print
             Assert.Contains(PrintUi.Printed(server, component), f => Path.GetFileName(f).Contains(no) || File.ReadAllText(f).Contains(no));
         }
 
+        /// <summary>Prints the order on one tab and checks the waybill, the document, the order's flags and the record.</summary>
+        private void PrintOnTab(string tid, int tab, string[] lists, string oneByOne, string button, string handler, Action<Form_PrintEx, FormsUi> fill = null)
+        {
+            using (var ui = new FormsUi())
+            {
+                Form_PrintEx frm = OpenPrintEx(ui, tid);
+                Choose(ui, frm, tab, lists);
+                if (fill != null) fill(frm, ui);
+                Print(ui, frm, oneByOne, button, handler);
+                output.WriteLine(string.Join("\n", ui.Messages));
+            }
+        }
+
         [Fact]
         public void CainiaoTabPrintsTheTickedOrder()
         {
             GarreriaUserModel u = FormsUi.LogIn("torsatra");
             u.TaoWWs.Add(new TaoWW { Taobao_user_nick = "tb_shop", Taobao_user_id = "2200000001", TaoBao_Access_token = "tb_token", Expire_time = DateTime.Now.AddDays(30) });
+            PrintOnTab("J5-CN-1", 0, new[] { "cb_tbww", "comGrid_cainiao", "cb_ExCompany", "cb_sendarea", "cb_publictmp", "comPName_Cainiao" },
+                "radioZhuyi_Cai", "bt_Print_Cainiao", "Print_Cainiao_Click");
+            AssertPrinted("J5-CN-1", "cainiao", "圆通速递");
+        }
+
+        [Fact]
+        public void PddTabPrintsTheTickedOrder()
+        {
+            GarreriaUserModel u = FormsUi.LogIn("pindd");
+            u.PddWWs.Add(new PddWW { UserName = "pdd_shop", UserId = "pdd_mall_1", Pdd_Access_token = "demo_token", Expire_time = DateTime.Now.AddDays(30) });
+            // an order the PDD stand-in knows (its status is checked before printing)
+            const string tid = "261210-100000000000001";
+            PrintOnTab(tid, 1, new[] { "cb_pdd", "comGrid_pdd", "cb_ExCompany_pdd", "cb_sendarea_pdd", "cb_publictmp_pdd", "cb_myTem_pdd", "comPName_Pdd" },
+                "radioZhuyi_Pdd", "dSkinButton7", "dSkinButton7_Click");
+            AssertPrinted(tid, "pdd", "中通快递");
+        }
+
+        [Fact]
+        public void KuaishouTabPrintsTheTickedOrder()
+        {
+            GarreriaUserModel u = FormsUi.LogIn("kuaishou");
+            u.KuaiShouWWs.Add(new KuaiShouWW { UserName = "ks_shop", UserId = "ks1", Ks_Access_token = "ks_token", Ks_Access_time = DateTime.Now.AddHours(5), Expire_time = DateTime.Now.AddDays(30) });
+            PrintOnTab("J5-KS-1", 2, new[] { "cb_ks", "comGrid_ks", "cb_ExCompany_ks", "cb_sendarea_ks", "cb_publictmp_ks", "comPName_ks" },
+                "radioZhuyi_Ks", "bt_printKs", "bt_printKs_Click");
+            AssertPrinted("J5-KS-1", "kuaishou", "圆通速递");
+        }
+
+        [Fact]
+        public void DouyinTabPrintsTheTickedOrder()
+        {
+            GarreriaUserModel u = FormsUi.LogIn("douyin");
+            u.DouYinWWs.Add(new DouYinWW { UserName = "dy_shop", UserId = "4463798" });
+            PrintOnTab("J5-DY-1", 3, new[] { "cb_dy", "comGrid_dy", "cb_ExCompany_dy", "cb_sendarea_dy", "cb_publictmp_dy", "comPName_dy" },
+                "radioZhuyi_dy", "bt_dayin_dy", "Bt_dayin_dy_Click");
+            AssertPrinted("J5-DY-1", "douyin", "中通快递");
+        }
+
+        [Fact]
+        public void XiaohongshuTabPrintsTheTickedOrder()
+        {
+            GarreriaUserModel u = FormsUi.LogIn("xiaohongshu");
+            u.XiaoHongShuWWs.Add(new XiaoHongShuWW { UserName = "xhs_shop", UserId = "x1", Xhs_Access_token = "xhs_token", Xhs_Access_time = DateTime.Now.AddHours(5), Expire_time = DateTime.Now.AddDays(30) });
+            PrintOnTab("J5-XHS-1", 4, new[] { "cb_Xhs", "comGrid_Xhs", "cb_ExCompany_Xhs", "cb_sendarea_Xhs", "comPName_Xhs" },
+                "radioZhuyi_Xhs", "bt_priunt_Xhs", "bt_priunt_Xhs_Click");
+            AssertPrinted("J5-XHS-1", "xiaohongshu", "圆通速递");
+        }
+
+        [Fact]
+        public void ShipinhaoTabPrintsTheTickedOrder()
+        {
+            GarreriaUserModel u = FormsUi.LogIn("shipinhao");
+            u.ShiPinHaoWWs.Add(new ShiPinHaoWW { UserName = "sph_shop", UserId = "s1", CLIENT_ID = "wx_app", AppSecret = "wx_secret", Sph_Access_token = "sph_token", Sph_Access_time = DateTime.Now.AddHours(2), Expire_time = DateTime.Now.AddDays(30) });
+            PrintOnTab("J5-SPH-1", 5, new[] { "cb_Sph", "comGrid_Sph", "cb_ExCompany_Sph", "cb_publictmp_Sph", "comPName_Sph" },
+                "radioZhuyi_Sph", "bt_print_Sph", "bt_print_Sph_Click");
+            AssertPrinted("J5-SPH-1", "shipinhao", "中通快递");
+        }
+
+        [Fact]
+        public void OfflineTabPrintsTheTickedOrderThroughTheLocalTemplate()
+        {
+            FormsUi.LogIn("torsatra");
+            int before = PrintUi.GrfOutput().Length;
+            PrintOnTab("J5-KDN-1", 6, new[] { "comGrid_XianXia", "cmb_type_XianXia" }, "radioZhuyi_XianXia", "bt_Print_KDN", "Print_KDN_Click", (frm, ui) => ui.Do(() =>
+            {
+                // the carrier account at 快递鸟 and the machine's printer
+                FormsUi.Field<TextBox>(frm, "txt_kdnid").Text = "kdn_id";
+                FormsUi.Field<TextBox>(frm, "txt_kdnpwd").Text = "kdn_key";
+                ComboBox printers = FormsUi.Field<ComboBox>(frm, "comPName_XianXia");
+                if (printers.Items.Count == 0) printers.Items.Add("本机打印机");
+                printers.SelectedIndex = 0;
+            }));
+            DataRow row = PrintUi.OrderRow("J5-KDN-1");
+            string no = row["expressNO"].ToString();
+            Assert.False(string.IsNullOrEmpty(no));
+            Assert.Equal("顺丰", row["express"].ToString());
+            Assert.Equal("1", row["printExpress"].ToString());
+            Assert.True(PrintUi.RecordCount("J5-KDN-1") >= 1);
+            Assert.Contains(PrintUi.GrfOutput().Skip(0), f => File.ReadAllText(f).Contains(no));
+            Assert.True(PrintUi.GrfOutput().Length > before);
+        }
+
+        [Fact]
+        public void PrintingWithNoPrinterChosenGivesTheFormsMessage()
+        {
+            FormsUi.LogIn("torsatra");
             using (var ui = new FormsUi())
             {
-                Form_PrintEx frm = OpenPrintEx(ui, "J5-CN-1");
-                Choose(ui, frm, 0, "cb_tbww", "comGrid_cainiao", "cb_ExCompany", "cb_sendarea", "cb_publictmp", "comPName_Cainiao");
-                Print(ui, frm, "radioZhuyi_Cai", "bt_Print_Cainiao", "Print_Cainiao_Click");
+                Form_PrintEx frm = OpenPrintEx(ui, "J5-NP-1");
+                Choose(ui, frm, 6, "comGrid_XianXia", "cmb_type_XianXia");
+                ui.Do(() => FormsUi.Field<ComboBox>(frm, "comPName_XianXia").Items.Clear());
+                ui.Do(() => FormsUi.Invoke(frm, "Print_KDN_Click", FormsUi.Field<Control>(frm, "bt_Print_KDN"), EventArgs.Empty));
+                Assert.Equal("请选择打印机！", ui.Call(() => FormsUi.Field<MsgDiv>(frm, "msgDiv7").Text));
+                Assert.True(ui.Call(() => frm.Visible));
             }
-            AssertPrinted("J5-CN-1", "cainiao", "圆通速递");
+            Assert.Equal("0", PrintUi.OrderRow("J5-NP-1")["printExpress"].ToString());
+        }
+
+        [Fact]
+        public void PrintingWithNoOrderTickedGivesAMessageAndOpensNothing()
+        {
+            FormsUi.LogIn("torsatra");
+            PrintUi.AddSender();
+            PrintUi.AddOrder("J5-NT-1");
+            using (var ui = new FormsUi())
+            {
+                Form_Main main = PrintUi.OpenMain(ui);
+                PrintUi.Tick(ui, main);
+                ui.Start(() => FormsUi.Invoke(main, "ToolStripButton4_Click", main, EventArgs.Empty));
+                Assert.Contains("没有选", ui.Answer());
+                Assert.False(ui.Call(() => Application.OpenForms.OfType<Form_PrintEx>().Any()));
+            }
         }
     }
 }

@@ -28,12 +28,12 @@ namespace Tests.Print
                 toFullName = "张三", toProvince = "浙江省", toCity = "杭州市", toCounty = "西湖区", toAddress = "文三路1号",
                 toArea = "浙江省 杭州市 西湖区", toMobile = "13800000000", toAllAddress = "张三，13800000000，浙江省 杭州市 西湖区 文三路1号，000000",
                 gmtCreate = "2024-05-01 10:00:00", gmtModified = "2024-05-01 10:00:00", gmtPayment = "2024-05-01 10:01:00",
-                sumPayment = 12.5m, carriage = 3m, productCount = 1, sellerRemark = "备注"
+                sumPayment = 12.5m, carriage = 3m, productCount = 1, sellerRemark = "备注", isTuan = "0"
             } });
             new Fenteren_order_list_BLL().Adds(new List<Fenteren_order_list> { new Fenteren_order_list
             {
                 tid = tid, oid = tid + "01", goodsName = "测试商品", quantity = 2, price = 5m, sellerMemberId = CurrentUser.UserInfo.MemberId,
-                unit = "件", specInfoModelA = "红色", entryStatus = "waitsellersend", gmtModified = DateTime.Now
+                unit = "件", specInfoModelA = "红色", entryStatus = "等待卖家发货", canSendGoods = 1, gmtModified = DateTime.Now
             } });
         }
 
@@ -51,6 +51,9 @@ namespace Tests.Print
         public static Form_Main OpenMain(FormsUi ui)
         {
             Form_Main main = ui.Call(() => { var m = new Form_Main(); m.Show(); return m; });
+            ui.Until(() => main.Enabled, 60, "main window ready");
+            // 刷新 (the list is read again as the status tree's click reads it)
+            ui.Do(() => FormsUi.Invoke(main, "ReadOrderList"));
             ui.Until(() => Grid(main) != null && Grid(main).InnerListBox.Items.Count > 0, 60, "order grid filled");
             return main;
         }
@@ -99,6 +102,21 @@ namespace Tests.Print
         {
             string dir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "output");
             return Directory.Exists(dir) ? Directory.GetFiles(dir, "grf-*") : new string[0];
+        }
+
+        /// <summary>Waits until no window of type T is open, answering the program's message boxes with OK meanwhile.</summary>
+        public static void WaitClosedAnswering<T>(FormsUi ui, int seconds = 90) where T : Form
+        {
+            DateTime until = DateTime.Now.AddSeconds(seconds);
+            while (DateTime.Now < until)
+            {
+                if (ui.Call(() => Application.OpenForms.Cast<Form>().Any(x => x.Visible && x.GetType().FullName.Contains("MessageBox"))))
+                    ui.Answer();
+                if (!ui.Call(() => Application.OpenForms.OfType<T>().Any(x => x.Visible)))
+                    return;
+                System.Threading.Thread.Sleep(200);
+            }
+            throw new TimeoutException(typeof(T).Name + " did not close; messages: " + string.Join(" | ", ui.Messages));
         }
     }
 }

@@ -225,7 +225,7 @@ namespace Cn1688SDK
                 buyerCompanyName = "",
                 buyerFeedback = b.getBuyerFeedback() ?? "",
                 buyerFlag = b.getBuyerRemarkIcon() ?? "0",
-                buyerRateStatus = 0,
+                buyerRateStatus = b.getBuyerRateStatus() ?? 0,
                 buyerUserId = b.getBuyerID() ?? "",
                 buyerLoginId = b.getBuyerLoginId() ?? "",
                 carriage = b.getShippingFee() ?? 0,
@@ -294,7 +294,7 @@ namespace Cn1688SDK
             o.sellerFlag = b.getSellerRemarkIcon() ?? "0";
             o.sellerMemberId = CurrentUser.UserInfo.MemberId;
             o.sellerLoginId = b.getSellerLoginId() ?? "";
-            o.sellerRateStatus = 0;
+            o.sellerRateStatus = b.getSellerRateStatus() ?? 0;
             o.sellerRemark = b.getSellerMemo() ?? "";
             o.sellerUserId = b.getSellerID() ?? "";
             o.status = ConvertOrderStatus(b.getStatus());

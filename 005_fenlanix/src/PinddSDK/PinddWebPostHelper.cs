@@ -315,5 +315,13 @@ namespace PinddSDK
         {
             return Call<PddRefundAddressListGetResponse>("pdd.refund.address.list.get", null);
         }
+
+        /// <summary>
+        /// pdd.goods.detail.get 一个商品的详情（含 SKU）
+        /// </summary>
+        public static PddGoodsDetailGetResponse PddGoodsDetailGet(string goodsId)
+        {
+            return Call<PddGoodsDetailGetResponse>("pdd.goods.detail.get", new { goods_id = goodsId });
+        }
     }
 }

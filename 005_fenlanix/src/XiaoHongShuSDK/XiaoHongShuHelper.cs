@@ -4,8 +4,10 @@ using System.Collections.Generic;
 using System.Linq;
 using CainiaoSDK;
 using fenlanix.Commons;
+using XiaoHongShuSDK.Request.Data;
 using XiaoHongShuSDK.Request.Express;
 using XiaoHongShuSDK.Request.Order;
+using XiaoHongShuSDK.Response.Data;
 using XiaoHongShuSDK.Response.Express;
 using XiaoHongShuSDK.Response.Order;
 
@@ -202,10 +204,28 @@ namespace XiaoHongShuSDK
                 ReceiverInfo info = r != null && r.Success && r.Data != null && r.Data.ReceiverInfos != null ? r.Data.ReceiverInfos.Find(x => x.OrderId == tid) : null;
                 if (info != null && info.Matched)
                 {
-                    o.toFullName = info.ReceiverName ?? "";
-                    o.toMobile = info.ReceiverPhone ?? "";
-                    o.toAddress = info.ReceiverAddress ?? "";
-                    o.toAllAddress = (o.toFullName + "，" + o.toMobile + "，" + o.toPhone + "，" + o.toProvince + " " + o.toCity + " " + o.toCounty + " " + o.toDistrict + " " + o.toAddress + "，" + o.toPost).Replace("，，", "，").Replace("  ", "");
+                    // 收件人信息是密文：同主窗口的做法先解密（data.batchDecrypt），解密成功的才填进收件人
+                    BatchDecryptParam dp = new BatchDecryptParam() { ActionType = "1", AppUserId = tid };
+                    foreach (string enc in new[] { info.ReceiverName, info.ReceiverPhone, info.ReceiverAddress })
+                    {
+                        if (enc != null) dp.BaseInfos.Add(new BaseInfo() { DataTag = tid, EncryptedData = enc });
+                    }
+                    BatchDecryptResponse d = JsonConvert.DeserializeObject<BatchDecryptResponse>(XiaoHongShuPostHelper.FunAPIObj(JsonConvert.SerializeObject(dp), CurrentUser.UserInfo.Accesstoken));
+                    if (d != null && d.Success && d.Data != null && d.Data.DataInfoList != null)
+                    {
+                        string remark = tid.Length > 10 ? tid.Substring(tid.Length - 10) : tid;
+                        Func<string, string> plain = enc =>
+                        {
+                            DataInfo x = d.Data.DataInfoList.Find(y => y.EncryptedData == enc);
+                            return enc != null && x != null && x.ErrorCode == 0 && x.DecryptedData != null ? x.DecryptedData.Replace(remark, "") : null;
+                        };
+                        o.toFullName = plain(info.ReceiverName) ?? o.toFullName;
+                        o.toMobile = plain(info.ReceiverPhone) ?? o.toMobile;
+                        string address = plain(info.ReceiverAddress);
+                        if (address != null)
+                            o.toAddress = address.Replace(info.ReceiverProvinceName + info.ReceiverCityName + info.ReceiverDistrictName + info.ReceiverTownName, "");
+                        o.toAllAddress = (o.toFullName + "，" + o.toMobile + "，" + o.toPhone + "，" + o.toProvince + " " + o.toCity + " " + o.toCounty + " " + o.toDistrict + " " + o.toAddress + "，" + o.toPost).Replace("，，", "，").Replace("  ", "");
+                    }
                 }
             }
             return o;

@@ -327,7 +327,44 @@ namespace LansaVik.FenteRenHelpers
         {
             skus = new List<fenteren_product_sku>();
             product = null;
-            throw new NotSupportedException("GetOne1688Offer");
+            var param = new com.ixvonex.product.param.IxvonexProductGetParam();
+            param.setProductID(Convert.ToInt64(offerId));
+            param.setWebSite("1688");
+            var response = Cn1688SDK.FenterenIxvonexHelper.IxvonexProductGet(param);
+            if (response == null || response.getProductInfo() == null)
+                return;
+            var p = response.getProductInfo();
+            var images = p.getImage() == null ? null : p.getImage().getImages();
+            var weight = p.getShippingInfo() == null ? null : p.getShippingInfo().getUnitWeight();
+            product = new fenteren_product()
+            {
+                offerId = p.getProductID().ToString(),
+                goodsName = p.getSubject(),
+                goodsHuohao = p.getProductCargoNumber() ?? "",
+                productImg = images != null && images.Length > 0 ? images[0] : "",
+                productUnitWeight = weight.HasValue ? weight.Value.ToString() : "",
+                memberId = CurrentUser.UserInfo.MemberId,
+                status = p.getStatus() == "published" ? "已上架" : "下架"
+            };
+            if (p.getSkuInfos() != null)
+            {
+                foreach (var s in p.getSkuInfos())
+                {
+                    // 规格按顺序：第一个为颜色（avalue），第二个为尺码（bvalue）；图片取规格上的图片
+                    var attrs = s.getAttributes() ?? new com.ixvonex.product.param.IxvonexProductProductAttribute[0];
+                    var img = attrs.Select(a => a.getSkuImageUrl()).FirstOrDefault(u => !string.IsNullOrEmpty(u));
+                    skus.Add(new fenteren_product_sku()
+                    {
+                        offerId = product.offerId,
+                        goodsDanpinhuohao = s.getCargoNumber() ?? "",
+                        specid = s.getSpecId() ?? "",
+                        skuID = s.getSkuId().ToString(),
+                        avalue = attrs.Length > 0 ? attrs[0].getValue() : "",
+                        bvalue = attrs.Length > 1 ? attrs[1].getValue() : "",
+                        img = img ?? ""
+                    });
+                }
+            }
         }
 
         /// <summary>
@@ -337,7 +374,37 @@ namespace LansaVik.FenteRenHelpers
         {
             skus = new List<fenteren_product_sku>();
             product = null;
-            throw new NotSupportedException("GetOnePinddOffer");
+            var response = PinddSDK.PinddWebPostHelper.PddGoodsDetailGet(offerId);
+            if (response == null || response.Error_Response != null || response.GoodsDetailGetResponse == null)
+                return;
+            var g = response.GoodsDetailGetResponse;
+            product = new fenteren_product()
+            {
+                offerId = g.GoodsId.ToString(),
+                goodsName = g.GoodsName,
+                goodsHuohao = g.OuterGoodsId ?? "",
+                productImg = g.ThumbUrl ?? "",
+                productUnitWeight = "",
+                memberId = CurrentUser.UserInfo.MemberId,
+                status = g.IsOnsale == 1 ? "已上架" : "下架"
+            };
+            if (g.SkuList != null)
+            {
+                foreach (var s in g.SkuList)
+                {
+                    // 规格按顺序：第一个为颜色（avalue），第二个为尺码（bvalue）
+                    skus.Add(new fenteren_product_sku()
+                    {
+                        offerId = product.offerId,
+                        goodsDanpinhuohao = s.OuterId ?? "",
+                        specid = "",
+                        skuID = s.SkuId.ToString(),
+                        avalue = s.Spec != null && s.Spec.Count > 0 ? s.Spec[0].SpecValue : "",
+                        bvalue = s.Spec != null && s.Spec.Count > 1 ? s.Spec[1].SpecValue : "",
+                        img = s.ThumbUrl ?? ""
+                    });
+                }
+            }
         }
 
         /// <summary>

@@ -34,12 +34,12 @@ namespace valvoria.PublicForms
         {
             try
             {
-                //去掉空行，每行一个关键字
+                //去掉空行，每行一个关键字（换行符用本机的，Form_Main.ReadArea 按 Environment.NewLine 拆分）
                 StringBuilder sb = new StringBuilder();
                 foreach (string line in txt_area.Text.Split(new[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries))
                 {
                     if (line.Trim() != "")
-                        sb.Append(line.Trim() + "\r\n");
+                        sb.Append(line.Trim() + Environment.NewLine);
                 }
                 System.IO.File.WriteAllText(areaFile, sb.ToString(), Encoding.UTF8);
                 inif.WriteBool("print", "free", ck_free.Checked);

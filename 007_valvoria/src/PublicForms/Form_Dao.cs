@@ -266,7 +266,7 @@ namespace valvoria.PublicForms
         {
             // Values are placed directly into the SQL text, so each goes through EscapeSql.
             // printcount grows on every run, so importing the same file twice counts twice.
-            this.sqlList.Add(string.Format("UPDATE fenteren_order SET express='{0}',expressNO='{1}',printExpress = 1, printcount=printcount+1,printExpressDate =datetime('now','localtime') WHERE (tid='{2}')", EscapeSql(saveExType.express), EscapeSql(saveExType.expressNO), EscapeSql(tid)));
+            this.sqlList.Add(string.Format("UPDATE fenteren_order SET express='{0}',expressNO='{1}',printExpress = 1, printcount=printcount+1,printExpressDate =datetime('now','localtime') WHERE (tid='{2}')", EscapeSql(saveExType.express), EscapeSql(saveExType.expressNO), EscapeSql(saveExType.tid)));
         }
 
         private static string EscapeSql(string value)

@@ -515,7 +515,7 @@ namespace valvoria.PublicForms
                                 // The local waybill number is cleared only after the remote cancel
                                 // reports no error, so a failed call leaves the stored number
                                 // unchanged.
-                                bll.CancelExpNO(waybillCode);
+                                bll.CancelExpNO(waybillCode, tid);
                                 isok = true;
                             }
                             else

@@ -612,7 +612,7 @@ namespace valvoria.PublicForms
                             if (openExpressEbillCancelResponse.Result == "1")
                             {
                                 // 删除单号
-                                fenteren_order_BLL.CancelExpNO(expressNO);
+                                fenteren_order_BLL.CancelExpNO(expressNO, tid);
                                 List<string> tidList = new List<string>() { tid };
 
                                 fenteren_order_BLL.ModifPrintExpress(tidList, false);
@@ -712,7 +712,7 @@ namespace valvoria.PublicForms
                             if (cancelEbillOrderResponse.Success)
                             {
                                 // 删除单号
-                                fenteren_order_BLL.CancelExpNO(expressNO);
+                                fenteren_order_BLL.CancelExpNO(expressNO, tid);
                                 List<string> tidList = new List<string>() { tid };
 
                                 fenteren_order_BLL.ModifPrintExpress(tidList, false);

@@ -280,7 +280,7 @@ namespace valvoria.PublicForms
                             // and the matching grid rows blanked.
                             if (result.Error_Response == null)
                             {
-                                bll.CancelExpNO(expressNO);
+                                bll.CancelExpNO(expressNO, tid);
                                 List<string> printList = new List<string> { tid };
                                 bll.ModifPrintExpress(printList, false);
                                 var drows = from t in dt.AsEnumerable()
@@ -359,7 +359,7 @@ namespace valvoria.PublicForms
                             resultO = CaiNiaoHelper.TaobaoWaybillCancel(cp_code, expressNO);
                             if (!resultO.IsError)
                             {
-                                bll.CancelExpNO(expressNO);
+                                bll.CancelExpNO(expressNO, tid);
                                 List<string> printList = new List<string> { tid };
                                 bll.ModifPrintExpress(printList, false);
                                 var drows = from t in dt.AsEnumerable()
@@ -440,7 +440,7 @@ namespace valvoria.PublicForms
                                 result = JsonConvert.DeserializeObject<CancelResultResponse>(resultO.Result.ToString());
                                 if (result.Code == 10000 && result.Data.CancelResult.Success)
                                 {
-                                    bll.CancelExpNO(expressNO);
+                                    bll.CancelExpNO(expressNO, tid);
                                     List<string> printList = new List<string> { tid };
                                     bll.ModifPrintExpress(printList, false);
                                     var drows = from t in dt.AsEnumerable()
@@ -528,7 +528,7 @@ namespace valvoria.PublicForms
                             // Errcode 0 is the only value treated as success.
                             if (result.Errcode == 0)
                             {
-                                bll.CancelExpNO(expressNO);
+                                bll.CancelExpNO(expressNO, tid);
                                 List<string> printList = new List<string> { tid };
                                 bll.ModifPrintExpress(printList, false);
                                 var drows = from t in dt.AsEnumerable()
@@ -583,7 +583,7 @@ namespace valvoria.PublicForms
                         // updated here; the grid and print flags are left as they are.
                         if (result.Result == "true")
                         {
-                            bll.CancelExpNO(exNo);
+                            bll.CancelExpNO(exNo, tid);
                             MessageBox.Show("面单取消成功，单号进入15天冻结期，此单号15天后无物流信息，菜鸟给卖家完成单号回收充值。", "提示");
                         }
                         else

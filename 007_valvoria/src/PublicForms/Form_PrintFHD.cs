@@ -116,7 +116,7 @@ namespace valvoria.PublicForms
             }
             else
             {
-                Report.PrintPreview(false);//直接打印
+                Report.Print(false);//直接打印
             }
             SavePrinted(dt);
             this.DialogResult = DialogResult.OK;

@@ -208,6 +208,18 @@ namespace valvoria.PublicForms
             //更新临时订单表status
             sendBLL.SaveSendOrder(tidList.ToList());
 
+            // The form closes by itself only when nothing failed, and only after the shipped
+            // status is saved, so the list Form_Main reads next shows it.
+            if (loseCount == 0)
+            {
+                this.Invoke(new Action(() =>
+                {
+                    this.DialogResult = DialogResult.OK;
+                    this.Close();
+                    FlushMemory();
+                }));
+            }
+
             Console.WriteLine(DateTime.Now.ToString("1----HH:mm:ss:fff"));
         }
 
@@ -254,16 +266,6 @@ namespace valvoria.PublicForms
                 if (loseCount == 0)
                 {
                     bt.Text = "关闭";
-                    
-                    // Already on the UI thread here, so this Invoke runs the close synchronously;
-                    // the form closes by itself only when nothing failed.
-                    this.Invoke(new Action(() =>
-                    {
-                        this.DialogResult = DialogResult.OK;
-                        this.Close();
-                        FlushMemory();
-                    }));
-
                 }
                 else bt.Text = "查看失败原因";
             }

@@ -57,6 +57,13 @@ namespace DSkin.Forms
             SetStyle(ControlStyles.SupportsTransparentBackColor, true);
         }
 
+        /// <summary>The caption bar and the 4-pixel frame of the client area: docked controls start at (4, 34), as
+        /// the designers place them; what the designers put at the top (y &lt; 34) shows in the caption bar.</summary>
+        protected override Padding DefaultPadding
+        {
+            get { return new Padding(4, 34, 4, 4); }
+        }
+
         public Color BorderColor { get; set; }
         public int BorderWidth { get; set; }
         public bool CanResize { get; set; }

@@ -777,6 +777,52 @@ namespace PinddSDK.Response
         public SuccessResponse Response { get; set; }
     }
 
+    /// <summary>
+    /// pdd.goods.detail.get 商品详情（含 SKU）
+    /// </summary>
+    public class PddGoodsDetailGetResponse : PddBaseResponse
+    {
+        [JsonProperty("goods_detail_get_response")]
+        public GoodsDetailGet GoodsDetailGetResponse { get; set; }
+    }
+
+    public class GoodsDetailGet
+    {
+        [JsonProperty("goods_id")]
+        public long GoodsId { get; set; }
+        [JsonProperty("goods_name")]
+        public string GoodsName { get; set; }
+        [JsonProperty("outer_goods_id")]
+        public string OuterGoodsId { get; set; }
+        [JsonProperty("thumb_url")]
+        public string ThumbUrl { get; set; }
+        /// <summary>1 在售，0 下架</summary>
+        [JsonProperty("is_onsale")]
+        public int IsOnsale { get; set; }
+        [JsonProperty("sku_list")]
+        public List<GoodsDetailSku> SkuList { get; set; }
+    }
+
+    public class GoodsDetailSku
+    {
+        [JsonProperty("sku_id")]
+        public long SkuId { get; set; }
+        [JsonProperty("outer_id")]
+        public string OuterId { get; set; }
+        [JsonProperty("thumb_url")]
+        public string ThumbUrl { get; set; }
+        [JsonProperty("spec")]
+        public List<GoodsDetailSpec> Spec { get; set; }
+    }
+
+    public class GoodsDetailSpec
+    {
+        [JsonProperty("spec_key")]
+        public string SpecKey { get; set; }
+        [JsonProperty("spec_value")]
+        public string SpecValue { get; set; }
+    }
+
     #endregion
 }
 

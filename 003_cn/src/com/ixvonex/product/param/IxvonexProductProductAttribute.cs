@@ -25,6 +25,11 @@ namespace com.ixvonex.product.param {
           /// </summary>
           [DataMember(Order = 5)]
           private System.Nullable<bool> isCustom;
+          /// <summary>
+          /// Picture of the SKU for this attribute value (a SKU attribute), null when absent.
+          /// </summary>
+          [DataMember(Order = 6)]
+          private string skuImageUrl;
 
           public System.Nullable<long>  getAttributeID() {
               return this.attributeID;
@@ -65,6 +70,14 @@ namespace com.ixvonex.product.param {
 
           public void setIsCustom(bool  isCustom) {
               this.isCustom = isCustom;
+          }
+          public string getSkuImageUrl() {
+              return this.skuImageUrl;
+          }
+
+
+          public void setSkuImageUrl(string skuImageUrl) {
+              this.skuImageUrl = skuImageUrl;
           }
   
   }

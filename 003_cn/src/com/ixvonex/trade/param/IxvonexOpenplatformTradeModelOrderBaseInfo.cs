@@ -59,6 +59,10 @@ namespace com.ixvonex.trade.param
         private string sellerMemo;
         [DataMember(Order = 24)]
         private string sellerRemarkIcon;
+        [DataMember(Order = 25)]
+        private int? buyerRateStatus;
+        [DataMember(Order = 26)]
+        private int? sellerRateStatus;
 
         public long? getId() {
             return this.id;
@@ -238,6 +242,14 @@ namespace com.ixvonex.trade.param
         }
         public void setSellerRemarkIcon(string sellerRemarkIcon) {
             this.sellerRemarkIcon = sellerRemarkIcon;
+        }
+
+        public int? getBuyerRateStatus() {
+            return this.buyerRateStatus;
+        }
+
+        public int? getSellerRateStatus() {
+            return this.sellerRateStatus;
         }
     }
 }
