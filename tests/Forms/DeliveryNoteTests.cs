@@ -15,7 +15,7 @@ namespace Tests.Forms
     /// <summary>
     /// J7 delivery notes from the main window: 打印发货单 prints the ticked order through Form_PrintFHD (the Grid++
     /// stand-in writes what it prints) and marks it printed; 部分打印发货单 prints the chosen lines of one order and keeps a
-    /// record of them, which 部分打印发货单记录查询 (Form_Fahuodan) lists.
+    /// record of them, which 查询发货单打印记录 (Form_Fahuodan) lists.
     /// </summary>
     [Collection("CurrentUser")]
     public class DeliveryNoteTests : IClassFixture<ServerFixture>
@@ -76,28 +76,26 @@ namespace Tests.Forms
 
                 // 部分打印发货单: one of the two lines of order 3000000000101
                 t0 = DateTime.Now.AddSeconds(-1);
+                ui.Do(() => MainGrid.Click(main, "3000000000101"));
+                ui.Until(() => F<DSkinGridList>(main, "gridlist_entries").Rows.Count == 2, 30, "the order's lines shown");
                 ui.Do(() =>
                 {
-                    MainGrid.Click(main, "3000000000101");
                     DSkinGridList entries = F<DSkinGridList>(main, "gridlist_entries");
                     foreach (DSkinGridListRow r in entries.Rows)
                         ((EnPicComponent)r.Cells[0].CellControl).duiCheckBox1.Checked = r.Cells[10].Value.ToString() == "3000000000103";
                 });
                 done = ui.Start(() => FormsUi.Click(F<ToolStripItem>(main, "部分打印发货单ToolStripMenuItem")));
+                Assert.Contains("含有已经打印发货单的订单", ui.Answer(DialogResult.OK));
                 PrintWith(ui);
                 Assert.True(done.Wait(TimeSpan.FromSeconds(60)), "部分打印发货单 did not return");
                 note = Printed(t0);
                 Assert.Contains("产品名称=演示围巾", note);
                 Assert.DoesNotContain("演示卫衣", note);
 
-                // 部分打印发货单记录查询 lists the printed line
-                ui.Start(() => FormsUi.Click(F<ToolStripItem>(main, "部分打印发货单记录查询ToolStripMenuItem")));
+                // 查询发货单打印记录 on the selected order lists the printed line
+                ui.Start(() => FormsUi.Click(F<ToolStripItem>(main, "查询部分打印快递单记录ToolStripMenuItem")));
                 Form_Fahuodan rec = ui.WaitFor<Form_Fahuodan>();
-                ui.Do(() =>
-                {
-                    F<DSkinTextBox>(rec, "txt_tid").Text = "3000000000101";
-                    FormsUi.Click(F<DSkinButton>(rec, "bt_query"));
-                });
+                Assert.Equal("3000000000101", ui.Call(() => F<DSkinTextBox>(rec, "txt_tid").Text));
                 DataTable rows = ui.Call(() => (DataTable)F<DataGridView>(rec, "dgv").DataSource);
                 Assert.Equal(new[] { "3000000000103" }, rows.Rows.Cast<DataRow>().Select(r => r["oid"].ToString()).ToArray());
                 ui.Do(() => rec.Close());

@@ -214,6 +214,14 @@ namespace Tests.Forms
             catch (TargetInvocationException ex) { throw ex.InnerException; }
         }
 
+        /// <summary>A key typed into a control (KeyPress), e.g. '\r' for Enter after scanning.</summary>
+        public static void Key(Control c, char key)
+        {
+            MethodInfo onKeyPress = typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic);
+            try { onKeyPress.Invoke(c, new object[] { new KeyPressEventArgs(key) }); }
+            catch (TargetInvocationException ex) { throw ex.InnerException; }
+        }
+
         /// <summary>A user's click on a menu item or tool-strip button.</summary>
         public static void Click(ToolStripItem item)
         {

@@ -30,8 +30,10 @@ namespace Tests.Forms
             {
                 Form_Main main = ui.OpenMain();
                 ui.Sync(main);
-                var dt = new dallelor.Fenteren_order_BLL().ExecuteDataSet("SELECT tid,status,gmtCreate,buyerLoginId,toFullName,toProvince,sellerMemberId,express,expressNO,printExpress FROM fenteren_order");
+                var dt = new dallelor.Fenteren_order_BLL().ExecuteDataSet("SELECT tid,status,gmtCreate,buyerLoginId,toFullName,toProvince,sellerMemberId,express,expressNO,printExpress,printOrder FROM fenteren_order");
                 foreach (DataRow r in dt.Rows) output.WriteLine(string.Join(" | ", r.ItemArray));
+                var dl = new dallelor.Fenteren_order_BLL().ExecuteDataSet("SELECT tid,oid,entryStatus,goodsName,quantity,skuID FROM fenteren_order_list");
+                foreach (DataRow r in dl.Rows) output.WriteLine("  line " + string.Join(" | ", r.ItemArray));
                 var g = ui.Call(() => (DataTable)FormsUi.Field<DSkin.Controls.DSkinGridList>(main, "gridlist_waitsend").DataSource);
                 output.WriteLine("waitsend rows " + (g == null ? -1 : g.Rows.Count));
                 output.WriteLine(string.Join(" | ", ui.Messages));

@@ -47,9 +47,27 @@ namespace Tests.Print
             });
         }
 
+        /// <summary>
+        /// The program's folder as the program sees it (ProgramFolder): the shipped settings and the print templates
+        /// (模板\...) beside it, as an installation has them.
+        /// </summary>
+        public static void Install()
+        {
+            ProgramFolder.Install();
+            string from = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "模板");
+            foreach (string f in Directory.GetFiles(from, "*", SearchOption.AllDirectories))
+            {
+                string to = Path.Combine(ProgramFolder.Dir, "模板", f.Substring(from.Length + 1));
+                Directory.CreateDirectory(Path.GetDirectoryName(to));
+                if (!System.IO.File.Exists(to))
+                    System.IO.File.Copy(f, to);
+            }
+        }
+
         /// <summary>Opens the main window and waits until its order grid shows rows.</summary>
         public static Form_Main OpenMain(FormsUi ui)
         {
+            Install();
             Form_Main main = ui.Call(() => { var m = new Form_Main(); m.Show(); return m; });
             ui.Until(() => main.Enabled, 60, "main window ready");
             // 刷新 (the list is read again as the status tree's click reads it)

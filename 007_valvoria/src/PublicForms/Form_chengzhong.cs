@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.IO.Ports;
 using System.Text.RegularExpressions;
+using System.Threading;
 using System.Windows.Forms;
 using fenlanix.Commons;
 
@@ -37,7 +38,6 @@ namespace valvoria.PublicForms
             results.Columns.Add("结果");
             results.Columns.Add("时间");
             dgv.DataSource = results;
-            serialPort.DataReceived += SerialPort_DataReceived;
         }
 
         private void Bt_open_Click(object sender, EventArgs e)
@@ -47,7 +47,10 @@ namespace valvoria.PublicForms
                 if (serialPort.IsOpen) serialPort.Close();
                 serialPort.PortName = cmb_port.Text.Trim();
                 serialPort.BaudRate = Convert.ToInt32(cmb_baud.Text.Trim());
+                serialPort.ReadTimeout = 500;
                 serialPort.Open();
+                Thread reader = new Thread(ReadScale) { IsBackground = true };
+                reader.Start(serialPort);
                 iniSys.WriteString("chengzhong", "port", cmb_port.Text.Trim());
                 iniSys.WriteString("chengzhong", "baud", cmb_baud.Text.Trim());
                 lb_port.Text = "电子秤已连接：" + serialPort.PortName;
@@ -59,18 +62,23 @@ namespace valvoria.PublicForms
         }
 
         /// <summary>
-        /// 电子秤发来的一行里取最后一个数字作为重量，例如 "ST,GS,+  1.250kg" 得到 1.250
+        /// 电子秤一行一行地发重量，后台线程逐行读串口（Mono 不触发 SerialPort.DataReceived），
+        /// 每行取最后一个数字作为重量，例如 "ST,GS,+  1.250kg" 得到 1.250
         /// </summary>
-        private void SerialPort_DataReceived(object sender, SerialDataReceivedEventArgs e)
+        private void ReadScale(object state)
         {
-            try
+            SerialPort port = (SerialPort)state;
+            while (port.IsOpen)
             {
-                string data = serialPort.ReadExisting();
-                string weight = ReadWeight(data);
-                if (weight != "")
-                    this.BeginInvoke(new Action(() => { txt_weight.Text = weight; }));
+                try
+                {
+                    string weight = ReadWeight(port.ReadLine());
+                    if (weight != "")
+                        this.BeginInvoke(new Action(() => { txt_weight.Text = weight; }));
+                }
+                catch (TimeoutException) { }
+                catch { Thread.Sleep(100); }
             }
-            catch { }
         }
 
         internal static string ReadWeight(string data)
