@@ -334,8 +334,9 @@ namespace Server
         {
             var all = Torsatra.All();
             var o = Torsatra.Find(all, q["orderId"]);
-            if (o == null) return Z(Fail("订单不存在"));
-            decimal carriage = Vendor.Dec(q.Get("carriage", "0"));
+            if (o == null) return Z(new JObject { ["result"] = false, ["resultCode"] = "404", ["resultMsg"] = "订单不存在" });
+            // carriage and entry discounts come in fen (TradeOrderModifyOrderPriceParam); the order keeps yuan
+            decimal carriage = Vendor.Dec(q.Get("carriage", "0")) / 100m;
             decimal oldFee = (decimal?)Store.Pick(o, "baseInfo.shippingFee") ?? 0m;
             decimal total = (decimal?)Store.Pick(o, "baseInfo.totalAmount") ?? 0m;
             decimal discount = 0m;
@@ -344,8 +345,8 @@ namespace Server
             {
                 foreach (var e in entries)
                 {
-                    string sub = Named(e, "entryId", "subItemID", "subItemId");
-                    decimal d = Vendor.Dec(Named(e, "discount", "entryDiscount") ?? "0");
+                    string sub = Named(e, "entryId", "subItemID", "subItemId", "id");
+                    decimal d = Vendor.Dec(Named(e, "discount", "entryDiscount") ?? "0") / 100m;
                     discount += d;
                     var item = ((o["productItems"] as JArray) ?? new JArray()).FirstOrDefault(i => Vendor.Str(i, "subItemID") == sub);
                     if (item != null) item["entryDiscount"] = d;
@@ -355,7 +356,7 @@ namespace Server
             Store.Put(o, "baseInfo.totalAmount", total - oldFee + carriage + discount);
             Store.Put(o, "baseInfo.modifyTime", Dates.Gateway(DateTime.Now));
             Torsatra.Save(all);
-            return Z(new JObject { ["success"] = true });
+            return Z(new JObject { ["result"] = true, ["resultCode"] = "", ["resultMsg"] = "" });
         }
 
         /// <summary>The stored plain receiver of a 1688 order (DecryptResult: contactPerson, mobile, telephone, province, city, area, town, address).</summary>

@@ -81,28 +81,23 @@ namespace Tests.Actions
                 Shop.AddOrder(moving, o => { o.status = "等待买家收货"; o.gmtGoodsSend = sent; });
                 w.Reload();
 
-                Console.Error.WriteLine("DBG step " + DateTime.Now.ToString("HH:mm:ss.fff") + " w.Click(批量查");
                 w.Click("批量查询物流ToolStripMenuItem");
                 Form_Waybill_torsatra f = w.Window<Form_Waybill_torsatra>();
                 Assert.NotNull(f);
                 DSkinGridList grid = MainWindow.FieldOf<DSkinGridList>(f, "gridlist1");
-                Console.Error.WriteLine("DBG step " + DateTime.Now.ToString("HH:mm:ss.fff") + " // 检测当天订单");
                 // 检测当天订单: today's shipped orders and their traces
                 w.Do(() => MainWindow.FieldOf<ToolStripItem>(f, "toolStripButton4").PerformClick());
-                Func<string, string> state = tid => w.Get(() =>
+                Func<string, string> state = tid =>
                 {
                     DSkinGridListRow r = grid.Rows.FirstOrDefault(x => Convert.ToString(x.Cells[0].Value) == tid);
-                    return r == null ? null : Convert.ToString(r.Cells[3].Value);
-                });
-                Assert.True(w.WaitFor(() => state(signed) != "" && state(moving) != "" && state(signed) != null && state(moving) != null), "no traces shown");
-                Console.Error.WriteLine("DBG step " + DateTime.Now.ToString("HH:mm:ss.fff") + " Assert.Equal");
-                Assert.Equal("已签收", state(signed));
-                Assert.Equal("快件到达【杭州转运中心】", state(moving));
+                    return r == null ? "" : Convert.ToString(r.Cells[3].Value);
+                };
+                Assert.True(w.WaitFor(() => state(signed) != "" && state(moving) != ""), "no traces shown");
+                Assert.Equal("已签收", w.Get(() => state(signed)));
+                Assert.Equal("快件到达【杭州转运中心】", w.Get(() => state(moving)));
                 Assert.True(w.WaitFor(() => MainWindow.Order(signed)["waybill_status"].ToString() == "1"), "the signed order was not remembered");
-                Console.Error.WriteLine("DBG saved " + DateTime.Now.ToString("HH:mm:ss.fff"));
                 Assert.NotEqual("1", MainWindow.Order(moving)["waybill_status"].ToString());
 
-                Console.Error.WriteLine("DBG step " + DateTime.Now.ToString("HH:mm:ss.fff") + " // a click o");
                 // a click on a row shows its trace
                 int index = w.Get(() => grid.Rows.ToList().FindIndex(x => Convert.ToString(x.Cells[0].Value) == signed));
                 w.Do(() => ClickRow(grid, index));
@@ -110,7 +105,6 @@ namespace Tests.Actions
                 Assert.Equal("YT7" + signed, w.Get(() => tree.Nodes[0].Text));
                 Assert.Contains("您的快件已签收", w.Get(() => tree.Nodes[0].Nodes[1].Text));
 
-                Console.Error.WriteLine("DBG step " + DateTime.Now.ToString("HH:mm:ss.fff") + " // 导出为表格");
                 // 导出为表格
                 string xls = Path.Combine(Path.GetTempPath(), "trace-" + signed + ".xls");
                 w.FileDialogAnswer = xls;
@@ -118,10 +112,8 @@ namespace Tests.Actions
                 DataTable sheet = ReadExcel(xls);
                 Assert.Contains(sheet.AsEnumerable(), r => r.ItemArray.Contains(signed) && r.ItemArray.Contains("已签收"));
                 Assert.Contains(sheet.AsEnumerable(), r => r.ItemArray.Contains(moving) && r.ItemArray.Contains("快件到达【杭州转运中心】"));
-                Console.Error.WriteLine("DBG closing " + DateTime.Now.ToString("HH:mm:ss.fff"));
                 w.Do(() => f.Close());
 
-                Console.Error.WriteLine("DBG step " + DateTime.Now.ToString("HH:mm:ss.fff") + " // 查询物流信息");
                 // 查询物流信息 of the order selected in the main window
                 string html = null;
                 w.On<LansaVik.Form_Web>(web => { html = web.Html; web.Close(); });

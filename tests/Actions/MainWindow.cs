@@ -139,6 +139,11 @@ namespace Tests.Actions
         /// <summary>Runs <paramref name="act"/> on the window's thread and waits for it (modal dialogs it opens included).</summary>
         public void Do(Action act, int seconds = 120)
         {
+            if (!Form.InvokeRequired)
+            {
+                act();
+                return;
+            }
             Exception error = null;
             var done = new ManualResetEvent(false);
             Form.BeginInvoke(new Action(() =>
@@ -215,6 +220,12 @@ namespace Tests.Actions
         /// <summary>Waits until an order list being read (the window disabled meanwhile) is shown.</summary>
         public void Settle()
         {
+            // enabled again, and still so a moment later (another reading may have been started meanwhile)
+            for (int i = 0; i < 3; i++)
+            {
+                Assert.True(WaitFor(() => Form.Enabled), "the order list was not read: " + OpenWindows());
+                Thread.Sleep(300);
+            }
             Assert.True(WaitFor(() => Form.Enabled), "the order list was not read: " + OpenWindows());
         }
 
@@ -287,7 +298,17 @@ namespace Tests.Actions
         /// <summary>Reloads the order list as the status tree does.</summary>
         public void Reload()
         {
-            Do(() => typeof(Form_Main).GetMethod("ReadOrderList", BindingFlags.Instance | BindingFlags.NonPublic, null, Type.EmptyTypes, null).Invoke(Form, null));
+            Settle();
+            // the last grid the reading fills is gridlist11
+            var filled = new ManualResetEvent(false);
+            EventHandler done = (s, e) => filled.Set();
+            Do(() =>
+            {
+                Field<DSkinGridList>("gridlist11").DataSourceChanged += done;
+                typeof(Form_Main).GetMethod("ReadOrderList", BindingFlags.Instance | BindingFlags.NonPublic, null, Type.EmptyTypes, null).Invoke(Form, null);
+            });
+            Assert.True(filled.WaitOne(TimeSpan.FromMinutes(1)), "the order list was not read");
+            Do(() => Field<DSkinGridList>("gridlist11").DataSourceChanged -= done);
             Settle();
         }
 

@@ -180,7 +180,7 @@ namespace Tests.Forms
         public string Answer(DialogResult result = DialogResult.OK, int seconds = 60)
         {
             DateTime until = DateTime.Now.AddSeconds(seconds);
-            while (DateTime.Now < until)
+            do
             {
                 string text = Call(() =>
                 {
@@ -196,8 +196,9 @@ namespace Tests.Forms
                     lock (Messages) Messages.Add(text);
                     return text;
                 }
-                Thread.Sleep(200);
+                if (seconds > 0) Thread.Sleep(200);
             }
+            while (DateTime.Now < until);
             throw new TimeoutException("no message box; messages: " + string.Join(" | ", Messages));
         }
 
@@ -236,10 +237,21 @@ namespace Tests.Forms
             catch (TargetInvocationException ex) { throw ex.InnerException; }
         }
 
-        /// <summary>Opens the main window behind the login and waits until its order list is read.</summary>
+        /// <summary>
+        /// Opens the main window behind the login and waits until its order list is read; message boxes it shows
+        /// while loading (e.g. PDD's upgrade notice) are answered with OK.
+        /// </summary>
         public valvoria.PublicForms.Form_Main OpenMain()
         {
-            var main = Call(() => { var m = new valvoria.PublicForms.Form_Main(); m.Show(); return m; });
+            valvoria.PublicForms.Form_Main main = null;
+            ManualResetEventSlim shown = Start(() => { main = new valvoria.PublicForms.Form_Main(); main.Show(); });
+            DateTime until = DateTime.Now.AddSeconds(120);
+            while (!shown.Wait(200))
+            {
+                if (DateTime.Now > until) throw new TimeoutException("main window did not open; open: " + OpenWindows());
+                try { Answer(DialogResult.OK, 0); } catch (TimeoutException) { }
+            }
+            if (main == null) throw new InvalidOperationException("main window failed: " + string.Join(" | ", Messages));
             Until(() => main.Enabled, 120, "main window loaded");
             Thread.Sleep(500);
             Until(() => main.Enabled, 120, "main window loaded");

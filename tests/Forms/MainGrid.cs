@@ -53,6 +53,14 @@ namespace Tests.Forms
             catch (TargetInvocationException ex) { throw ex.InnerException; }
         }
 
+        /// <summary>A double click on a row (raises ItemDoubleClick).</summary>
+        public static void DoubleClickRow(DSkinGridList grid, DSkinGridListRow row)
+        {
+            MethodInfo down = typeof(DSkinGridList).GetMethod("RowMouseDown", BindingFlags.Instance | BindingFlags.NonPublic);
+            try { down.Invoke(grid, new object[] { row, new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 0), grid }); }
+            catch (TargetInvocationException ex) { throw ex.InnerException; }
+        }
+
         /// <summary>The order as stored in the shop's database.</summary>
         public static DataRow Stored(string tid)
         {

@@ -68,8 +68,7 @@ namespace Tests.Platform
                 case "mia":
                     return new Store { Folder = "mia", IdPath = "order_id", StatusPath = "order_state", WaitStatus = "2", ItemsPath = "item_info_list", TimePaths = new[] { "order_time", "modify_time" }, TimeKind = "text", ChangePath = "seller_remark", ChangeColumn = "sellerRemark" };
                 case "weidian":
-                    // 同步订单 fetches Weidian orders that enter or leave the waiting list (CheckWeidianOrderCount): the change ships it
-                    return new Store { Folder = "weidian", IdPath = "order_id", StatusPath = "status", WaitStatus = "pay", ItemsPath = "items", TimePaths = new[] { "add_time", "update_time", "pay_time" }, TimeKind = "text", ChangePath = "express_note", ChangeColumn = "sellerRemark", Changed = new[] { "status", "ship", "status_ori", "30" }, SellerPath = "seller_id" };
+                    return new Store { Folder = "weidian", IdPath = "order_id", StatusPath = "status", WaitStatus = "pay", ItemsPath = "items", TimePaths = new[] { "add_time", "update_time", "pay_time" }, TimeKind = "text", ChangePath = "express_note", ChangeColumn = "sellerRemark", SellerPath = "seller_id" };
                 case "lst":
                     return new Store { Folder = "lst", IdPath = "BaseInfo.MainOrderId", StatusPath = "BaseInfo.OrderStatus", WaitStatus = "waitsellersend", ItemsPath = "SubOrders", TimePaths = new[] { "BaseInfo.CreateTime", "BaseInfo.ModifyTime", "BaseInfo.PayTime" }, TimeKind = "ms", ChangePath = "BaseInfo.BuyerFeedback", ChangeColumn = "buyerFeedback" };
                 case "mogujie":

@@ -68,6 +68,9 @@ namespace Tests.Print
         public static Form_Main OpenMain(FormsUi ui)
         {
             Install();
+            // the shop was opened before: its database is on today's schema (CheackAccess would otherwise
+            // clear a PDD shop's waiting orders for a new download)
+            new IniFiles(TestLogin.ShopIni(CurrentUser.pttype, CurrentUser.UserInfo.UserName)).WriteInteger("access", "access", Convert.ToInt32(DateTime.Now.ToString("yyyyMMdd")));
             Form_Main main = ui.Call(() => { var m = new Form_Main(); m.Show(); return m; });
             ui.Until(() => main.Enabled, 60, "main window ready");
             // 刷新 (the list is read again as the status tree's click reads it)
@@ -135,6 +138,20 @@ namespace Tests.Print
                 System.Threading.Thread.Sleep(200);
             }
             throw new TimeoutException(typeof(T).Name + " did not close; messages: " + string.Join(" | ", ui.Messages));
+        }
+
+        /// <summary>Calls a private handler declared on the form's class or one of its bases (FormsUi.Invoke looks at the class only).</summary>
+        public static object Invoke(object owner, string method, params object[] args)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                var mi = t.GetMethods(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.DeclaredOnly)
+                    .FirstOrDefault(m => m.Name == method && m.GetParameters().Length == args.Length);
+                if (mi == null) continue;
+                try { return mi.Invoke(owner, args); }
+                catch (System.Reflection.TargetInvocationException ex) { throw ex.InnerException; }
+            }
+            throw new MissingMethodException(owner.GetType().Name, method);
         }
     }
 }

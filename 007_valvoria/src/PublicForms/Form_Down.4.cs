@@ -373,7 +373,19 @@ namespace valvoria.PublicForms
 
         private void WeidianIncrementGetOrders(Dictionary<string, string> tidDict, Dictionary<string, string> oidDict, List<yida_product> products, Dictionary<string, string> skuLocationDict, WeiDianSDK.Order.WeiDian_VdianorderlistgetParam wei, int tatol, int pages)
         {
-
+            // 从最后一页往前逐页下载，每页订单由 SaveOrderList 入库
+            for (int i = pages; i > 0; i--)
+            {
+                try
+                {
+                    wei.PageNum = i;
+                    SaveOrderList(tidDict, oidDict, WeiDianSDK.WeiDianHelper.GetloadOrderList(wei, products, skuLocationDict), tatol);
+                }
+                catch (Exception ex)
+                {
+                    Console.WriteLine(ex.Message);
+                }
+            }
         }
 
         /// <summary>
