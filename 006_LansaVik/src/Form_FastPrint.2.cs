@@ -121,7 +121,7 @@ namespace LansaVik
                 Report.Printer.PrinterName = inif.ReadString("打印设置", "热敏打印机", "").Replace("\0", "");
                 Report.Print(false);
             }
-            lb_show.Text = no + " 已打印，单号：" + string.Join("，", list.Select(x => x.expressNO));
+            lb_show.Text = no + " 已打印，单号：" + string.Join("，", list.Select(x => x.expressNO).Distinct());
         }
 
         /// <summary>
@@ -187,6 +187,7 @@ namespace LansaVik
                 recordExType.tid = tid;
                 recordExType.printexpress = true;
                 recordExType.printexpressdate = DateTime.Now;
+                recordExTypes.Add(recordExType);
             }
             else
             {

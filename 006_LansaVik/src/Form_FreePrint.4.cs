@@ -284,6 +284,8 @@ namespace LansaVik
             r["carriage"] = carriage == "" ? "0" : carriage;
             r["数量"] = quantity;
             r["id"] = dt.Rows.Count + 1;
+            r["codStatus"] = 0;
+            r["printCount"] = 0;
             r["付款时间"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             r["收件人姓名"] = r["name"] = r["name_hash"] = toName;
             r["收件人手机"] = r["mobile_hash"] = toMobile;

@@ -92,7 +92,6 @@ namespace Tests.Actions
                 });
                 DataRow row = MainWindow.Order(tid);
                 Assert.Equal("单元格备注", row["sellerRemark"].ToString());
-                Assert.Equal("1", row["sellerFlag"].ToString());
                 JObject o = StandIn.Find(server, "torsatra/orders.json", "baseInfo.idOfStr", tid);
                 Assert.Equal("单元格备注", (string)o.SelectToken("baseInfo.sellerMemo"));
                 Assert.Equal("1", (string)o.SelectToken("baseInfo.sellerRemarkIcon"));
@@ -125,6 +124,8 @@ namespace Tests.Actions
                 Assert.Contains("李雷，13911112222，江苏省 南京市 鼓楼区", row["toAllAddress"].ToString());
                 Assert.Equal(row["toAllAddress"].ToString(), w.Get(() => Cell<ToAreaComponent>(w, tid, "收货人信息").lb_toArea.Text));
                 Assert.Empty(w.Errors);
+                // the flag saved with the remark (MemoModel.flag "1", sent as the remark icon)
+                Assert.Equal("1", row["sellerFlag"].ToString());
             }
         }
 
@@ -164,38 +165,52 @@ namespace Tests.Actions
         }
 
         [Fact]
-        public void PddReceiverDecryptedThroughTheReportDialogs()
+        public void PddReceiverDecryptedThenReportedThroughFormPdd1AndFormPdd2()
         {
             Shop.LogIn("pindd");
-            // the stand-in's order 001 (receiver 刘备, 13800000401, 人民南路 4 段 1 号), downloaded with a virtual number
-            const string tid = "261210-100000000000001";
-            JObject at = StandIn.Find(server, "pindd/orders.json", "order_sn", tid);
+            // a copy of the stand-in's order 001 whose receiver has a virtual number (the platform's $number$#extension# form)
+            string tid = "261215-" + DateTime.Now.ToString("MMddHHmmssfff");
+            JObject at = (JObject)StandIn.Find(server, "pindd/orders.json", "order_sn", "261210-100000000000001").DeepClone();
+            at["order_sn"] = tid;
+            at["plain_receiver"]["receiver_phone"] = "$17012345678$#1234#";
+            at["plain_receiver"]["receiver_name"] = "刘备[1234]";
+            StandIn.Add(server, "pindd/orders.json", at);
 
             using (MainWindow w = MainWindow.Open())
             {
                 Shop.AddOrder(tid, o =>
                 {
-                    o.toFullName = "刘*[1234]"; o.toMobile = "138****0401"; o.toAddress = "人民****[1234]";
+                    o.toFullName = (string)at["receiver_name_mask"]; o.toMobile = (string)at["receiver_phone_mask"]; o.toAddress = (string)at["address_mask"];
                     o.toProvince = "四川省"; o.toCity = "成都市"; o.toCounty = "武侯区";
                     o.Name = (string)at["receiver_name"]; o.Mobile = (string)at["receiver_phone"]; o.Address = (string)at["address"];
                 });
                 Shop.AddOrder(tid + "2");
                 w.Reload();
                 w.Select(tid);
+
+                // the lock: the receiver decrypted (the virtual number), the whole receiver on the clipboard
+                w.ClickDui("bt_lock");
+                Assert.Equal("刘备[1234]", w.Get(() => w.Field<Control>("txt_toname").Text));
+                Assert.Equal("$17012345678$#1234#", w.Get(() => w.Field<Control>("txt_tomobile").Text));
+                Assert.Equal("人民南路 4 段 1 号", w.Get(() => w.Field<Control>("txt_toaddress").Text));
+                Assert.Equal("刘备[1234]，$17012345678$#1234#，四川省 成都市 武侯区 人民南路 4 段 1 号", Clip(w));
                 Assert.Equal("虚拟号", w.Get(() => w.Field<Control>("bt_lock").Text));
 
-                // 报备查看真实号码 → purpose 2 (代发管理) → the receiver decrypted with report type 2
-                w.On<Form_Pdd1>(f => Raise(MainWindow.FieldOf<Control>(f, "duiLabel2"), "OnMouseClick", Left()));
+                // a virtual number: 报备查看真实号码 (Form_Pdd1) → the purpose (Form_Pdd2) → decrypted again with that report type
+                bool reported = false, purpose = false;
+                w.On<Form_Pdd1>(f => { reported = true; Raise(MainWindow.FieldOf<Control>(f, "duiLabel2"), "OnMouseClick", Left()); });
                 w.On<Form_Pdd2>(f =>
                 {
+                    purpose = true;
                     MainWindow.FieldOf<DuiRadioButton>(f, "duiRadioButton2").Checked = true;
                     Raise(MainWindow.FieldOf<Control>(f, "duiButton2"), "OnMouseClick", Left());
                 });
+                int asked = server.Log.Split('\n').Count(l => l.Contains("/pdd"));
                 w.ClickDui("bt_lock");
-                Assert.Equal("刘备", w.Get(() => w.Field<Control>("txt_toname").Text));
-                Assert.Equal("13800000401", w.Get(() => w.Field<Control>("txt_tomobile").Text));
-                Assert.Equal("人民南路 4 段 1 号", w.Get(() => w.Field<Control>("txt_toaddress").Text));
-                Assert.Equal("刘备，13800000401，四川省 成都市 武侯区 人民南路 4 段 1 号", Clip(w));
+                Assert.True(reported && purpose, "Form_Pdd1 / Form_Pdd2 were not shown");
+                Assert.Equal(asked + 3, server.Log.Split('\n').Count(l => l.Contains("/pdd")));
+                Assert.Equal("刘备[1234]", w.Get(() => w.Field<Control>("txt_toname").Text));
+                Assert.Equal("", w.Get(() => w.Field<Control>("lb_Memo").Text));
                 Assert.Empty(w.Errors);
             }
         }
@@ -212,7 +227,8 @@ namespace Tests.Actions
                 Shop.AddOrder(other, o => { o.toFullName = "王五"; o.toAllAddress = "王五，13700000000，浙江省 杭州市 西湖区 文三路2号，310000"; });
                 w.Reload();
 
-                // 复制收件人地址: the ticked orders' receivers, one a line
+                // 复制收件人地址 (from the menu of a row): the ticked orders' receivers, one a line
+                w.Select(tid);
                 w.Tick(tid, other);
                 w.Click("复制收件人地址ToolStripMenuItem");
                 string copied = Clip(w);

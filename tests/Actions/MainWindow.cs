@@ -24,6 +24,9 @@ namespace Tests.Actions
         private readonly ManualResetEvent started = new ManualResetEvent(false);
         private readonly List<KeyValuePair<Type, Action<Form>>> handlers = new List<KeyValuePair<Type, Action<Form>>>();
         private readonly HashSet<Form> handled = new HashSet<Form>();
+        // every window seen, disposed with the main window: Mono's Form finalizer of an undisposed dialog with an owner
+        // lays the (then disposed) owner out and takes the process down
+        private readonly HashSet<Form> seen = new HashSet<Form>();
         private Exception startError;
 
         public Form_Main Form { get; private set; }
@@ -90,6 +93,7 @@ namespace Tests.Actions
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
+                seen.Add(f);
                 if (f == Form || !f.Visible || handled.Contains(f)) continue;
                 Type t = f.GetType();
                 if (t.FullName == "System.Windows.Forms.MessageBox+MessageBoxForm")
@@ -320,7 +324,7 @@ namespace Tests.Actions
                 {
                     Form.BeginInvoke(new Action(() =>
                     {
-                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x != Form).ToList()) f.Dispose();
+                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x != Form).Concat(seen.Where(x => x != Form && !x.IsDisposed)).Distinct().ToList()) f.Dispose();
                         Form.Dispose();
                         Application.ExitThread();
                     }));
@@ -328,6 +332,11 @@ namespace Tests.Actions
                 }
             }
             catch (InvalidOperationException) { }
+            // finalize what the window left (fonts, images) now, while no window thread uses libgdiplus/fontconfig
+            // (a finalizer freeing a font meanwhile crashes the process natively)
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            GC.Collect();
         }
 
         /// <summary>One row of fenteren_order.</summary>

@@ -31,9 +31,10 @@ namespace Tests.Actions
         public void MarkPrintedImportRecordsAndSaveAWaybillNumber()
         {
             Shop.LogIn("torsatra");
-            string a = "8" + DateTime.Now.ToString("MMddHHmmssfff"), b = a + "2";
+            string a = "8" + DateTime.Now.ToString("MMddHHmmssfff"), b = a + "2", c = "7" + DateTime.Now.ToString("MMddHHmmssfff");
             Shop.AddOrder(a);
             Shop.AddOrder(b);
+            Shop.AddOrder(c);
             using (MainWindow w = MainWindow.Open())
             {
                 Assert.Contains(a, w.Tids());
@@ -50,7 +51,8 @@ namespace Tests.Actions
                 string xls = Path.Combine(Path.GetTempPath(), "dao-" + a + ".xls");
                 var book = new HSSFWorkbook();
                 ISheet sheet = book.CreateSheet("Sheet1");
-                string[][] rows = { new[] { "订单号", "快递", "运单号" }, new[] { a, "圆通速递", "YT" + a } };
+                // a print program's export may give the order as "<number + 1000000>,<n>"
+                string[][] rows = { new[] { "订单号", "快递", "运单号" }, new[] { a, "圆通速递", "YT" + a }, new[] { (long.Parse(c) + 1000000) + ",1", "中通快递", "ZT" + c } };
                 for (int i = 0; i < rows.Length; i++)
                 {
                     IRow r = sheet.CreateRow(i);
@@ -72,6 +74,8 @@ namespace Tests.Actions
                 Assert.Equal("YT" + a, row["expressNO"].ToString());
                 Assert.Equal("圆通速递", row["express"].ToString());
                 Assert.True(Flag(row["printExpress"]));
+                Assert.Equal("ZT" + c, MainWindow.Order(c)["expressNO"].ToString());
+                Assert.Contains(a, w.Tids());
 
                 // a waybill number typed in the right-hand panel and saved (bt_SaveExpress)
                 w.Reload();

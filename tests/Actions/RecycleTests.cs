@@ -32,6 +32,9 @@ namespace Tests.Actions
         public void RecycleTheTickedOrdersWaybill(string pttype, string item, string courier, string file, string key, string record)
         {
             Shop.LogIn(pttype);
+            // as the program starts for this shop: no platform's courier list loaded yet
+            CainiaoSDK.CainiaoConfig.Ali_Express = null;
+            CainiaoSDK.CainiaoConfig.C2M_Express = null;
             string tid = "6" + DateTime.Now.ToString("MMddHHmmssfff"), no = "YT9" + tid;
             JObject issued = JObject.Parse(record);
             issued[key] = no;

@@ -104,5 +104,73 @@ namespace Tests.Actions
                 Assert.Empty(w.Errors);
             }
         }
+
+        /// <summary>订单发货 on the other platforms that ship from Form_SendGoods: the stand-in's waiting sample order.</summary>
+        [Theory]
+        [InlineData("pindd", "pindd/orders.json", "order_sn", "261210-100000000000001", "圆通快递", "order_status", "2")]
+        [InlineData("douyin", "douyin/orders.json", "order_id", "6927000000000101", "圆通速递", "order_status", "3")]
+        [InlineData("kuaishou", "kuaishou/orders.json", "orderBaseInfo.oid", "2200000000001", "圆通速递", "orderBaseInfo.status", "40")]
+        public void ShipsOnThePlatform(string pttype, string file, string idPath, string tid, string courier, string statusPath, string shipped)
+        {
+            Shop.LogIn(pttype);
+            using (MainWindow w = MainWindow.Open())
+            {
+                Shop.AddOrder(tid, null, l => l.oid = tid + "1");
+                Shop.Printed(tid, courier, "YT6" + DateTime.Now.ToString("MMddHHmmss"));
+                Shop.AddOrder(tid + "9");
+                w.Reload();
+                w.Tick(tid);
+                w.Click("toolStripButton5");
+                Assert.Equal(shipped, (string)StandIn.Find(server, file, idPath, tid).SelectToken(statusPath));
+                Assert.Equal("等待买家收货", MainWindow.Order(tid)["status"].ToString());
+                Assert.DoesNotContain(tid, w.Tids());
+                Assert.Empty(w.Errors);
+            }
+        }
+
+        /// <summary>An order the platform refuses keeps the progress window open; 查看失败原因 lists it, the other ships.</summary>
+        [Fact]
+        public void ARefusedOrderIsListedAndTheOtherShips()
+        {
+            Shop.LogIn("torsatra");
+            string tid = "36" + DateTime.Now.ToString("MMddHHmmssff"), unknown = tid + "5";
+            StandInOrder(tid);
+
+            using (MainWindow w = MainWindow.Open())
+            {
+                Shop.AddOrder(tid, null, l => l.oid = tid + "1");
+                Shop.Printed(tid, "圆通速递", "YT8" + tid);
+                Shop.AddOrder(unknown, null, l => l.oid = unknown + "1");      // not at the platform
+                Shop.Printed(unknown, "圆通速递", "YT8" + unknown);
+                w.Reload();
+
+                string failures = null;
+                w.On<valvoria.PublicForms.Form_SendGoods>(f =>
+                {
+                    Control bt = MainWindow.FieldOf<Control>(f, "bt");
+                    var timer = new Timer { Interval = 200 };
+                    timer.Tick += (s, e) =>
+                    {
+                        if (!bt.Enabled) return;
+                        timer.Stop();
+                        Assert.Equal("查看失败原因", bt.Text);
+                        typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(bt, new object[] { EventArgs.Empty });
+                    };
+                    timer.Start();
+                });
+                w.On<LansaVik.Form_Web>(f => { failures = f.Html; f.Close(); });
+                w.Tick(tid, unknown);
+                w.Click("toolStripButton5");
+
+                Assert.NotNull(failures);
+                Assert.Contains(unknown, failures);
+                Assert.DoesNotContain(tid + "<", failures);
+                Assert.Equal("waitbuyerreceive", (string)StandIn.Find(server, "torsatra/orders.json", "baseInfo.idOfStr", tid).SelectToken("baseInfo.status"));
+                Assert.Equal("等待买家收货", MainWindow.Order(tid)["status"].ToString());
+                Assert.Equal("等待卖家发货", MainWindow.Order(unknown)["status"].ToString());
+                Assert.Equal(new[] { unknown }, w.Tids());
+                Assert.Empty(w.Errors);
+            }
+        }
     }
 }

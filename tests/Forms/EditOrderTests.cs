@@ -89,7 +89,7 @@ namespace Tests.Forms
                 JObject p101 = Orders("torsatra").OfType<JObject>().First(o => (string)o.SelectToken("baseInfo.idOfStr") == "3000000000101");
                 Assert.Equal("加急发顺丰", (string)p101.SelectToken("baseInfo.sellerMemo"));
 
-                /*                // 批量修改运费 on order 3000000000101
+                // 批量修改运费 on order 3000000000101
                 ui.Do(() => MainGrid.Tick(main, "3000000000101"));
                 done = ui.Start(() => FormsUi.Click(F<ToolStripItem>(main, "批量修改运费需勾选ToolStripMenuItem")));
                 Form_YunFei yf = ui.WaitFor<Form_YunFei>();
@@ -106,7 +106,6 @@ namespace Tests.Forms
                 Assert.Equal(8m, (decimal)p101.SelectToken("baseInfo.shippingFee"));
                 Assert.Equal(8m, Convert.ToDecimal(MainGrid.Stored("3000000000101")["carriage"]));
 
-*/
                 // 解密买家ID
                 done = ui.Start(() => FormsUi.Click(F<ToolStripItem>(main, "解密买家IDToolStripMenuItem")));
                 Form_BuyerIds bi = ui.WaitFor<Form_BuyerIds>();
@@ -149,6 +148,7 @@ namespace Tests.Forms
 
             // PDD: a printed order the platform has since refunded is listed before shipping
             FormsUi.LogIn("pindd");
+            MainGrid.SetSender();
             using (var ui = new FormsUi())
             {
                 Form_Main main = ui.OpenMain();
@@ -183,7 +183,7 @@ namespace Tests.Forms
                 Assert.Equal("1", MainGrid.Stored(tid)["isTui"].ToString());
                 ui.Do(() => ts.Close());
                 // 订单发货 goes on: nothing is ticked
-                ui.Answer();
+                Assert.Contains("也没有选", ui.Answer());
                 Assert.True(done.Wait(TimeSpan.FromSeconds(30)), ui.OpenWindows() + " / " + string.Join(" | ", ui.Messages));
             }
         }

@@ -215,9 +215,20 @@ namespace Tests.Forms
             catch (TargetInvocationException ex) { throw ex.InnerException; }
         }
 
+        /// <summary>A mouse press on a control (MouseDown).</summary>
+        public static void Down(Control c)
+        {
+            MethodInfo onMouseDown = typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic);
+            try { onMouseDown.Invoke(c, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0) }); }
+            catch (TargetInvocationException ex) { throw ex.InnerException; }
+        }
+
         /// <summary>A key typed into a control (KeyPress), e.g. '\r' for Enter after scanning.</summary>
         public static void Key(Control c, char key)
         {
+            // the skin's text elements type into a text box inside them
+            if (!(c is TextBoxBase))
+                c = c.Controls.OfType<TextBoxBase>().FirstOrDefault() ?? c;
             MethodInfo onKeyPress = typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic);
             try { onKeyPress.Invoke(c, new object[] { new KeyPressEventArgs(key) }); }
             catch (TargetInvocationException ex) { throw ex.InnerException; }

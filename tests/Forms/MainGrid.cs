@@ -25,6 +25,13 @@ namespace Tests.Forms
             return grid.Rows.First(r => ((DataRowView)r.RowData).Row["tid"].ToString() == tid);
         }
 
+        /// <summary>A click on a node of the status tree (by its name, e.g. 等待买家收货): the list of those orders is shown.</summary>
+        public static void Show(Form_Main main, string node)
+        {
+            DSkinTreeView tree = FormsUi.Field<DSkinTreeView>(main, "treeView_OrderList");
+            tree.SelectedNode = tree.Nodes.Find(x => x.Name == node);
+        }
+
         /// <summary>Ticks exactly these orders (the check box in the first column).</summary>
         public static void Tick(Form_Main main, params string[] tids)
         {

@@ -63,7 +63,8 @@ namespace Tests.Forms
         [Fact]
         public void QueryColumnsAndHighlights()
         {
-            string sys = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sysconfig");
+            // the program keeps these next to itself (Application.StartupPath; under the test runner that is its host's folder)
+            string sys = Path.Combine(Application.StartupPath, "sysconfig");
             string[] shared = { "area.txt", "BuyerIdColor.txt", "表格设置.ini" };
             var saved = shared.ToDictionary(n => n, n => File.Exists(Path.Combine(sys, n)) ? File.ReadAllBytes(Path.Combine(sys, n)) : null);
             FormsUi.LogIn("torsatra");

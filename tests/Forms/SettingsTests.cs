@@ -19,7 +19,7 @@ namespace Tests.Forms
     /// <summary>
     /// J18 软件设置: Form_Set opened from the main window's menus with the tab each caller passes (软件设置 0,
     /// 好评设置 1, 意见反馈 2); sender and agent addresses go to the shop's database, the review text and the grid
-    /// and page options to the shop's ini, feedback to the vendor stand-in — and each is read back.
+    /// and page options to the shop's ini, feedback and e-bill channels to the stand-ins, old orders are purged — and each is read back.
     /// </summary>
     [Collection("CurrentUser")]
     public class SettingsTests : IClassFixture<ServerFixture>
@@ -42,6 +42,38 @@ namespace Tests.Forms
             return ui.WaitFor<Form_Set>();
         }
 
+        /// <summary>同步平台快递公司 on a PDD shop keeps each courier's PDD id in sysconfig\express.ini (shipping reads it back).</summary>
+        [Fact]
+        public void PddCourierListIsKeptInExpressIni()
+        {
+            // the program keeps it next to itself (Application.StartupPath; under the test runner that is its host's folder)
+            string path = Path.Combine(Application.StartupPath, "sysconfig", "express.ini");
+            byte[] saved = File.Exists(path) ? File.ReadAllBytes(path) : null;
+            FormsUi.LogIn("pindd");
+            try
+            {
+                using (var ui = new FormsUi())
+                {
+                    Form_Main main = ui.OpenMain();
+                    Form_Set set = OpenSet(ui, main, "软件设置ToolStripMenuItem");
+                    ui.Do(() =>
+                    {
+                        F<DSkinTabControl>(set, "tab").SelectedIndex = 3;
+                        FormsUi.Click(F<DSkinButton>(set, "dbt_torsatra"));
+                        set.Close();
+                    });
+                    var ini = new IniFiles(path);
+                    Assert.Equal("115", ini.ReadString("中通快递", "id_pindd", ""));
+                    Assert.Equal("85", ini.ReadString("圆通快递", "id_pindd", ""));
+                }
+            }
+            finally
+            {
+                if (saved != null) File.WriteAllBytes(path, saved);
+                else if (File.Exists(path)) File.Delete(path);
+            }
+        }
+
         [Fact]
         public void EveryTabSavesAndReadsBack()
         {
@@ -49,6 +81,7 @@ namespace Tests.Forms
             using (var ui = new FormsUi())
             {
                 Form_Main main = ui.OpenMain();
+                ui.Sync(main);
 
                 // 软件设置: the sender page first
                 Form_Set set = OpenSet(ui, main, "软件设置ToolStripMenuItem");
@@ -92,8 +125,31 @@ namespace Tests.Forms
                     F<DSkinNumericUpDown>(set, "fontSize_num").Value = 12;
                     F<DSkinCheckBox>(set, "ck_he2").Checked = true;
                     FormsUi.Click(F<DSkinButton>(set, "dSkinButton4"));
-                    set.Close();
                 });
+                // 订单数据库: orders created more than 90 days ago are deleted (3000000000001 is from 2024)
+                ui.Do(() =>
+                {
+                    F<DSkinNumericUpDown>(set, "dSkinNumericUpDown1").Value = 90;
+                    FormsUi.Click(F<DSkinButton>(set, "dSkinButton7"));
+                });
+                Assert.Equal("订单数量：2条", ui.Call(() => F<DSkinLabel>(set, "lb_show").Text));
+                ui.Start(() => FormsUi.Click(F<DSkinButton>(set, "dSkinButton8")));
+                Assert.Contains("90天之前", ui.Answer(DialogResult.OK));
+                Assert.Contains("删除完成", ui.Answer());
+                ui.Until(() => F<DSkinLabel>(set, "lb_show").Text == "订单数量：1条", 10, "count after delete");
+                Assert.Null(MainGrid.Stored("3000000000001"));
+                Assert.NotNull(MainGrid.Stored("3000000000101"));
+                Assert.Equal(90, new IniFiles(TestLogin.ShopIni("torsatra", user.UserName)).ReadInteger("datebase", "days", 0));
+
+                // 多渠道面单: open the Douyin channel at the platform
+                ui.Start(() =>
+                {
+                    F<DSkinComboBox>(set, "cb_duoqudao").SelectedIndex = 1;
+                    FormsUi.Click(F<DSkinButton>(set, "dSkinButton13"));
+                });
+                Assert.Contains("开通成功", ui.Answer());
+                Assert.Contains(JArray.Parse(File.ReadAllText(Path.Combine(server.DataDir, "cn1688", "ebillopenstatus.json"))), c => c.ToString().Contains("douyin"));
+                ui.Do(() => set.Close());
                 ui.WaitClosed<Form_Set>();
                 // the main window rereads the row height when the dialog closes
                 ui.Until(() => F<DSkinGridList>(main, "gridlist_waitsend").RowHeight == 42, 10, "row height applied");

@@ -10,6 +10,7 @@ using fenlanix.Commons;
 using Tests.Forms;
 using Tests.Support;
 using valvoria.PublicForms;
+using LansaVik;
 
 namespace Tests.Print
 {
@@ -153,5 +154,37 @@ namespace Tests.Print
             }
             throw new MissingMethodException(owner.GetType().Name, method);
         }
+
+        /// <summary>Logs in on pttype, stores a sender and the order, opens the main window, ticks the order and clicks 打印快递单.</summary>
+        public static Form_PrintEx OpenPrintEx(FormsUi ui, string tid)
+        {
+            AddSender();
+            AddOrder(tid);
+            Form_Main main = OpenMain(ui);
+            Tick(ui, main, tid);
+            ui.Start(() => FormsUi.Invoke(main, "ToolStripButton4_Click", main, EventArgs.Empty));
+            return ui.WaitFor<Form_PrintEx>();
+        }
+
+        /// <summary>Selects the tab, then in each list (account, courier, branch, address, templates, printer) its first entry, as the user does.</summary>
+        public static void Choose(FormsUi ui, Form_PrintEx frm, int tab, params string[] lists)
+        {
+            ui.Do(() => FormsUi.Field<TabControl>(frm, "tabControl").SelectedIndex = tab);
+            foreach (string name in lists)
+            {
+                ComboBox cb = FormsUi.Field<ComboBox>(frm, name);
+                ui.Until(() => cb.Items.Count > 0, 30, name + " filled");
+                ui.Do(() => { if (cb.SelectedIndex < 0) cb.SelectedIndex = 0; });
+            }
+        }
+
+        /// <summary>Prints one by one with the tab's print button and waits for the dialog to close.</summary>
+        public static void Print(FormsUi ui, Form_PrintEx frm, string oneByOne, string button, string handler)
+        {
+            ui.Do(() => FormsUi.Field<CheckBox>(frm, oneByOne).Checked = true);
+            ui.Start(() => FormsUi.Invoke(frm, handler, FormsUi.Field<Control>(frm, button), EventArgs.Empty));
+            WaitClosedAnswering<Form_PrintEx>(ui);
+        }
+
     }
 }

@@ -60,13 +60,16 @@ namespace Tests.Print
 
                 // 所属快递 and 保存
                 ui.Do(() => FormsUi.Field<DSkinTabControl>(editor, "tabc").SelectedIndex = 3);
-                ui.Do(() => pu.SelectedNode = Node(pu, name));
+                // the user clicks the new template in the courier tab's list
+                ui.Do(() => { pu.SelectedNode = Node(pu, name); PrintUi.Invoke(editor, "TreeView_pu_SelectedNodeChanged", pu, EventArgs.Empty); });
+                Assert.EndsWith(name + ".grf", ui.Call(() => FormsUi.Field<string>(editor, "currentReportFullPath")));
                 ui.Do(() => FormsUi.Field<ToolStripComboBox>(editor, "comboBox_exp").SelectedItem = "圆通");
                 ui.Start(() => PrintUi.Invoke(editor, "保存ToolStripMenuItem_Click", editor, EventArgs.Empty));
                 Assert.Contains("保存成功", ui.Answer());
                 Assert.Equal("圆通", new IniFiles(ProgramFolder.File("cainiaoAPI\\printConfig.ini")).ReadString("快递模板", name, "").Replace("\0", ""));
 
                 // 删除
+                Assert.EndsWith(name + ".grf", ui.Call(() => FormsUi.Field<string>(editor, "currentReportFullPath")));
                 ui.Start(() => PrintUi.Invoke(editor, "删除ToolStripMenuItem_Click", editor, EventArgs.Empty));
                 Assert.Contains("确定要删除吗", ui.Answer(DialogResult.Yes));
                 ui.Until(() => Node(pu, name) == null, 30, "template gone from the list");

@@ -105,8 +105,8 @@ namespace valvoria.NewForms
                 Remark = ""
             };
             var res = Cn1688SDK.FenterenIxvonexHelper.AddProduct(model, true);
-            lb_msg.Text = res != null && res.Success ? "添加成功" : "添加失败";
             ReadDaifas();
+            lb_msg.Text = res != null && res.Success ? "添加成功" : "添加失败";
         }
 
         private void Bt_save_Click(object sender, EventArgs e)

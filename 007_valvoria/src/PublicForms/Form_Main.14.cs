@@ -490,9 +490,7 @@ namespace valvoria.PublicForms
                 {
                     if (gridlist.SelectedItem == null) return;
                     DataRowView drv = gridlist.SelectedItem.RowData as DataRowView;
-                    // The column name really ends with a dot; IndexOf returns -1 when it is
-                    // missing, and the bad index throws into the empty catch.
-                    string toFullName = drv.Row.ItemArray[drv.Row.Table.Columns.IndexOf("toFullName.")].ToString();
+                    string toFullName = drv.Row.ItemArray[drv.Row.Table.Columns.IndexOf("logisticslist")].ToString();
                     if (string.IsNullOrEmpty(toFullName))
                     {
                         MessageBox.Show("没有对应的单号信息","提示");

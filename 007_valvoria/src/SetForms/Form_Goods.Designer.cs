@@ -123,7 +123,7 @@ namespace valvoria.SetForms
             this.gridList_goods.RowHeight = 30;
             this.gridList_goods.SelectedItemsBackColor = System.Drawing.Color.DeepSkyBlue;
             this.gridList_goods.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.gridList_goods.RowHeight = 60;
+            this.gridList_goods.RowHeight = 100;//商品单元格（图片、名称/简称、货位）按 100 高设计
             this.gridList_goods.ItemClick += new System.EventHandler<DSkin.Controls.DSkinGridListMouseEventArgs>(this.GridList_goods_ItemClick);
             this.gridList_goods.AcceptTask += new System.EventHandler<DSkin.DirectUI.AcceptTaskEventArgs>(this.GridList_goods_AcceptTask);
             // 

@@ -107,8 +107,8 @@ namespace valvoria.SetForms
         {
             if (e.TaskName == "同步成功")
             {
-                lb_msg.Text = "同步成功";
                 ReadGoods();
+                lb_msg.Text = "同步成功";
             }
         }
 

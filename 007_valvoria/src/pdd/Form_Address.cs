@@ -287,6 +287,8 @@ namespace valvoria.pdd
                         bll.Add(model);
                     }
                 }
+                //表格显示读取到的退货地址
+                ReadRefundAddress();
             }
             catch
             {
