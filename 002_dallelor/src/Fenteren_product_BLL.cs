@@ -109,9 +109,8 @@ namespace dallelor
                     // the separator.
                     var arr = model.hisshortname.Split(new char[] { '；' }).ToList();
                     int num = arr.Count;
-                    // Walks backwards and stops before index 0, so the first entry is never
-                    // checked or removed.
-                    for (int i = num - 1; i > 0; i--)
+                    // Walks backwards down to the first entry (index 0).
+                    for (int i = num - 1; i >= 0; i--)
                     {
                         // An entry whose name contains ':' splits into more than two parts and is
                         // kept as it is.

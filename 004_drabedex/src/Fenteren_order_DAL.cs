@@ -565,7 +565,7 @@ namespace drabedex
             {
                 StringBuilder strSql = new StringBuilder();
                 strSql.Append(
-                    "update fenteren_order set buyerFeedback=@buyerFeedback,sellerRemark=@sellerRemark where tid=@tid");
+                    "update fenteren_order set sellerFlag=@sellerFlag,buyerFeedback=@buyerFeedback,sellerRemark=@sellerRemark where tid=@tid");
                 SQLiteParameter[] parameters =
                 {
                     new SQLiteParameter("@sellerFlag", memo.flag),

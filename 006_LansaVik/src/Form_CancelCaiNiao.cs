@@ -593,9 +593,8 @@ namespace LansaVik
                         {
                             ExpressCompanyCode=""
                         });
-                        // Here Code is the string "1" on success, and the whole response is stored
-                        // for the account.
-                        if(aa!=null && aa.Code == "1")
+                        // The whole response is stored for the account.
+                        if(aa!=null && aa.Result == "1")
                         {
                             if(aa.Data != null)
                             {

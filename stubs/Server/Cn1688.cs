@@ -6,14 +6,18 @@
 // Data files:
 //   torsatra/orders.json   [IxvonexOpenplatformTradeModelTradeInfo]  1688 orders: baseInfo{id, idOfStr, status, createTime,
 //                          modifyTime, refundStatus, sellerMemo, sellerRemarkIcon, shippingFee, totalAmount, receiverInfo{...}},
-//                          productItems[], nativeLogistics{...}; optional "plainReceiver" (DecryptResult shape) and
-//                          "logisticsTrace" ([IxvonexLogisticsOpenPlatformLogisticsTrace]).
+//                          productItems[{..., status, statusStr}], nativeLogistics{..., logisticsItems[{logisticsBillNo,
+//                          logisticsCompanyName, ...}] (one per parcel sent)}; optional "plainReceiver" (DecryptResult
+//                          shape) and "logisticsTrace" ([IxvonexLogisticsOpenPlatformLogisticsTrace]).
+//                          Shipping / cancelling a line keeps its statusStr in step with its status.
 //   C2M/orders.json        [IxvonexAscpTradeModelTradeInfo] C2M orders: baseInfo{id, status, modifyTime, createTime, buyerContact...},
-//                          productItems[]; optional "plainReceiver" (AscpTradeContact shape).
+//                          productItems[{..., status, statusStr}]; optional "plainReceiver" (AscpTradeContact shape).
 //   C2M/memos.json         [PanamaMainOrderSellerMemoDTO {orderId, supplierId, sellerMemoInfoList[]}]
 //   cn1688/logisticcompanies.json, cn1688/logisticcompanies_offline.json  [IxvonexLogisticsOpLogisticsCompanyModel]
 //   cn1688/products.json   [IxvonexProductProductInfo]   cn1688/members.json [{loginId, memberId, openUid, wangwangNick}]
 //   cn1688/addresscodes.json [{code, name, parentCode, ...}]   cn1688/settings.json {"isDecrypt1688": "1"}
+//   cn1688/fastorders.json [{orderId, createTime, flow, message, addressParam, cargoParamList}] orders placed by 1688快速下单
+//                          (IxvonexTradeFastCreateOrder); an offer is known when cn1688/products.json or a 1688 order line holds it
 //   cn1688/daifa_products.json [DaiFa_Product]  cn1688/daifa_users.json [GarreriaUserModel]  cn1688/ebillopenstatus.json
 //   vendor/pagesizes.json  PageSizes {CaiNiaoPageSizes, PinddPageSizes}
 using System;
@@ -42,6 +46,7 @@ namespace Server
             r.Add(p + "IxvonexTradeEcGetOrderListSellerView", q => Z(EcList(q.Json("param") as JObject ?? new JObject())));
             r.Add(p + "IxvonexTradeEcGetOrderSellerView", q => Z(View(Torsatra, Field(q.Json("param"), "orderId"), "true")));
             r.Add(p + "IxvonexTradeCancel", TradeCancel);
+            r.Add(p + "IxvonexTradeFastCreateOrder", FastCreateOrder);
             r.Add(p + "Zip_OpDeliverySendOrderDummy", Deliver);
             r.Add(p + "Zip_IxvonexLogisticsOpDeliverySendOrderOffline", Deliver);
             r.Add(p + "Zip_IxvonexLogisticsOpQueryLogisticCompanyList", q => Z(Result(Store.Array("cn1688/logisticcompanies.json"))));
@@ -177,9 +182,58 @@ namespace Server
             Store.Put(o, "baseInfo.closeReason", q.Get("cancelReason"));
             Store.Put(o, "baseInfo.remark", q.Get("remark"));
             Store.Put(o, "baseInfo.modifyTime", Dates.Gateway(DateTime.Now));
-            foreach (JObject item in (o["productItems"] as JArray) ?? new JArray()) item["status"] = "cancel";
+            foreach (JObject item in (o["productItems"] as JArray) ?? new JArray())
+            {
+                item["status"] = "cancel";
+                item["statusStr"] = "交易关闭";
+            }
             store.Save(all);
             return Z(new JObject { ["success"] = true });
+        }
+
+        /// <summary>1688快速下单: param (zipped IxvonexTradeFastCreateOrderParam) {flow, message, addressParam{fullName, mobile, ...},
+        /// cargoParamList[{offerId, specId, quantity}]}. The lines of known offers become one order kept in cn1688/fastorders.json;
+        /// the answer (not zipped, IxvonexTradeFastCreateOrderResult) gives its orderId and amounts in fen, and lists the unknown
+        /// offers in failedOfferList. No known offer: success false.</summary>
+        static string FastCreateOrder(Req q)
+        {
+            var param = q.Json("param", true) as JObject;
+            var cargos = (param == null ? null : param["cargoParamList"] as JArray) ?? new JArray();
+            if (param == null || cargos.Count == 0 || string.IsNullOrEmpty(Field(param, "addressParam.fullName")))
+                return new JObject { ["success"] = false, ["code"] = "400", ["message"] = "缺少收货地址或商品" }.ToString(Formatting.None);
+            // the offers the platform knows, with a price (yuan) where an order line gives one
+            var prices = new Dictionary<string, decimal>();
+            foreach (var x in Store.Array("cn1688/products.json")) prices[Vendor.Str(x, "productID") ?? ""] = 0m;
+            foreach (var line in Torsatra.All().SelectMany(o => (o["productItems"] as JArray) ?? new JArray()))
+                prices[Vendor.Str(line, "productID") ?? ""] = Vendor.Dec(Vendor.Str(line, "price") ?? "0");
+            var ok = new JArray();
+            var failed = new JArray();
+            decimal total = 0m;
+            foreach (JObject c in cargos.OfType<JObject>())
+            {
+                string offerId = Vendor.Str(c, "offerId") ?? "";
+                if (prices.ContainsKey(offerId) && offerId != "")
+                {
+                    ok.Add(c);
+                    total += prices[offerId] * Vendor.Dec(Vendor.Str(c, "quantity") ?? "0");
+                }
+                else failed.Add(new JObject { ["offerId"] = offerId, ["specId"] = c["specId"], ["errorCode"] = "OFFER_NOT_EXIST", ["errorMessage"] = "商品不存在: " + offerId });
+            }
+            if (ok.Count == 0)
+                return new JObject { ["success"] = false, ["code"] = "OFFER_NOT_EXIST", ["message"] = "商品不存在", ["result"] = new JObject { ["failedOfferList"] = failed } }.ToString(Formatting.None);
+            string orderId = Store.Next("cn1688_fastorder", 3500000000001).ToString();
+            var all = Store.Array("cn1688/fastorders.json");
+            all.Add(new JObject
+            {
+                ["orderId"] = orderId, ["createTime"] = Dates.Gateway(DateTime.Now), ["flow"] = param["flow"], ["message"] = param["message"],
+                ["addressParam"] = param["addressParam"], ["cargoParamList"] = ok
+            });
+            Store.Save("cn1688/fastorders.json", all);
+            return new JObject
+            {
+                ["success"] = true, ["code"] = "200", ["message"] = "",
+                ["result"] = new JObject { ["orderId"] = orderId, ["totalSuccessAmount"] = (long)Math.Round(total * 100m), ["postFee"] = 0, ["failedOfferList"] = failed }
+            }.ToString(Formatting.None);
         }
 
         /// <summary>Every text or number in a JSON tree.</summary>
@@ -243,6 +297,7 @@ namespace Server
             if (orders.Count == 0) return Z(Fail("没有找到要发货的订单"));
             string billNo = Named(body, "logisticsBillNo", "mailNo", "billNo", "waybillNo", "expressNo");
             string company = Named(body, "logisticsCompanyId", "companyNo", "logisticsCompanyNo", "cpCode", "companyName");
+            string companyName = Named(body, "logisticsCpName", "logisticsCompanyName");
             // the lines to send: sendgood's orderEntryIds (every line when none is named)
             var entries = new HashSet<string>((ParseLoose(q["sendgood"]) as JArray ?? new JArray())
                 .SelectMany(g => Reply.IdList(Vendor.Str(g, "orderEntryIds"))));
@@ -257,7 +312,11 @@ namespace Server
             foreach (var o in orders)
             {
                 var lines = ((o["productItems"] as JArray) ?? new JArray()).OfType<JObject>().ToList();
-                foreach (JObject item in lines.Where(i => entries.Count == 0 || entries.Contains(Vendor.Str(i, "subItemID") ?? Vendor.Str(i, "subItemIDString")))) item["status"] = "waitbuyerreceive";
+                foreach (JObject item in lines.Where(i => entries.Count == 0 || entries.Contains(Vendor.Str(i, "subItemID") ?? Vendor.Str(i, "subItemIDString"))))
+                {
+                    item["status"] = "waitbuyerreceive";
+                    item["statusStr"] = "等待买家收货";
+                }
                 Store.Put(o, "baseInfo.modifyTime", Dates.Gateway(DateTime.Now));
                 if (lines.All(i => Vendor.Str(i, "status") != "waitsellersend"))
                 {
@@ -270,7 +329,7 @@ namespace Server
                     items = new JArray();
                     Store.Put(o, "nativeLogistics.logisticsItems", items);
                 }
-                items.Add(new JObject { ["logisticsBillNo"] = billNo, ["logisticsCompanyNo"] = company, ["logisticsCode"] = logisticsId, ["deliveredTime"] = Dates.Gateway(DateTime.Now) });
+                items.Add(new JObject { ["logisticsBillNo"] = billNo, ["logisticsCompanyNo"] = company, ["logisticsCompanyName"] = companyName, ["logisticsCode"] = logisticsId, ["deliveredTime"] = Dates.Gateway(DateTime.Now) });
             }
             Torsatra.Save(all);
             var r = Result(new JObject { ["logisticsId"] = logisticsId, ["sendGoods"] = new JArray() });
@@ -481,7 +540,11 @@ namespace Server
                 Store.Put(o, "baseInfo.status", "waitbuyerreceive");
                 Store.Put(o, "baseInfo.modifyTime", Dates.Gateway(DateTime.Now));
                 Store.Put(o, "baseInfo.allDeliveredTime", Dates.Gateway(DateTime.Now));
-                foreach (JObject item in (o["productItems"] as JArray) ?? new JArray()) item["status"] = "waitbuyerreceive";
+                foreach (JObject item in (o["productItems"] as JArray) ?? new JArray())
+                {
+                    item["status"] = "waitbuyerreceive";
+                    item["statusStr"] = "等待买家收货";
+                }
                 o["delivery"] = new JObject { ["logisticsBillNo"] = billNo, ["logisticsCompanyCode"] = company };
             }
             C2M.Save(all);

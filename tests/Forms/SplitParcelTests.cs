@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using dallelor;
 using Tests.Support;
 using valvoria.PublicForms;
 using Xunit;
@@ -27,11 +26,8 @@ namespace Tests.Forms
             using (var ui = new FormsUi())
             {
                 Form_Main main = ui.OpenMain();
+                // the stand-in's order 3000000000101 went out in two parcels (nativeLogistics.logisticsItems); the download keeps them
                 ui.Sync(main);
-                // the order went out in two parcels (as the platform reports them on download)
-                new Fenteren_order_BLL().ExecuteScalar("UPDATE fenteren_order SET logisticslist='[{\"Shipping\":\"圆通速递\",\"LogisticNo\":\"YT6600000001\"},{\"Shipping\":\"中通快递\",\"LogisticNo\":\"ZT6600000002\"}]' WHERE tid='3000000000101'");
-                ui.Do(() => FormsUi.Click(FormsUi.Field<Control>(main, "dSkinLabel33")));
-                ui.Until(() => main.Enabled, 60, "list reread");
 
                 ui.Do(() =>
                 {

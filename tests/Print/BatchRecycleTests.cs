@@ -64,6 +64,8 @@ namespace Tests.Print
                 string waybills = File.ReadAllText(Path.Combine(server.DataDir, "cainiao", "waybills.json"));
                 Assert.Contains(no, waybills);
                 Assert.Equal("菜鸟电子面单-已取消", new Fenteren_order_BLL().ExecuteDataSet("select expresstype from fenteren_print_record where expressno='" + no + "'").Rows[0][0].ToString());
+                ui.Do(() => cancel.Close());
+                ui.WaitClosed<Form_CancelCaiNiao>();
             }
         }
     }

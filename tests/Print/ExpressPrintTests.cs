@@ -155,6 +155,8 @@ namespace Tests.Print
                 ui.Do(() => FormsUi.Invoke(frm, "Print_KDN_Click", FormsUi.Field<Control>(frm, "bt_Print_KDN"), EventArgs.Empty));
                 Assert.Equal("请选择打印机！", ui.Call(() => FormsUi.Field<MsgDiv>(frm, "msgDiv7").Text));
                 Assert.True(ui.Call(() => frm.Visible));
+                ui.Do(() => frm.Close());
+                ui.WaitClosed<Form_PrintEx>();
             }
             Assert.Equal("0", PrintUi.OrderRow("J5-NP-1")["printExpress"].ToString());
         }

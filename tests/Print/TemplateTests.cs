@@ -75,6 +75,8 @@ namespace Tests.Print
                 ui.Until(() => Node(pu, name) == null, 30, "template gone from the list");
                 Assert.False(File.Exists(file));
                 Assert.NotNull(ui.Call(() => Node(pu, "普通快递单")));
+                ui.Do(() => editor.Close());
+                ui.WaitClosed<Form_Editor>();
             }
         }
     }

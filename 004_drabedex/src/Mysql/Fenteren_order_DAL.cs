@@ -560,7 +560,7 @@ namespace drabedex.Mysql
             {
                 StringBuilder strSql = new StringBuilder();
                 strSql.Append(
-                    "update fenteren_order set buyerFeedback=@buyerFeedback,sellerRemark=@sellerRemark where tid=@tid");
+                    "update fenteren_order set sellerFlag=@sellerFlag,buyerFeedback=@buyerFeedback,sellerRemark=@sellerRemark where tid=@tid");
                 MySqlParameter[] parameters =
                 {
                     new MySqlParameter("@sellerFlag", memo.flag),
@@ -609,8 +609,8 @@ namespace drabedex.Mysql
             try
             {
                 var sql = new StringBuilder();
-                sql.AppendFormat("DELETE FROM fenteren_order_list WHERE fenteren_order_list.tid IN (SELECT tid FROM fenteren_order WHERE datetime(fenteren_order.gmtCreate) < datetime('{0}'));", DateTime.Now.AddDays(-30).ToString("yyyy-MM-dd HH:mm:ss"));
-                sql.AppendFormat("DELETE FROM fenteren_order WHERE datetime(gmtCreate)< datetime('{0}');", DateTime.Now.AddDays(-31).ToString("yyyy-MM-dd HH:mm:ss"));
+                sql.AppendFormat("DELETE FROM fenteren_order_list WHERE fenteren_order_list.tid IN (SELECT tid FROM fenteren_order WHERE timestamp(fenteren_order.gmtCreate) < timestamp('{0}'));", DateTime.Now.AddDays(-30).ToString("yyyy-MM-dd HH:mm:ss"));
+                sql.AppendFormat("DELETE FROM fenteren_order WHERE timestamp(gmtCreate)< timestamp('{0}');", DateTime.Now.AddDays(-31).ToString("yyyy-MM-dd HH:mm:ss"));
 
                 sql.Append("update fenteren_order set status='交易成功'where status='等待卖家发货';");
                 MySqlHelper.ExecuteScalar(CommandType.Text, sql.ToString());
@@ -1723,7 +1723,7 @@ namespace drabedex.Mysql
             foreach (var s in ss)
             {
                 var strSql = new StringBuilder();
-                strSql.AppendLine("INSERT INTO fenteren_print_record(orderid, expressno, express, printdate, expresstype, fromarea, products, weights, quantity, printdata, toFullName, toProvince, toCity, toCounty, toDistrict, toAddress, toPhone, toMobile,toPost,parentWaybillCode) VALUES(@orderid, @expressno, @express, datetime('now','localtime'), @expresstype, @fromarea, @products,@weights, @quantity, @printdata, @toFullName, @toProvince, @toCity, @toCounty, @toDistrict, @toAddress, @toPhone, @toMobile,@toPost ,@parentWaybillCode)");
+                strSql.AppendLine("INSERT INTO fenteren_print_record(orderid, expressno, express, printdate, expresstype, fromarea, products, weights, quantity, printdata, toFullName, toProvince, toCity, toCounty, toDistrict, toAddress, toPhone, toMobile,toPost,parentWaybillCode) VALUES(@orderid, @expressno, @express, now(), @expresstype, @fromarea, @products,@weights, @quantity, @printdata, @toFullName, @toProvince, @toCity, @toCounty, @toDistrict, @toAddress, @toPhone, @toMobile,@toPost ,@parentWaybillCode)");
                 var parameters = new[]
 				{
 					new MySqlParameter("@orderid", s[0]), 

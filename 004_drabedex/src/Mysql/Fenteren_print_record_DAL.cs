@@ -92,8 +92,8 @@ namespace drabedex.Mysql
         {
             StringBuilder strSql = new StringBuilder();
             // GROUP BY expressno gives one row per waybill even when it was printed more than
-            // once.
-            strSql.AppendLine(@"select express,expressno,printdate FROM fenteren_print_record where orderid=@orderid GROUP BY expressno ORDER BY printdate");
+            // once; types containing 已取消 are skipped.
+            strSql.AppendLine(@"select express,expressno,printdate FROM fenteren_print_record where orderid=@orderid AND expresstype NOT LIKE '%已取消%' GROUP BY expressno ORDER BY printdate");
             MySqlParameter[] q1 = new MySqlParameter[]{
                 new MySqlParameter("@orderid", tid),
             };

@@ -118,7 +118,7 @@ namespace drabedex.Mysql
         /// <returns></returns>
         public string GetLastModifyTime()
         {
-            string strSql = @"SELECT max(datetime(pdd_daida.allow_time)) AS allow_time FROM pdd_daida";
+            string strSql = @"SELECT max(timestamp(pdd_daida.allow_time)) AS allow_time FROM pdd_daida";
             object obj = MySqlHelper.ExecuteScalar(CommandType.Text, strSql);
             if (obj == null)
             {

@@ -315,7 +315,7 @@ namespace drabedex.Mysql
         /// </summary>
         public string GetLastModifyTime()
         {
-            string strSql = @"SELECT max(datetime(pdd_fulfillment_order_list.updated_at)) AS updated_at FROM pdd_fulfillment_order_list";
+            string strSql = @"SELECT max(timestamp(pdd_fulfillment_order_list.updated_at)) AS updated_at FROM pdd_fulfillment_order_list";
             object o = MySqlHelper.ExecuteScalar(CommandType.Text, strSql, new MySqlParameter[0]);
             // Returns "" when the scalar is null. A NULL from MAX on an empty table arrives as
             // DBNull, whose ToString is also "".

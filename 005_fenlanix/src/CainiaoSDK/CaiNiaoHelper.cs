@@ -9,27 +9,23 @@ namespace CainiaoSDK
     public static class CaiNiaoHelper
     {
         /// <summary>
-        /// 快递公司名称转编码，找不到返回""
+        /// 快递公司名称转编码（服务器的菜鸟快递公司表），找不到返回""
         /// </summary>
         public static string GetCpCodeByName(string cpName)
         {
-            foreach (KeyValuePair<string, string> item in CpList())
-            {
-                if (item.Value == cpName) return item.Key;
-            }
-            return "";
+            Dictionary<string, string> paramDictionary = new Dictionary<string, string>();
+            paramDictionary.Add("cpName", cpName);
+            return new Top.Api.Util.WebUtils().DoPost(TaoBaoApiUrlHelper.GetCpCodeByName, paramDictionary);
         }
 
         /// <summary>
-        /// 快递公司编码转名称，找不到返回""
+        /// 快递公司编码转名称（服务器的菜鸟快递公司表），找不到返回""
         /// </summary>
         public static string GetCpNameByCode(string cpCode)
         {
-            foreach (KeyValuePair<string, string> item in CpList())
-            {
-                if (item.Key == cpCode) return item.Value;
-            }
-            return "";
+            Dictionary<string, string> paramDictionary = new Dictionary<string, string>();
+            paramDictionary.Add("cpCode", cpCode);
+            return new Top.Api.Util.WebUtils().DoPost(TaoBaoApiUrlHelper.GetCpNameByCode, paramDictionary);
         }
 
         /// <summary>
@@ -55,23 +51,6 @@ namespace CainiaoSDK
         public static CainiaoWaybillIiCancelResponse TaobaoWaybillCancel(string cpCode, string waybillCode)
         {
             return TaoBaoHelper.cainiaowaybilliicancel(cpCode, waybillCode);
-        }
-
-        /// <summary>
-        /// 菜鸟的快递公司（编码，名称）：已下载的 torsatra、淘工厂快递公司列表（拼多多列表的编码是物流公司ID，不在其中）
-        /// </summary>
-        private static List<KeyValuePair<string, string>> CpList()
-        {
-            List<KeyValuePair<string, string>> list = new List<KeyValuePair<string, string>>();
-            if (CainiaoConfig.Ali_Express != null)
-            {
-                CainiaoConfig.Ali_Express.ForEach(x => list.Add(new KeyValuePair<string, string>(x.Code, x.Name)));
-            }
-            if (CainiaoConfig.C2M_Express != null)
-            {
-                CainiaoConfig.C2M_Express.ForEach(x => list.Add(new KeyValuePair<string, string>(x.Code, x.Name)));
-            }
-            return list;
         }
     }
 }

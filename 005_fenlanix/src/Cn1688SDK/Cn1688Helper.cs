@@ -315,6 +315,10 @@ namespace Cn1688SDK
             o.tradeType = b.getTradeType() ?? "";
             o.toAllAddress = (o.toFullName + "，" + o.toMobile + "，" + o.toPhone + "，" + o.toProvince + " " + o.toCity + " " + o.toCounty + " " + o.toDistrict + " " + o.toAddress + "，" + o.toPost).Replace("，，", "，").Replace("  ", "");
             o.areaCode = a.getAreaCode() ?? "";
+            // 已发出的包裹（分包发货时有多个）：快递公司、运单号，主窗口“查看分包快递信息”读取
+            var parcels = a.getLogisticsItems();
+            if (parcels != null && parcels.Length > 0)
+                o.logisticslist = JsonConvert.SerializeObject(parcels.Select(x => new Logistics(x.getLogisticsCompanyName() ?? "", x.getLogisticsBillNo() ?? "")).ToList());
             o.jsonStr = JsonConvert.SerializeObject(o.order_list);
             o.productCount = o.order_list.Count;
             o.isTuan = "0";

@@ -31,6 +31,8 @@ namespace com.ixvonex.trade.param
         private string areaCode;
         [DataMember(Order = 11)]
         private string townCode;
+        [DataMember(Order = 12)]
+        private IxvonexOpenplatformTradeModelNativeLogisticsItemsInfo[] logisticsItems;
 
         public string getContactPerson() {
             return this.contactPerson;
@@ -107,6 +109,13 @@ namespace com.ixvonex.trade.param
         }
         public void setTownCode(string townCode) {
             this.townCode = townCode;
+        }
+
+        public IxvonexOpenplatformTradeModelNativeLogisticsItemsInfo[] getLogisticsItems() {
+            return this.logisticsItems;
+        }
+        public void setLogisticsItems(IxvonexOpenplatformTradeModelNativeLogisticsItemsInfo[] logisticsItems) {
+            this.logisticsItems = logisticsItems;
         }
     }
 }
