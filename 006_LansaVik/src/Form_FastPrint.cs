@@ -35,7 +35,7 @@ namespace LansaVik
 
             List<SaveExType> recordExTypes = new List<SaveExType>();
             bool isUnitInfo = inif.ReadBool("打印设置", "打印单位", true);
-            bool isGoodsInfo1 = inif.ReadBool("打印设置", "打印产品货号", false);
+            bool isGoodsInfo1 = inif.ReadBool("打印设置", "打印产品名称", false);
             bool isGoodsInfo2 = inif.ReadBool("打印设置", "打印商品货号", true);
             bool isGoodsInfo3 = inif.ReadBool("打印设置", "打印单品货号", true);
             bool isGoodsInfo4 = inif.ReadBool("打印设置", "打印商品属性", true);

@@ -124,7 +124,7 @@ namespace LansaVik
 
         #region 初始化配置文件 获取账号余额
         IniFiles inif = new IniFiles(System.AppDomain.CurrentDomain.BaseDirectory + "cainiaoAPI\\printConfig.ini");
-        IniFiles inifConfig = new IniFiles(System.AppDomain.CurrentDomain.BaseDirectory + "cainiaoAPI\\config.ini");
+        IniFiles inifConfig = new IniFiles(System.AppDomain.CurrentDomain.BaseDirectory + "sysconfig\\sysconfig.ini");
         IniFiles iniReport = new IniFiles(System.AppDomain.CurrentDomain.BaseDirectory + "cainiaoAPI\\report.ini");
         public Fenteren_order_BLL _bll = new Fenteren_order_BLL();
 

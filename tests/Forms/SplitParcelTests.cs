@@ -26,7 +26,9 @@ namespace Tests.Forms
             using (var ui = new FormsUi())
             {
                 Form_Main main = ui.OpenMain();
-                // the stand-in's order 3000000000101 went out in two parcels (nativeLogistics.logisticsItems); the download keeps them
+                // the stand-in's order 3000000000101 went out in two parcels (nativeLogistics.logisticsItems): a new order is stored
+                // without them, the next 同步订单 (the order is modified within its window) updates it with them
+                ui.Sync(main);
                 ui.Sync(main);
 
                 ui.Do(() =>

@@ -79,7 +79,7 @@ namespace Tests.Print
             AssertPrinted(tid, "pdd", "中通快递");
         }
 
-        [Fact(Skip = "tests/ServerData/kuaishou subscriptions.json/templates.json name the courier \"YTO\"; KuaiShouHelper maps the courier list's numeric ExpressCode (vendor/express/kuaishou.json: 2 = 圆通速递), so the tab lists no courier until the data says \"2\"")]
+        [Fact]
         public void KuaishouTabPrintsTheTickedOrder()
         {
             GarreriaUserModel u = FormsUi.LogIn("kuaishou");
@@ -104,7 +104,7 @@ namespace Tests.Print
         {
             GarreriaUserModel u = FormsUi.LogIn("xiaohongshu");
             u.XiaoHongShuWWs.Add(new XiaoHongShuWW { UserName = "xhs_shop", UserId = "x1", Xhs_Access_token = "xhs_token", Xhs_Access_time = DateTime.Now.AddHours(5), Expire_time = DateTime.Now.AddDays(30) });
-            PrintOnTab("J5-XHS-1", 4, new[] { "cb_Xhs", "comGrid_Xhs", "cb_ExCompany_Xhs", "cb_sendarea_Xhs", "comPName_Xhs" },
+            PrintOnTab("J5-XHS-1", 4, new[] { "cb_Xhs", "comGrid_Xhs", "cb_ExCompany_Xhs", "cb_sendarea_Xhs", "cb_publictmp_Xhs", "comPName_Xhs" },
                 "radioZhuyi_Xhs", "bt_priunt_Xhs", "bt_priunt_Xhs_Click");
             AssertPrinted("J5-XHS-1", "xiaohongshu", "圆通速递");
         }

@@ -1331,9 +1331,7 @@ namespace valvoria.PublicForms
 			int page = 0;
 			List<WeiDianSDK.Order.Order> model = new List<WeiDianSDK.Order.Order>();
 			List<string> ids = new List<string>();
-			// The local status label used here differs from the one used by the other pending
-			// checks.
-			ids = bll.GetTidDics("等待买卖家发货", garreriaUserModel.MemberId);
+			ids = bll.GetTidDics("等待卖家发货", garreriaUserModel.MemberId);
 			List<string> ids1 = new List<string>();
 			List<string> downids0 = new List<string>();
 			List<string> downids1 = new List<string>();
