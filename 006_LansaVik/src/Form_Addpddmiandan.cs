@@ -9,7 +9,7 @@ namespace LansaVik
     /// </summary>
     public class Form_Addpddmiandan : Form
     {
-        private Label lb_msg;
+        protected Label lb_msg;
         private ListBox list_ww;
         private Button bt_open;
         private Button bt_ok;

@@ -12,6 +12,10 @@ namespace valvoria.Component
     {
         public DSkin.DirectUI.DuiLabel lb_name;
         public DSkin.DirectUI.DuiLabel lb_spec;
+        /// <summary>
+        /// 第二行显示的两列
+        /// </summary>
+        protected string[] specColumns = { "goods_spec", "out_sku_sn" };
         private System.ComponentModel.IContainer components = null;
 
         public Pdd_GoodNameComponent()
@@ -32,8 +36,8 @@ namespace valvoria.Component
             try
             {
                 lb_name.Text = this.Value == null ? "" : this.Value.ToString();
-                string spec = Eval("goods_spec") == null ? "" : Eval("goods_spec").ToString();
-                string sku = Eval("out_sku_sn") == null ? "" : Eval("out_sku_sn").ToString();
+                string spec = Eval(specColumns[0]) == null ? "" : Eval(specColumns[0]).ToString();
+                string sku = Eval(specColumns[1]) == null ? "" : Eval(specColumns[1]).ToString();
                 lb_spec.Text = (spec + " " + sku).Trim();
             }
             catch
