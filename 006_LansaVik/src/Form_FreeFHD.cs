@@ -83,6 +83,8 @@ namespace LansaVik
         private void Bt_print_Click(object sender, EventArgs e)
         {
             dgv.EndEdit();
+            // 正在填写的新行要提交到 printTable 才会打印
+            BindingContext[printTable].EndCurrentEdit();
             if (GetTable().Rows.Count == 0)
             {
                 MessageBox.Show("请先填写发货单", "提示");

@@ -91,6 +91,8 @@ namespace LansaVik
                 return;
             }
             inif.WriteString("快递模板", listView1.SelectedItems[0].Text, comboBox_exp.Text);
+            // 线下打印（Form_PrintEx 线下页签、后置打单）按快递读它的模板
+            inif.WriteString(comboBox_exp.Text, "线下模板", listView1.SelectedItems[0].Text);
             LoadList();
         }
 

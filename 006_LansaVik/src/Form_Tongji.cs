@@ -57,20 +57,20 @@ namespace LansaVik
         }
 
         /// <summary>
-        /// 统计付款日期在所选范围内的订单（交易取消、交易关闭的不算）
+        /// 统计本店付款日期在所选范围内的订单（交易取消、交易关闭的不算）
         /// </summary>
         public void Tongji()
         {
             DateTime start = dtpStart.Value.Date;
             DateTime end = dtpEnd.Value.Date.AddDays(1);
-            DataTable orders = bll.ExecuteDataSet("SELECT tid, status, sumPayment, gmtPayment, gmtCreate FROM fenteren_order") ?? new DataTable();
+            DataTable orders = bll.ExecuteDataSet("SELECT tid, status, sumPayment, gmtPayment, gmtCreate, sellerMemberId FROM fenteren_order") ?? new DataTable();
             DataTable lists = bll.ExecuteDataSet("SELECT tid, goodsName, goodsHuohao, specInfoModelA, specInfoModelB, quantity, price, entryStatus FROM fenteren_order_list") ?? new DataTable();
             var okOrders = orders.AsEnumerable().Where(r =>
             {
                 DateTime d = ToDate(r["gmtPayment"]);
                 if (d == DateTime.MinValue) d = ToDate(r["gmtCreate"]);
                 string st = Convert.ToString(r["status"]);
-                return d >= start && d < end && st != "交易取消" && st != "交易关闭";
+                return d >= start && d < end && st != "交易取消" && st != "交易关闭" && Convert.ToString(r["sellerMemberId"]) == CurrentUser.UserInfo.MemberId;
             }).ToList();
             HashSet<string> tids = new HashSet<string>(okOrders.Select(r => Convert.ToString(r["tid"])));
             decimal sum = okOrders.Sum(r => ToDecimal(r["sumPayment"]));
