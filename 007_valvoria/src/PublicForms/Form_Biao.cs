@@ -33,12 +33,12 @@ namespace valvoria.PublicForms
             shops.Columns.Add("选择", typeof(bool));
             shops.Columns.Add("店铺");
             shops.Columns.Add("平台");
+            //店铺列表和主窗口的切换店铺一样：所有平台保存过的账号
             foreach (Userpwd item in CurrentUser.Set_Config.Userpwds)
             {
-                if (item.Pttype == CurrentUser.pttype)
-                    shops.Rows.Add(item.Username == CurrentUser.UserInfo.UserName, item.Username, item.Pttype);
+                shops.Rows.Add(item.Username == CurrentUser.UserInfo.UserName && item.Pttype == CurrentUser.pttype, item.Username, item.Pttype);
             }
-            if (shops.Select("店铺='" + CurrentUser.UserInfo.UserName.Replace("'", "''") + "'").Length == 0)
+            if (shops.Select("店铺='" + CurrentUser.UserInfo.UserName.Replace("'", "''") + "' AND 平台='" + CurrentUser.pttype + "'").Length == 0)
                 shops.Rows.Add(true, CurrentUser.UserInfo.UserName, CurrentUser.pttype);
             dgv_shop.DataSource = shops;
             foreach (DataGridViewColumn col in dgv_shop.Columns)
@@ -79,7 +79,12 @@ namespace valvoria.PublicForms
                         labels.Columns.Add(c.ColumnName, c.ColumnName == "数量" ? typeof(int) : typeof(string));
                     labels.Columns.Add("单品总数");
                     labels.Columns.Add("单顺序");
+                    labels.Columns.Add("销售属性");
+                    labels.Columns.Add("序号", typeof(int));
                 }
+                //序号：同一订单的标签从1起连续编号（标签模板的字段）
+                int xuhao = 0;
+                string lastTid = null;
                 //一件商品一个标签
                 foreach (DataRow row in dt.Rows)
                 {
@@ -93,6 +98,9 @@ namespace valvoria.PublicForms
                             nr[c.ColumnName] = c.ColumnName == "数量" ? (object)1 : row[c].ToString();
                         nr["单品总数"] = number.ToString();
                         nr["单顺序"] = (i + 1).ToString();
+                        nr["销售属性"] = row["颜色"] + " " + row["尺码"];
+                        nr["序号"] = row["订单号"].ToString() == lastTid ? ++xuhao : (xuhao = 1);
+                        lastTid = row["订单号"].ToString();
                         labels.Rows.Add(nr);
                     }
                 }
