@@ -74,9 +74,15 @@ namespace Tests.Print
             new IniFiles(TestLogin.ShopIni(CurrentUser.pttype, CurrentUser.UserInfo.UserName)).WriteInteger("access", "access", Convert.ToInt32(DateTime.Now.ToString("yyyyMMdd")));
             Form_Main main = ui.Call(() => { var m = new Form_Main(); m.Show(); return m; });
             ui.Until(() => main.Enabled, 60, "main window ready");
-            // 刷新 (the list is read again as the status tree's click reads it)
-            ui.Do(() => FormsUi.Invoke(main, "ReadOrderList"));
-            ui.Until(() => Grid(main) != null && Grid(main).InnerListBox.Items.Count > 0, 60, "order grid filled");
+            // 刷新 (the list is read again as the status tree's click reads it); the last grid it fills is gridlist11,
+            // and ticks set before that fill would be lost
+            bool filled = false;
+            ui.Do(() =>
+            {
+                FormsUi.Field<DSkinGridList>(main, "gridlist11").DataSourceChanged += (s, e) => filled = ((DSkinGridList)s).DataSource != null;
+                FormsUi.Invoke(main, "ReadOrderList");
+            });
+            ui.Until(() => filled && Grid(main).InnerListBox.Items.Count > 0, 60, "order grid filled");
             return main;
         }
 
