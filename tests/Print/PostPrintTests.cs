@@ -29,22 +29,7 @@ namespace Tests.Print
             int before = PrintUi.GrfOutput().Length;
             using (var ui = new FormsUi())
             {
-                // the offline tab's defaults, as the user saves them
-                Form_PrintEx frm = PrintUi.OpenPrintEx(ui, "J11-1");
-                PrintUi.Choose(ui, frm, 6, "comGrid_XianXia", "cmb_type_XianXia");
-                ui.Do(() =>
-                {
-                    FormsUi.Field<ComboBox>(frm, "comGrid_XianXia").SelectedItem = "顺丰";
-                    FormsUi.Field<TextBox>(frm, "txt_kdnid").Text = "kdn_id";
-                    FormsUi.Field<TextBox>(frm, "txt_kdnpwd").Text = "kdn_key";
-                    ComboBox printers = FormsUi.Field<ComboBox>(frm, "comPName_XianXia");
-                    if (printers.Items.Count == 0) printers.Items.Add("本机打印机");
-                    printers.SelectedIndex = 0;
-                    FormsUi.Invoke(frm, "DSkinButton14_Click", frm, EventArgs.Empty);
-                    FormsUi.Invoke(frm, "BtnSetDefaultPrinter2_Click", frm, EventArgs.Empty);
-                    frm.Close();
-                });
-                ui.WaitClosed<Form_PrintEx>();
+                PrintUi.SaveOfflineDefaults(ui, "J11-1");
 
                 Form_Main main = ui.Call(() => Application.OpenForms.OfType<Form_Main>().First());
                 ui.Do(() => FormsUi.Invoke(main, "后置打单测试功能ToolStripMenuItem_Click", main, EventArgs.Empty));

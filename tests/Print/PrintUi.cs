@@ -184,6 +184,30 @@ namespace Tests.Print
             }
         }
 
+        /// <summary>
+        /// The offline tab's defaults (顺丰, the KDN account, a printer), saved as the user saves them; more runs on the
+        /// window thread before the print window closes.
+        /// </summary>
+        public static void SaveOfflineDefaults(FormsUi ui, string tid, Action<Form_PrintEx> more = null)
+        {
+            Form_PrintEx frm = OpenPrintEx(ui, tid);
+            Choose(ui, frm, 6, "comGrid_XianXia", "cmb_type_XianXia");
+            ui.Do(() =>
+            {
+                FormsUi.Field<ComboBox>(frm, "comGrid_XianXia").SelectedItem = "顺丰";
+                FormsUi.Field<TextBox>(frm, "txt_kdnid").Text = "kdn_id";
+                FormsUi.Field<TextBox>(frm, "txt_kdnpwd").Text = "kdn_key";
+                ComboBox printers = FormsUi.Field<ComboBox>(frm, "comPName_XianXia");
+                if (printers.Items.Count == 0) printers.Items.Add("本机打印机");
+                printers.SelectedIndex = 0;
+                FormsUi.Invoke(frm, "DSkinButton14_Click", frm, EventArgs.Empty);
+                FormsUi.Invoke(frm, "BtnSetDefaultPrinter2_Click", frm, EventArgs.Empty);
+                if (more != null) more(frm);
+                frm.Close();
+            });
+            ui.WaitClosed<Form_PrintEx>();
+        }
+
         /// <summary>Prints one by one with the tab's print button and waits for the dialog to close.</summary>
         public static void Print(FormsUi ui, Form_PrintEx frm, string oneByOne, string button, string handler)
         {

@@ -39,24 +39,12 @@ namespace Tests.Slips
                 using (var ui = new FormsUi())
                 {
                     // the offline tab's defaults, as the user saves them, and 打印商品名称 ticked
-                    Form_PrintEx frm = PrintUi.OpenPrintEx(ui, "SLB-PN1");
-                    PrintUi.Choose(ui, frm, 6, "comGrid_XianXia", "cmb_type_XianXia");
-                    ui.Do(() =>
+                    PrintUi.SaveOfflineDefaults(ui, "SLB-PN1", frm =>
                     {
-                        FormsUi.Field<ComboBox>(frm, "comGrid_XianXia").SelectedItem = "顺丰";
-                        FormsUi.Field<TextBox>(frm, "txt_kdnid").Text = "kdn_id";
-                        FormsUi.Field<TextBox>(frm, "txt_kdnpwd").Text = "kdn_key";
-                        ComboBox printers = FormsUi.Field<ComboBox>(frm, "comPName_XianXia");
-                        if (printers.Items.Count == 0) printers.Items.Add("本机打印机");
-                        printers.SelectedIndex = 0;
-                        FormsUi.Invoke(frm, "DSkinButton14_Click", frm, EventArgs.Empty);
-                        FormsUi.Invoke(frm, "BtnSetDefaultPrinter2_Click", frm, EventArgs.Empty);
                         CheckBox name = FormsUi.Field<CheckBox>(frm, "checkBox_PrintGoodsName7");
                         name.Checked = true;
                         FormsUi.Invoke(frm, "CheckBox_PrintGoodsName_MouseUp", name, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
-                        frm.Close();
                     });
-                    ui.WaitClosed<Form_PrintEx>();
 
                     Form_Main main = ui.Call(() => Application.OpenForms.OfType<Form_Main>().First());
                     ui.Do(() => FormsUi.Invoke(main, "后置打单测试功能ToolStripMenuItem_Click", main, EventArgs.Empty));

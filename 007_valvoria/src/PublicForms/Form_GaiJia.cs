@@ -513,7 +513,7 @@ namespace valvoria.PublicForms
         /// </summary>
         /// <param name="tid"></param>
         /// <returns></returns>
-        private Fenteren_order DownOne(string tid)
+        internal Fenteren_order DownOne(string tid)
         {
             Fenteren_order order = new Fenteren_order();
             // The full product list is loaded on every call and passed to the platform download.

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using cn.ixvonex.open.param;
@@ -75,7 +74,9 @@ namespace valvoria.PublicForms
                 {
                     ok++;
                     row["原运费"] = yunfei.ToString("0.00");
-                    DownOne(row["tid"].ToString());
+                    //改好运费的订单重新下载，本地订单存平台上的新运费和金额（Form_GaiJia 的下载）
+                    using (Form_GaiJia gaijia = new Form_GaiJia())
+                        gaijia.DownOne(row["tid"].ToString());
                 }
                 Application.DoEvents();
             }
@@ -118,39 +119,6 @@ namespace valvoria.PublicForms
             {
                 return ex.Message;
             }
-        }
-
-        /// <summary>
-        /// 改好运费的订单重新下载，本地订单存平台上的新运费和金额（与 Form_GaiJia 相同）
-        /// </summary>
-        private void DownOne(string tid)
-        {
-            try
-            {
-                List<fenteren_product> products = new dallelor.Fenteren_product_BLL().GetModelsList("");
-                Fenteren_order order = null;
-                if (CurrentUser.pttype == "torsatra")
-                {
-                    Cn1688SDK.Request.ReqOrder ro = new Cn1688SDK.Request.ReqOrder();
-                    ro.ACCESS = CurrentUser.UserInfo.Accesstoken;
-                    ro.APPKEY = CurrentUser.UserInfo.AppKey;
-                    ro.SECRETKEY = CurrentUser.UserInfo.AppSecret;
-                    ro.SellerMemberId = CurrentUser.UserInfo.MemberId;
-                    ro.OrderId = tid;
-                    order = Cn1688SDK.Cn1688Helper.DownLoadOne(ro, products, new Dictionary<string, string>(), true);
-                }
-                else if (CurrentUser.pttype == "weidian")
-                {
-                    order = WeiDianSDK.WeiDianHelper.DownLoadOne(products, new Dictionary<string, string>(), tid, "", true);
-                }
-                if (order == null) return;
-                order.gmtModified = order.gmtCreate;
-                new dallelor.Fenteren_order_BLL().UpDate(order);
-                dallelor.Fenteren_order_list_BLL listBll = new dallelor.Fenteren_order_list_BLL();
-                foreach (Fenteren_order_list item in order.order_list)
-                    listBll.UpDate(item);
-            }
-            catch { }
         }
 
         private void Bt_close_Click(object sender, EventArgs e)

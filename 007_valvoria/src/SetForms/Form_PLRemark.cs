@@ -52,8 +52,7 @@ namespace valvoria.SetForms
                 string tid = row["订单号"].ToString();
                 string memo = ck_add.Checked && row["原备注"].ToString() != "" ? row["原备注"].ToString() + " " + txt_memo.Text.Trim() : txt_memo.Text.Trim();
                 DataRow first = printTable.AsEnumerable().First(x => x["订单号"].ToString() == tid);
-                //旗帜和备注一起存（单个 MemoModel 的重载只存买家留言和备注）
-                bll.UpdateSellerRemark(new List<MemoModel>() { new MemoModel() { flag = flag, memo = memo, feedback = first["buyerFeedback"].ToString(), tid = tid } });
+                bll.UpdateSellerRemark(new MemoModel() { flag = flag, memo = memo, feedback = first["buyerFeedback"].ToString(), tid = tid });
                 string err = MemoAdd(tid, memo, flag);
                 row["结果"] = err == "" ? "修改成功" : err;
                 if (err == "")
