@@ -1,4 +1,4 @@
--- 店铺数据库基本表 (SQLite; MySQL 时 INTEGER 读作 BIGINT, AUTOINCREMENT 读作 AUTO_INCREMENT)
+-- 店铺数据库基本表 (SQLite; MySQL 时 INTEGER 读作 BIGINT, AUTOINCREMENT 读作 AUTO_INCREMENT, DECIMAL(18,2) 读作 DOUBLE)
 -- 表名列名取自程序中的SQL; 以后加的列仍由 Form_Main.CheackAccess 补上
 
 CREATE TABLE IF NOT EXISTS fenteren_order (

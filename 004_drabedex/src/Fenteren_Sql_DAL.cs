@@ -216,7 +216,7 @@ namespace drabedex
 			foreach (var prop in typeof(fenteren_sql).GetProperties())
 			{
 				if (dr[prop.Name] != DBNull.Value)
-					prop.SetValue(rc, dr[prop.Name], null);
+					prop.SetValue(rc, dr[prop.Name].ToString(), null);
 			}
 			return rc;
 		}

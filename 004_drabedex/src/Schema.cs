@@ -23,7 +23,8 @@ namespace drabedex
         {
             get
             {
-                return Script.Replace("INTEGER PRIMARY KEY AUTOINCREMENT", "BIGINT PRIMARY KEY AUTO_INCREMENT").Replace("INTEGER", "BIGINT");
+                return Script.Replace("INTEGER PRIMARY KEY AUTOINCREMENT", "BIGINT PRIMARY KEY AUTO_INCREMENT").Replace("INTEGER", "BIGINT")
+                    .Replace("DECIMAL(18,2)", "DOUBLE"); // 金额读回与 SQLite 一样: 12.5, 不是 12.50
             }
         }
     }

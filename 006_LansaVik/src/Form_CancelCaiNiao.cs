@@ -283,38 +283,38 @@ namespace LansaVik
             // list changes which account list and which cancel branch each entry gets.
             if (cmb_pt.SelectedIndex == 0)
             {
-                cmb_user.DataSource = CurrentUser.UserInfo.TaoWWs;
                 cmb_user.DisplayMember = "Taobao_user_nick";
+                cmb_user.DataSource = CurrentUser.UserInfo.TaoWWs;
             }
             else if (cmb_pt.SelectedIndex == 1)
             {
-                cmb_user.DataSource = CurrentUser.UserInfo.PddWWs;
                 cmb_user.DisplayMember = "UserName";
+                cmb_user.DataSource = CurrentUser.UserInfo.PddWWs;
             }
             else if (cmb_pt.SelectedIndex == 2)
             {
-                cmb_user.DataSource = CurrentUser.UserInfo.DouYinWWs;
                 cmb_user.DisplayMember = "UserName";
+                cmb_user.DataSource = CurrentUser.UserInfo.DouYinWWs;
             }
             else if (cmb_pt.SelectedIndex == 3)
             {
-                cmb_user.DataSource = CurrentUser.UserInfo.KuaiShouWWs;
                 cmb_user.DisplayMember = "UserName";
+                cmb_user.DataSource = CurrentUser.UserInfo.KuaiShouWWs;
             }
             else if (cmb_pt.SelectedIndex == 4)
             {
-                cmb_user.DataSource = CurrentUser.UserInfo.XiaoHongShuWWs;
                 cmb_user.DisplayMember = "UserName";
+                cmb_user.DataSource = CurrentUser.UserInfo.XiaoHongShuWWs;
             }
             else if (cmb_pt.SelectedIndex == 5)
             {
-                cmb_user.DataSource = CurrentUser.UserInfo.ShiPinHaoWWs;
                 cmb_user.DisplayMember = "UserName";
+                cmb_user.DataSource = CurrentUser.UserInfo.ShiPinHaoWWs;
             }
             else if(cmb_pt.SelectedIndex== 6)
             {
-                cmb_user.DataSource = CurrentUser.UserInfo.PddWWs;
                 cmb_user.DisplayMember = "UserName";
+                cmb_user.DataSource = CurrentUser.UserInfo.PddWWs;
             }
             // This is assigned only after the rebinding above. The account handler reads
             // cmb_pt.SelectedIndex directly and does not depend on it; StartCancel does.

@@ -1,9 +1,10 @@
 // Stand-in server: the carriers' own e-waybill gateways ([server] deppon, kdniao, yto, yunda, zto, ems, ht, ttkd, and the
 // aikucun / beibei marketplace gateways). Deppon (德邦, fenlanix.Express.Deppon.DepponHelper: form fields timestamp, digest,
 // companyCode, params = JSON) is served: order push gives a waybill number from a counter, cancel and query use the kept
-// waybills (deppon/waybills.json). Kdniao (快递鸟, KdniaoSDK.KdApi.orderTracesSubByJson: /kdniao/api/Eorderservice, form
-// fields RequestData (the KdniaoOrderRequest JSON), EBusinessID, RequestType 1007, DataSign, DataType) is served: a waybill
-// number from a counter per ShipperCode, the same OrderCode again answers its number (kdniao/orders.json).
+// waybills (deppon/waybills.json); cancel also cancels a Deppon number Kdniao issued (ShipperCode DBL / DEPPON). Kdniao
+// (快递鸟, KdniaoSDK.KdApi.orderTracesSubByJson: /kdniao/api/Eorderservice, form fields RequestData (the KdniaoOrderRequest
+// JSON), EBusinessID, RequestType 1007, DataSign, DataType) is served: a waybill number from a counter per ShipperCode, the
+// same OrderCode again answers its number unless that was cancelled (kdniao/orders.json).
 // The others answer 404 naming the call (nothing in the program's jobs calls them).
 using System;
 using System.Linq;
@@ -72,7 +73,7 @@ namespace Server
                     return answer(false, "105", (who == "Sender" ? "寄件人" : "收件人") + "信息不完整", null);
             }
             var all = Store.Array("kdniao/orders.json");
-            var old = all.FirstOrDefault(x => Vendor.Str(x, "OrderCode") == orderCode && Vendor.Str(x, "ShipperCode") == cp);
+            var old = all.FirstOrDefault(x => Vendor.Str(x, "OrderCode") == orderCode && Vendor.Str(x, "ShipperCode") == cp && Vendor.Str(x, "status") != "cancelled");
             if (old != null) return answer(true, "106", "该订单号已下单成功", (JObject)old["Order"]);
             var order = new JObject
             {
@@ -100,6 +101,17 @@ namespace Server
             {
                 w["status"] = "cancelled";
                 Store.Save("deppon/waybills.json", all);
+            }
+            else
+            {
+                // a Deppon number issued through Kdniao (ShipperCode DBL / DEPPON) is one of Deppon's own
+                all = Store.Array("kdniao/orders.json");
+                w = all.FirstOrDefault(x => new[] { "DBL", "DEPPON" }.Contains(Vendor.Str(x, "ShipperCode")) && Vendor.Str(x, "Order.LogisticCode") == Vendor.Str(p, "mailNo") && Vendor.Str(x, "status") != "cancelled");
+                if (w != null)
+                {
+                    w["status"] = "cancelled";
+                    Store.Save("kdniao/orders.json", all);
+                }
             }
             return new JObject
             {

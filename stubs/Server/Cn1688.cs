@@ -6,10 +6,11 @@
 // Data files:
 //   torsatra/orders.json   [IxvonexOpenplatformTradeModelTradeInfo]  1688 orders: baseInfo{id, idOfStr, status, createTime,
 //                          modifyTime, refundStatus, sellerMemo, sellerRemarkIcon, shippingFee, totalAmount, receiverInfo{...}},
-//                          productItems[{..., status, statusStr}], nativeLogistics{..., logisticsItems[{logisticsBillNo,
+//                          productItems[{..., status, statusStr, canSendGoods (true while waiting to be shipped, false once
+//                          shipped, refunded or closed)}], nativeLogistics{..., logisticsItems[{logisticsBillNo,
 //                          logisticsCompanyName, ...}] (one per parcel sent)}; optional "plainReceiver" (DecryptResult
 //                          shape) and "logisticsTrace" ([IxvonexLogisticsOpenPlatformLogisticsTrace]).
-//                          Shipping / cancelling a line keeps its statusStr in step with its status.
+//                          Shipping / cancelling a line keeps its statusStr and canSendGoods in step with its status.
 //   C2M/orders.json        [IxvonexAscpTradeModelTradeInfo] C2M orders: baseInfo{id, status, modifyTime, createTime, buyerContact...},
 //                          productItems[{..., status, statusStr}]; optional "plainReceiver" (AscpTradeContact shape).
 //   C2M/memos.json         [PanamaMainOrderSellerMemoDTO {orderId, supplierId, sellerMemoInfoList[]}]
@@ -18,11 +19,15 @@
 //   cn1688/addresscodes.json [{code, name, parentCode, ...}]   cn1688/settings.json {"isDecrypt1688": "1"}
 //   cn1688/fastorders.json [{orderId, createTime, flow, message, addressParam, cargoParamList}] orders placed by 1688快速下单
 //                          (IxvonexTradeFastCreateOrder); an offer is known when cn1688/products.json or a 1688 order line holds it
-//   cn1688/daifa_products.json [DaiFa_Product]  cn1688/daifa_users.json [GarreriaUserModel]  cn1688/ebillopenstatus.json
+//   cn1688/daifa_products.json [DaiFa_Product] proxy shops (a new one's daifaid is its id) and their products (productid, comma
+//                          separated), GetProductIds answering the asked daifaid's   cn1688/daifa_users.json [GarreriaUserModel]
+//                          cn1688/ebillopenstatus.json
 //   vendor/pagesizes.json  PageSizes {CaiNiaoPageSizes, PinddPageSizes}
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
@@ -90,7 +95,8 @@ namespace Server
             r.Add(p + "EbillOpenstatusSave", EbillOpenstatusSave);
             r.Add(p + "GetPageSize", q => Reply.State(true, "", Store.Object("vendor/pagesizes.json")));
             r.Add(p + "GetDaiFaList", q => Reply.Zipped(Reply.State(true, "", Store.Array("cn1688/daifa_products.json"))));
-            r.Add(p + "GetProductIds", q => Reply.Zipped(Reply.State(true, "", Store.Array("cn1688/daifa_products.json").Select(x => Vendor.Str(x, "productid")).Where(x => !string.IsNullOrEmpty(x)).Distinct().ToList())));
+            r.Add(p + "GetProductIds", q => Reply.Zipped(Reply.State(true, "", Store.Array("cn1688/daifa_products.json").Where(x => Vendor.Str(x, "daifaid") == Des(q["daifaid"]))
+                .SelectMany(x => (Vendor.Str(x, "productid") ?? "").Split(',')).Where(x => x != "").Distinct().ToList())));
             r.Add(p + "AddProduct", AddDaifaProduct);
             r.Add(p + "AddZiZhangHao", AddZiZhangHao);
             r.Add(p + "DeleteZiZhangHao", q => Reply.Zipped(Reply.State(false, "没有该子账号", 0)));
@@ -120,6 +126,16 @@ namespace Server
         static List<string> Statuses(string s)
         {
             return Reply.IdList(s);
+        }
+
+        /// <summary>A field the program sends DES-encrypted (FenterenIxvonexHelper's DES.EncryptDES with its DesKey, zero IV).</summary>
+        static string Des(string text)
+        {
+            byte[] b = Convert.FromBase64String(text ?? "");
+            using (var des = new DESCryptoServiceProvider())
+            {
+                return Encoding.UTF8.GetString(des.CreateDecryptor(Encoding.UTF8.GetBytes("YOUR_KEY"), new byte[8]).TransformFinalBlock(b, 0, b.Length));
+            }
         }
 
         // ---------- 1688 orders ----------
@@ -186,6 +202,7 @@ namespace Server
             {
                 item["status"] = "cancel";
                 item["statusStr"] = "交易关闭";
+                item["canSendGoods"] = false;
             }
             store.Save(all);
             return Z(new JObject { ["success"] = true });
@@ -316,6 +333,7 @@ namespace Server
                 {
                     item["status"] = "waitbuyerreceive";
                     item["statusStr"] = "等待买家收货";
+                    item["canSendGoods"] = false;
                 }
                 Store.Put(o, "baseInfo.modifyTime", Dates.Gateway(DateTime.Now));
                 if (lines.All(i => Vendor.Str(i, "status") != "waitsellersend"))
@@ -656,6 +674,7 @@ namespace Server
             var old = all.FirstOrDefault(x => id != 0 && (long?)x["id"] == id);
             if (old != null) old.Remove();
             if (id == 0) model["id"] = Store.Next("daifa_product", 1);
+            if (((int?)model["daifaid"] ?? 0) == 0) model["daifaid"] = model["id"];
             all.Add(model);
             Store.Save("cn1688/daifa_products.json", all);
             return Reply.Zipped(Reply.State(true, "保存成功", 1));

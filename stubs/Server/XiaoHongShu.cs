@@ -7,10 +7,13 @@
 //                 receiverName/receiverPhone/receiverAddress (as the platform sends them, encrypted), openAddressId, skuList...;
 //                 "plainReceiver" {receiverName, receiverPhone, receiverAddress}: what decrypt returns; "tracking" [orderTrackInfos])
 //   subscriptions.json [Subscribe]   templates.json   companies.json   addresses.json   skus.json
-//   ebills.json   issued waybills (written by the server)
+//   ebills.json   issued waybills (written by the server): the waybill's sender, recipient, packageInfo and template, and its
+//                 printData {encryptedData (the waybill's data, Base64), signature, templateURL (templates.json of the courier), ver}
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
@@ -240,12 +243,41 @@ namespace Server
             foreach (var t in p["tradeOrderInfoList"] as JArray ?? new JArray())
             {
                 string code = cp + Store.Next("xiaohongshu_" + cp, 6600000000001);
-                var printData = new JObject { ["waybillCode"] = code, ["cpCode"] = cp, ["sender"] = p["sender"], ["recipient"] = t["recipient"], ["packageInfo"] = t["packageInfo"], ["orderInfo"] = t["orderInfo"] };
-                issued.Add(new JObject { ["waybillCode"] = code, ["cpCode"] = cp, ["objectId"] = t["objectId"], ["status"] = "issued", ["time"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), ["printData"] = printData.ToString(Formatting.None) });
-                list.Add(new JObject { ["objectId"] = t["objectId"], ["waybillCode"] = code, ["printData"] = printData.ToString(Formatting.None), ["parentWaybillCode"] = "", ["cpCode"] = cp, ["extraInfo"] = null });
+                var w = new JObject
+                {
+                    ["waybillCode"] = code, ["cpCode"] = cp, ["objectId"] = t["objectId"], ["status"] = "issued", ["time"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"),
+                    ["sender"] = p["sender"], ["recipient"] = t["recipient"], ["packageInfo"] = t["packageInfo"], ["orderInfo"] = t["orderInfo"], ["templateURL"] = TemplateUrl(cp, Vendor.Str(t, "templateId"))
+                };
+                w["printData"] = PrintData(w);
+                issued.Add(w);
+                list.Add(new JObject { ["objectId"] = t["objectId"], ["waybillCode"] = code, ["printData"] = w["printData"], ["parentWaybillCode"] = "", ["cpCode"] = cp, ["extraInfo"] = null });
             }
             Store.Save("xiaohongshu/ebills.json", issued);
             return Ok(new JObject { ["wayBillList"] = list });
+        }
+
+        /// <summary>The standard template of the courier (templates.json): the one asked for, else the courier's first.</summary>
+        static string TemplateUrl(string cp, string templateId)
+        {
+            var list = Store.Array("xiaohongshu/templates.json").Where(x => Vendor.Str(x, "cpCode") == cp).ToList();
+            var t = list.FirstOrDefault(x => Vendor.Str(x, "id") == templateId) ?? list.FirstOrDefault();
+            return t == null ? "" : Vendor.Str(t, "standardTemplateUrl");
+        }
+
+        /// <summary>A waybill's printData as the print component takes it: the waybill's own data encrypted (here Base64), signed, with its template.</summary>
+        static string PrintData(JToken w)
+        {
+            string content = new JObject { ["waybillCode"] = w["waybillCode"], ["cpCode"] = w["cpCode"], ["sender"] = w["sender"], ["recipient"] = w["recipient"], ["packageInfo"] = w["packageInfo"] }.ToString(Formatting.None);
+            using (var md5 = MD5.Create())
+            {
+                return new JObject
+                {
+                    ["encryptedData"] = Convert.ToBase64String(Encoding.UTF8.GetBytes(content)),
+                    ["signature"] = BitConverter.ToString(md5.ComputeHash(Encoding.UTF8.GetBytes(content))).Replace("-", "").ToLowerInvariant(),
+                    ["templateURL"] = w["templateURL"],
+                    ["ver"] = "1"
+                }.ToString(Formatting.None);
+            }
         }
 
         static JObject CancelEbill(JObject p)
@@ -265,12 +297,11 @@ namespace Server
             string code = Vendor.Str(p, "waybillCode");
             var w = issued.FirstOrDefault(x => Vendor.Str(x, "waybillCode") == code);
             if (w == null) return Err("面单不存在: " + code);
-            var pd = JObject.Parse(Vendor.Str(w, "printData") ?? "{}");
             foreach (var name in new[] { "sender", "recipient", "packageInfo" })
             {
-                if (p[name] != null) pd[name] = p[name];
+                if (p[name] != null) w[name] = p[name];
             }
-            w["printData"] = pd.ToString(Formatting.None);
+            w["printData"] = PrintData(w);
             Store.Save("xiaohongshu/ebills.json", issued);
             return Ok(new JObject { ["waybillCode"] = code, ["printData"] = w["printData"], ["cpCode"] = w["cpCode"] });
         }

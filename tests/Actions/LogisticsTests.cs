@@ -39,13 +39,14 @@ namespace Tests.Actions
             };
         }
 
-        /// <summary>A shipped 1688 order at the stand-in with its trace.</summary>
+        /// <summary>A 1688 order shipped at the stand-in now, with its trace.</summary>
         private void ShippedAtStandIn(string tid, JObject trace)
         {
             JObject o = (JObject)StandIn.Read(server, "torsatra/orders.json").OfType<JObject>().First().DeepClone();
             o["baseInfo"]["id"] = long.Parse(tid);
             o["baseInfo"]["idOfStr"] = tid;
             o["baseInfo"]["status"] = "waitbuyerreceive";
+            o["baseInfo"]["createTime"] = o["baseInfo"]["modifyTime"] = o["baseInfo"]["allDeliveredTime"] = DateTime.Now.ToString("yyyyMMddHHmmssfff") + "+0800";
             o["logisticsTrace"] = new JArray(trace);
             StandIn.Add(server, "torsatra/orders.json", o);
         }
@@ -76,11 +77,10 @@ namespace Tests.Actions
 
             using (MainWindow w = MainWindow.Open())
             {
-                string sent = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-                Shop.AddOrder(signed, o => { o.status = "等待买家收货"; o.gmtGoodsSend = sent; });
-                Shop.AddOrder(moving, o => { o.status = "等待买家收货"; o.gmtGoodsSend = sent; });
-                w.Reload();
-
+                // the shop has them waiting; 同步订单 brings them shipped, with the platform's send time
+                Shop.AddOrder(signed);
+                Shop.AddOrder(moving);
+                w.Click("toolStripButton1");
                 w.Click("批量查询物流ToolStripMenuItem");
                 Form_Waybill_torsatra f = w.Window<Form_Waybill_torsatra>();
                 Assert.NotNull(f);

@@ -89,13 +89,13 @@ namespace Tests.Forms
                 JObject p101 = Orders("torsatra").OfType<JObject>().First(o => (string)o.SelectToken("baseInfo.idOfStr") == "3000000000101");
                 Assert.Equal("加急发顺丰", (string)p101.SelectToken("baseInfo.sellerMemo"));
 
-                // 批量修改运费 on order 3000000000101
+                // 批量修改运费 on order 3000000000101 (freight 8 at the platform)
                 ui.Do(() => MainGrid.Tick(main, "3000000000101"));
                 done = ui.Start(() => FormsUi.Click(F<ToolStripItem>(main, "批量修改运费需勾选ToolStripMenuItem")));
                 Form_YunFei yf = ui.WaitFor<Form_YunFei>();
                 ui.Do(() =>
                 {
-                    F<DSkinNumericUpDown>(yf, "num_yunfei").Value = 8;
+                    F<DSkinNumericUpDown>(yf, "num_yunfei").Value = 12;
                     FormsUi.Click(F<DSkinButton>(yf, "bt_setall"));
                     FormsUi.Click(F<DSkinButton>(yf, "bt_save"));
                 });
@@ -103,8 +103,12 @@ namespace Tests.Forms
                 ui.Do(() => FormsUi.Click(F<DSkinButton>(yf, "bt_close")));
                 Assert.True(done.Wait(TimeSpan.FromSeconds(30)));
                 p101 = Orders("torsatra").OfType<JObject>().First(o => (string)o.SelectToken("baseInfo.idOfStr") == "3000000000101");
-                Assert.Equal(8m, (decimal)p101.SelectToken("baseInfo.shippingFee"));
-                Assert.Equal(8m, Convert.ToDecimal(MainGrid.Stored("3000000000101")["carriage"]));
+                Assert.Equal(12m, (decimal)p101.SelectToken("baseInfo.shippingFee"));
+                Assert.Equal(12m, Convert.ToDecimal(MainGrid.Stored("3000000000101")["carriage"]));
+                // the list shows the new freight, without an error
+                ui.Until(() => main.Enabled, 60, "list reread");
+                Assert.DoesNotContain(ui.Messages, m => m.StartsWith("Start failed"));
+                Assert.Equal(12m, ui.Call(() => Convert.ToDecimal(((DataRowView)MainGrid.Row(MainGrid.Current(main), "3000000000101").RowData).Row["carriage"])));
 
                 // 解密买家ID
                 done = ui.Start(() => FormsUi.Click(F<ToolStripItem>(main, "解密买家IDToolStripMenuItem")));

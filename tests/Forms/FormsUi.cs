@@ -79,20 +79,24 @@ namespace Tests.Forms
         /// <summary>
         /// Runs f on the window thread and returns its value. The work is handed over through a queue that a timer of
         /// the window thread empties (Control.Invoke from here would race with the program's own Invoke calls from
-        /// its worker threads: under Mono one of them can be lost).
+        /// its worker threads: under Mono one of them can be lost), and f runs on a timer of its own (Start): a modal
+        /// window that f opens keeps only that timer busy, so the open windows can still be told and closed.
         /// </summary>
         public T Call<T>(Func<T> f)
         {
+            return Call(f, 120);
+        }
+
+        private T Call<T>(Func<T> f, int seconds)
+        {
             T result = default(T);
             Exception err = null;
-            var done = new ManualResetEventSlim(false);
-            work.Enqueue(() =>
+            ManualResetEventSlim done = Start(() =>
             {
                 try { result = f(); }
                 catch (Exception ex) { err = ex; }
-                finally { done.Set(); }
             });
-            if (!done.Wait(TimeSpan.FromSeconds(120))) throw new TimeoutException("the window thread did not answer (busy or blocked)");
+            if (!done.Wait(TimeSpan.FromSeconds(seconds))) throw new TimeoutException("the window thread did not answer (busy or blocked); open: " + OpenWindows());
             if (err != null) throw new InvalidOperationException("on the window thread: " + err.Message, err);
             return result;
         }
@@ -138,7 +142,7 @@ namespace Tests.Forms
         {
             try
             {
-                return Call(() => string.Join(", ", Application.OpenForms.Cast<Form>().Where(x => x.Visible && x != host).Select(x => x.GetType().Name + ": " + TextOf(x))));
+                return Call(() => string.Join(", ", Application.OpenForms.Cast<Form>().Where(x => x.Visible && x != host).Select(x => x.GetType().Name + ": " + TextOf(x))), 10);
             }
             catch (Exception ex) { return ex.Message; }
         }
@@ -249,11 +253,13 @@ namespace Tests.Forms
         }
 
         /// <summary>
-        /// Opens the main window behind the login and waits until its order list is read; message boxes it shows
-        /// while loading (e.g. PDD's upgrade notice) are answered with OK.
+        /// Opens the main window behind the login, in the program's folder as an installation has it (settings and
+        /// print templates, PrintUi.Install), and waits until its order list is read; message boxes it shows while
+        /// loading (e.g. PDD's upgrade notice) are answered with OK.
         /// </summary>
         public valvoria.PublicForms.Form_Main OpenMain()
         {
+            Print.PrintUi.Install();
             valvoria.PublicForms.Form_Main main = null;
             ManualResetEventSlim shown = Start(() => { main = new valvoria.PublicForms.Form_Main(); main.Show(); });
             DateTime until = DateTime.Now.AddSeconds(120);
@@ -263,8 +269,6 @@ namespace Tests.Forms
                 try { Answer(DialogResult.OK, 0); } catch (TimeoutException) { }
             }
             if (main == null) throw new InvalidOperationException("main window failed: " + string.Join(" | ", Messages));
-            Until(() => main.Enabled, 120, "main window loaded");
-            Thread.Sleep(500);
             Until(() => main.Enabled, 120, "main window loaded");
             return main;
         }

@@ -80,6 +80,11 @@ namespace Tests.Forms
                     .OfType<JObject>().First(x => (string)x["fulfillment_sn"] == "FS2612110001");
                 Assert.Equal("2", (string)sent["fulfillment_status"]);
                 Assert.Equal(0, ui.Call(() => Shown(ff).Rows.Count));
+                // 等待买家收货: the shipped order with the courier and number it was sent with
+                ui.Do(() => F<DSkinComboBox>(ff, "cmb_status").SelectedIndex = 1);
+                DataRow shippedRow = ui.Call(() => Shown(ff).Rows.Cast<DataRow>().First(r => r["订单号"].ToString() == "FS2612110001"));
+                Assert.Equal("中通快递", shippedRow["快递公司"].ToString());
+                Assert.Equal("ZT8800000001", shippedRow["快递单号"].ToString());
                 ui.Do(() => ff.Close());
             }
         }

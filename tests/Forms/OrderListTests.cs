@@ -80,11 +80,14 @@ namespace Tests.Forms
                     ui.Do(() => F<DSkinDateTimePicker>(main, "dtpStart").Value = new DateTime(2024, 1, 1));
                     ui.Do(() => FormsUi.Click(F<Control>(main, "dSkinLabel32")));
                     FrmQuery q = ui.WaitFor<FrmQuery>();
-                    ui.Do(() =>
-                    {
-                        F<DSkinTextBox>(q, "txt_sheng").Text = "江苏";
-                        FormsUi.Click(F<DSkinButton>(q, "bt_query"));
-                    });
+                    ui.Do(() => F<DSkinTextBox>(q, "txt_sheng").Text = "江苏");
+                    // 保存 as a 常用条件, named in the input box it asks
+                    var asked = ui.Start(() => FormsUi.Click(F<DSkinButton>(q, "bt_savesql")));
+                    Form ask = ui.WaitFor<Form>(f => f.Text == "保存查询条件");
+                    ui.Do(() => { ask.Controls.OfType<TextBox>().First().Text = "江苏"; ask.DialogResult = DialogResult.OK; });
+                    Assert.True(asked.Wait(TimeSpan.FromSeconds(30)));
+                    Assert.Equal(new object[] { "江苏" }, ui.Call(() => F<DSkinComboBox>(q, "cmb_sql").Items.Cast<object>().ToArray()));
+                    ui.Do(() => FormsUi.Click(F<DSkinButton>(q, "bt_query")));
                     ui.Until(() => main.Enabled, 60, "query");
                     Assert.Equal(new[] { "3000000000101" }, Tids(ui, main));
                     ui.Do(() => FormsUi.Click(F<Control>(main, "dSkinLabel32")));
@@ -96,6 +99,23 @@ namespace Tests.Forms
                     });
                     ui.Until(() => main.Enabled, 60, "query");
                     Assert.Equal(new[] { "3000000000001" }, Tids(ui, main));
+                    // the saved 常用条件 picked lists its orders again; 删除 drops it
+                    ui.Do(() => FormsUi.Click(F<Control>(main, "dSkinLabel32")));
+                    ui.Do(() =>
+                    {
+                        FormsUi.Click(F<DSkinButton>(q, "bt_clear"));
+                        F<DSkinComboBox>(q, "cmb_sql").SelectedIndex = 0;
+                        FormsUi.Click(F<DSkinButton>(q, "bt_query"));
+                    });
+                    ui.Until(() => main.Enabled, 60, "query");
+                    Assert.Equal(new[] { "3000000000101" }, Tids(ui, main));
+                    ui.Do(() => FormsUi.Click(F<Control>(main, "dSkinLabel32")));
+                    ui.Do(() =>
+                    {
+                        F<DSkinComboBox>(q, "cmb_sql").SelectedIndex = 0;
+                        FormsUi.Click(F<DSkinButton>(q, "bt_delsql"));
+                    });
+                    Assert.Empty(ui.Call(() => F<DSkinComboBox>(q, "cmb_sql").Items));
 
                     // 设置列: 买家ID moved before 订单号
                     ui.Start(() => FormsUi.Click(F<ToolStripItem>(main, "设置列ToolStripMenuItem")));

@@ -69,6 +69,17 @@ namespace Tests.Forms
                 Assert.Equal("代打店A", (string)shop["daifaname"]);
                 Assert.Equal("拼多多", (string)shop["pingtai"]);
                 Assert.Equal("600000000001", (string)shop["productid"]);
+
+                // another proxy shop has none of them; the first still has its own
+                ui.Do(() =>
+                {
+                    F<DSkinTextBox>(dp, "txt_daifaname").Text = "代打店B";
+                    FormsUi.Click(F<DSkinButton>(dp, "bt_adddaifa"));
+                    F<DataGridView>(dp, "dgv_daifa").CurrentCell = F<DataGridView>(dp, "dgv_daifa").Rows[1].Cells[0];
+                });
+                Assert.Equal("已分配0个商品", ui.Call(() => F<DSkinLabel>(dp, "lb_msg").Text));
+                ui.Do(() => F<DataGridView>(dp, "dgv_daifa").CurrentCell = F<DataGridView>(dp, "dgv_daifa").Rows[0].Cells[0]);
+                Assert.Equal("已分配1个商品", ui.Call(() => F<DSkinLabel>(dp, "lb_msg").Text));
                 ui.Do(() => dp.Close());
 
                 // 复制快速下单信息 on a line of order 3000000000101, then 1688快速下单

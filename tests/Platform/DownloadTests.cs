@@ -249,6 +249,8 @@ namespace Tests.Platform
             Assert.Equal(text, orders.Rows[0][s.ChangeColumn].ToString());
             Assert.Equal(expressNo, orders.Rows[0]["expressNO"].ToString());
             Assert.Equal(lines, Rows("fenteren_order_list", tid).Rows.Count);
+            // its lines can still be sent (printing refuses an order with none)
+            Assert.All(Rows("fenteren_order_list", tid).Rows.Cast<DataRow>(), r => Assert.Equal("1", r["canSendGoods"].ToString()));
         }
 
         /// <summary>The platform's other download dialogs of the main window (each on a shop that has not downloaded yet):

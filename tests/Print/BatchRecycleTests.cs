@@ -42,14 +42,12 @@ namespace Tests.Print
                 Assert.NotEqual("", no);
 
                 Form_Main main = ui.Call(() => Application.OpenForms.OfType<Form_Main>().First());
-                ui.Start(() => FormsUi.Invoke(main, "批量回收电子面单ToolStripMenuItem_Click", main, EventArgs.Empty));
+                ui.Start(() => FormsUi.Click(FormsUi.Field<ToolStripItem>(main, "批量回收电子面单ToolStripMenuItem")));
                 Form_CancelCaiNiao cancel = ui.WaitFor<Form_CancelCaiNiao>();
                 ComboBox pt = FormsUi.Field<ComboBox>(cancel, "cmb_pt");
-                ComboBox user = FormsUi.Field<ComboBox>(cancel, "cmb_user");
                 ComboBox ex = FormsUi.Field<ComboBox>(cancel, "cmb_ex");
+                // picking the platform lists its one account's couriers
                 ui.Do(() => pt.SelectedIndex = 0);
-                // the user picks the account in the list
-                ui.Do(() => { user.SelectedIndex = 0; FormsUi.Invoke(cancel, "cmb_user_SelectedIndexChanged", user, EventArgs.Empty); });
                 ui.Until(() => ex.Items.Count > 0, 30, "couriers listed");
                 ui.Do(() =>
                 {

@@ -4,10 +4,12 @@ using System.Data;
 using System.IO;
 using File = System.IO.File;
 using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 using CainiaoSDK;
 using fenlanix.Commons;
 using LansaVik;
+using Newtonsoft.Json.Linq;
 using Tests.Forms;
 using Tests.Support;
 using valvoria.PublicForms;
@@ -107,6 +109,11 @@ namespace Tests.Print
             PrintOnTab("J5-XHS-1", 4, new[] { "cb_Xhs", "comGrid_Xhs", "cb_ExCompany_Xhs", "cb_sendarea_Xhs", "cb_publictmp_Xhs", "comPName_Xhs" },
                 "radioZhuyi_Xhs", "bt_priunt_Xhs", "bt_priunt_Xhs_Click");
             AssertPrinted("J5-XHS-1", "xiaohongshu", "圆通速递");
+            // the document holds the waybill's print data: its template and its own data, encrypted
+            string no = PrintUi.OrderRow("J5-XHS-1")["expressNO"].ToString();
+            JToken content = JObject.Parse(File.ReadAllText(PrintUi.Printed(server, "xiaohongshu").First(f => f.Contains(no))))["document"]["contents"][0];
+            Assert.False(string.IsNullOrEmpty((string)content["templateURL"]));
+            Assert.Contains(no, Encoding.UTF8.GetString(Convert.FromBase64String((string)content["encryptedData"])));
         }
 
         [Fact]
@@ -124,15 +131,7 @@ namespace Tests.Print
         {
             FormsUi.LogIn("torsatra");
             int before = PrintUi.GrfOutput().Length;
-            PrintOnTab("J5-KDN-1", 6, new[] { "comGrid_XianXia", "cmb_type_XianXia" }, "radioZhuyi_XianXia", "bt_Print_KDN", "Print_KDN_Click", (frm, ui) => ui.Do(() =>
-            {
-                // the carrier account at 快递鸟 and the machine's printer
-                FormsUi.Field<TextBox>(frm, "txt_kdnid").Text = "kdn_id";
-                FormsUi.Field<TextBox>(frm, "txt_kdnpwd").Text = "kdn_key";
-                ComboBox printers = FormsUi.Field<ComboBox>(frm, "comPName_XianXia");
-                if (printers.Items.Count == 0) printers.Items.Add("本机打印机");
-                printers.SelectedIndex = 0;
-            }));
+            PrintOffline("J5-KDN-1", "顺丰");
             DataRow row = PrintUi.OrderRow("J5-KDN-1");
             string no = row["expressNO"].ToString();
             Assert.False(string.IsNullOrEmpty(no));
@@ -141,6 +140,38 @@ namespace Tests.Print
             Assert.True(PrintUi.RecordCount("J5-KDN-1") >= 1);
             Assert.Contains(PrintUi.GrfOutput().Skip(0), f => File.ReadAllText(f).Contains(no));
             Assert.True(PrintUi.GrfOutput().Length > before);
+        }
+
+        /// <summary>Prints the order on the offline tab with the courier, its account at 快递鸟 and the machine's printer.</summary>
+        private void PrintOffline(string tid, string courier)
+        {
+            PrintOnTab(tid, 6, new[] { "comGrid_XianXia", "cmb_type_XianXia" }, "radioZhuyi_XianXia", "bt_Print_KDN", "Print_KDN_Click", (frm, ui) => ui.Do(() =>
+            {
+                FormsUi.Field<ComboBox>(frm, "comGrid_XianXia").SelectedItem = courier;
+                FormsUi.Field<TextBox>(frm, "txt_kdnid").Text = "kdn_id";
+                FormsUi.Field<TextBox>(frm, "txt_kdnpwd").Text = "kdn_key";
+                ComboBox printers = FormsUi.Field<ComboBox>(frm, "comPName_XianXia");
+                if (printers.Items.Count == 0) printers.Items.Add("本机打印机");
+                printers.SelectedIndex = 0;
+            }));
+        }
+
+        /// <summary>J14 回收线下电子面单: the 德邦 number the offline tab took through 快递鸟 is cancelled at Deppon from the main window.</summary>
+        [Fact]
+        public void OfflineDepponWaybillIsRecycledFromTheMainWindow()
+        {
+            FormsUi.LogIn("torsatra");
+            PrintOffline("J14-DP-1", "德邦快递");
+            Assert.Equal("德邦快递", PrintUi.OrderRow("J14-DP-1")["express"].ToString());
+            using (var ui = new FormsUi())
+            {
+                Form_Main main = PrintUi.OpenMain(ui);
+                ui.Do(() => MainGrid.Click(main, "J14-DP-1"));
+                ui.Start(() => FormsUi.Click(FormsUi.Field<ToolStripItem>(main, "回收线下电子面单单号ToolStripMenuItem")));
+                ui.Answer(DialogResult.Yes);
+                Assert.Contains("面单取消成功", ui.Answer());
+            }
+            Assert.Equal("", PrintUi.OrderRow("J14-DP-1")["expressNO"].ToString());
         }
 
         [Fact]

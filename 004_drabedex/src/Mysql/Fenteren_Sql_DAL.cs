@@ -215,7 +215,7 @@ namespace drabedex.Mysql
 			foreach (var prop in typeof(fenteren_sql).GetProperties())
 			{
 				if (dr[prop.Name] != DBNull.Value)
-					prop.SetValue(rc, dr[prop.Name], null);
+					prop.SetValue(rc, dr[prop.Name].ToString(), null);
 			}
 			return rc;
 		}

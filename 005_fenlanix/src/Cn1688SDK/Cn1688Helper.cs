@@ -233,7 +233,7 @@ namespace Cn1688SDK
                 discount = b.getDiscount() ?? 0,
                 gmtConfirmed = "",
                 gmtCreate = ConvertTime(b.getCreateTime()),
-                gmtGoodsSend = "",
+                gmtGoodsSend = ConvertTime(b.getAllDeliveredTime()),
                 gmtModified = ConvertTime(b.getModifyTime() ?? b.getCreateTime()),
                 gmtPayment = ConvertTime(b.getPayTime()),
                 gmtSign = "",

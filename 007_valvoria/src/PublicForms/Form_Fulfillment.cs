@@ -71,7 +71,7 @@ namespace valvoria.PublicForms
                 {
                     show.Rows.Add(false, row["fulfillment_sn"], Form_FulfillmentDown.ConvertOrderStatus(row["fulfillment_status"].ToString()), row["goods_name"], row["spec"], row["goods_count"],
                         row["receiver_name"], $"{row["province"]}{row["city"]}{row["town"]}{row["receiver_address"]}", row["confirm_time"],
-                        dt.Columns.Contains("express") ? row["express"] : "", dt.Columns.Contains("expressNO") ? row["expressNO"] : row["tracking_number"]);
+                        CainiaoSDK.CainiaoConfig.Pindd_Express?.Find(x => x.Code == row["logistics_id"].ToString())?.Name, row["tracking_number"]);
                 }
             }
             dgv.DataSource = show;

@@ -292,10 +292,9 @@ namespace valvoria.PublicForms
 
                     if (frm.ShowDialog() == DialogResult.OK)
                     {
-                        // The full table dt is passed back, not the filtered copy, so the grid is
-                        // redrawn from every row and the edits are expected to have reached dt
-                        // itself.
-                        SetPrintShow(dt);
+                        // Form_YunFei edits a copy and stores the re-downloaded orders, so the
+                        // list is reread to show the new freight.
+                        ReadOrderList("", 0);
                     }
                 }
                 else
@@ -566,7 +565,7 @@ namespace valvoria.PublicForms
 
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
-                    SetPrintShow(dt);
+                    ReadOrderList("", 0);
                 }
             }
             else

@@ -63,6 +63,8 @@ namespace com.ixvonex.trade.param
         private int? buyerRateStatus;
         [DataMember(Order = 26)]
         private int? sellerRateStatus;
+        [DataMember(Order = 27)]
+        private string allDeliveredTime;
 
         public long? getId() {
             return this.id;
@@ -250,6 +252,14 @@ namespace com.ixvonex.trade.param
 
         public int? getSellerRateStatus() {
             return this.sellerRateStatus;
+        }
+
+        public DateTime? getAllDeliveredTime() {
+            if (this.allDeliveredTime != null) {
+                DateTime result = DateUtil.formatFromStr(this.allDeliveredTime);
+                return result;
+            }
+            return null;
         }
     }
 }
