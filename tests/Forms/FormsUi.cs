@@ -79,24 +79,20 @@ namespace Tests.Forms
         /// <summary>
         /// Runs f on the window thread and returns its value. The work is handed over through a queue that a timer of
         /// the window thread empties (Control.Invoke from here would race with the program's own Invoke calls from
-        /// its worker threads: under Mono one of them can be lost), and f runs on a timer of its own (Start): a modal
-        /// window that f opens keeps only that timer busy, so the open windows can still be told and closed.
+        /// its worker threads: under Mono one of them can be lost).
         /// </summary>
         public T Call<T>(Func<T> f)
         {
-            return Call(f, 120);
-        }
-
-        private T Call<T>(Func<T> f, int seconds)
-        {
             T result = default(T);
             Exception err = null;
-            ManualResetEventSlim done = Start(() =>
+            var done = new ManualResetEventSlim(false);
+            work.Enqueue(() =>
             {
                 try { result = f(); }
                 catch (Exception ex) { err = ex; }
+                finally { done.Set(); }
             });
-            if (!done.Wait(TimeSpan.FromSeconds(seconds))) throw new TimeoutException("the window thread did not answer (busy or blocked); open: " + OpenWindows());
+            if (!done.Wait(TimeSpan.FromSeconds(120))) throw new TimeoutException("the window thread did not answer (busy or blocked)");
             if (err != null) throw new InvalidOperationException("on the window thread: " + err.Message, err);
             return result;
         }
@@ -142,7 +138,7 @@ namespace Tests.Forms
         {
             try
             {
-                return Call(() => string.Join(", ", Application.OpenForms.Cast<Form>().Where(x => x.Visible && x != host).Select(x => x.GetType().Name + ": " + TextOf(x))), 10);
+                return Call(() => string.Join(", ", Application.OpenForms.Cast<Form>().Where(x => x.Visible && x != host).Select(x => x.GetType().Name + ": " + TextOf(x))));
             }
             catch (Exception ex) { return ex.Message; }
         }
@@ -269,6 +265,8 @@ namespace Tests.Forms
                 try { Answer(DialogResult.OK, 0); } catch (TimeoutException) { }
             }
             if (main == null) throw new InvalidOperationException("main window failed: " + string.Join(" | ", Messages));
+            Until(() => main.Enabled, 120, "main window loaded");
+            Thread.Sleep(500);
             Until(() => main.Enabled, 120, "main window loaded");
             return main;
         }
