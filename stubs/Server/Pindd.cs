@@ -163,7 +163,7 @@ namespace Server
             return DateTime.Now.ToString(TimeFormat);
         }
 
-        static string Hex(HashAlgorithm h, string text)
+        internal static string Hex(HashAlgorithm h, string text)
         {
             using (h)
             {

@@ -268,16 +268,13 @@ namespace Server
         static string PrintData(JToken w)
         {
             string content = new JObject { ["waybillCode"] = w["waybillCode"], ["cpCode"] = w["cpCode"], ["sender"] = w["sender"], ["recipient"] = w["recipient"], ["packageInfo"] = w["packageInfo"] }.ToString(Formatting.None);
-            using (var md5 = MD5.Create())
+            return new JObject
             {
-                return new JObject
-                {
-                    ["encryptedData"] = Convert.ToBase64String(Encoding.UTF8.GetBytes(content)),
-                    ["signature"] = BitConverter.ToString(md5.ComputeHash(Encoding.UTF8.GetBytes(content))).Replace("-", "").ToLowerInvariant(),
-                    ["templateURL"] = w["templateURL"],
-                    ["ver"] = "1"
-                }.ToString(Formatting.None);
-            }
+                ["encryptedData"] = Convert.ToBase64String(Encoding.UTF8.GetBytes(content)),
+                ["signature"] = PinddApi.Hex(MD5.Create(), content),
+                ["templateURL"] = w["templateURL"],
+                ["ver"] = "1"
+            }.ToString(Formatting.None);
         }
 
         static JObject CancelEbill(JObject p)
