@@ -3,8 +3,10 @@ namespace readrecord
     using System;
     using System.Data;
     using System.Data.Odbc;
+    using System.Data.SQLite;
     using System.Runtime.InteropServices;
     using System.Text;
+    using System.Text.RegularExpressions;
 
     /// <summary>
     /// 读取旧程序的Access数据库(.mdb)，经ODBC的MDBTools驱动(Debian: odbc-mdbtools，odbcinst.ini 中名为 MDBTools)
@@ -23,14 +25,46 @@ namespace readrecord
         /// </summary>
         public DataSet Query(string sql)
         {
+            // MDBTools 驱动只解析简单的 SELECT … FROM … WHERE(不认 ORDER BY、true 和结尾的分号)：
+            // 查询所指的表经驱动整表读出，装入内存中的 SQLite 库，原查询在那里执行
+            string tableName = Regex.Match(sql, @"\bFROM\s+(\w+)", RegexOptions.IgnoreCase).Groups[1].Value;
+            DataTable source = this.ReadTable("SELECT * FROM " + tableName);
+            using (SQLiteConnection connection = new SQLiteConnection("Data Source=:memory:"))
+            {
+                connection.Open();
+                StringBuilder columns = new StringBuilder();
+                StringBuilder parameters = new StringBuilder();
+                foreach (DataColumn column in source.Columns)
+                {
+                    // 声明的类型名取 .NET 类型名，SQLite 读回时按它还原类型(是/否列仍为 bool)
+                    columns.Append(columns.Length == 0 ? "" : ", ").Append("[" + column.ColumnName + "] " + column.DataType.Name);
+                    parameters.Append(parameters.Length == 0 ? "@p" : ", @p").Append(column.Ordinal);
+                }
+                new SQLiteCommand("CREATE TABLE [" + tableName + "] (" + columns + ")", connection).ExecuteNonQuery();
+                foreach (DataRow row in source.Rows)
+                {
+                    SQLiteCommand insert = new SQLiteCommand("INSERT INTO [" + tableName + "] VALUES (" + parameters + ")", connection);
+                    foreach (DataColumn column in source.Columns)
+                    {
+                        insert.Parameters.AddWithValue("@p" + column.Ordinal, row[column]);
+                    }
+                    insert.ExecuteNonQuery();
+                }
+                DataSet ds = new DataSet();
+                new SQLiteDataAdapter(sql, connection).Fill(ds, "ds");
+                return ds;
+            }
+        }
+
+        private DataTable ReadTable(string sql)
+        {
             // MDBTools 驱动经 System.Data.Odbc 取不到列名(宽字符的列属性为空)，列名用 ODBC 的 SQLDescribeCol 取
             string[] names = ColumnNames(sql);
             using (OdbcConnection connection = new OdbcConnection(this.connectionString))
             {
                 connection.Open();
                 // 驱动也不支持 SQLMoreResults(DataAdapter.Fill 读完后会调用它)，故逐行读入
-                DataSet ds = new DataSet();
-                DataTable table = ds.Tables.Add("ds");
+                DataTable table = new DataTable();
                 using (OdbcCommand command = new OdbcCommand(sql, connection))
                 using (OdbcDataReader reader = command.ExecuteReader())
                 {
@@ -45,7 +79,7 @@ namespace readrecord
                         table.Rows.Add(values);
                     }
                 }
-                return ds;
+                return table;
             }
         }
 

@@ -11,7 +11,7 @@ namespace Tests.Data
     /// <summary>
     /// J20 导入旧程序数据库, as far as it can run here: Debian has no tool that writes an .mdb, so no
     /// file with the wizard's tables can be made. The one real .mdb Debian ships (mrtg-contrib's
-    /// Monitor.mdb) is read through odbc-mdbtools; the wizard's own query fails on it as on any foreign file.
+    /// Monitor.mdb) is read through odbc-mdbtools; the wizard's own query fails on it for the table it lacks.
     /// </summary>
     [Collection("CurrentUser")]
     public class ImportOldDatabaseTests
@@ -42,6 +42,14 @@ namespace Tests.Data
             Assert.Single(ds.Tables[0].Rows);
             Assert.Equal("nobody@sunnyline.co.za", ds.Tables[0].Rows[0]["EMail_Address"]);
             Assert.Equal(true, ds.Tables[0].Rows[0]["Graph_Day"]);
+            // the wizard's queries of other shapes (ORDER BY, true, a closing ;) run on the table read through the driver
+            foreach (string sql in new[] { "SELECT * FROM Monitor_Authenticate order by LineNumber", "SELECT * FROM Monitor_Authenticate;" })
+            {
+                Assert.Equal(ds.Tables[0].Rows[0].ItemArray, ((DataRow)Assert.Single(ah.Query(sql).Tables[0].Rows)).ItemArray);
+            }
+            DataTable flagged = ah.Query("SELECT LineNumber FROM Monitor_Authenticate where Graph_Day = true OR Graph_Week = true").Tables[0];
+            Assert.Equal(ds.Tables[0].Rows[0]["LineNumber"], ((DataRow)Assert.Single(flagged.Rows))["LineNumber"]);
+            Assert.Empty(ah.Query("SELECT LineNumber FROM Monitor_Authenticate where Graph_Day = false").Tables[0].Rows);
             Assert.ThrowsAny<Exception>(() => ah.Query("SELECT * FROM ali_expressno where expressNO <> ''"));
         }
     }
