@@ -40,18 +40,30 @@ namespace readrecord
                     columns.Append(columns.Length == 0 ? "" : ", ").Append("[" + column.ColumnName + "] " + column.DataType.Name);
                     parameters.Append(parameters.Length == 0 ? "@p" : ", @p").Append(column.Ordinal);
                 }
-                new SQLiteCommand("CREATE TABLE [" + tableName + "] (" + columns + ")", connection).ExecuteNonQuery();
-                foreach (DataRow row in source.Rows)
+                using (SQLiteCommand create = new SQLiteCommand("CREATE TABLE [" + tableName + "] (" + columns + ")", connection))
                 {
-                    SQLiteCommand insert = new SQLiteCommand("INSERT INTO [" + tableName + "] VALUES (" + parameters + ")", connection);
+                    create.ExecuteNonQuery();
+                }
+                using (SQLiteCommand insert = new SQLiteCommand("INSERT INTO [" + tableName + "] VALUES (" + parameters + ")", connection))
+                {
                     foreach (DataColumn column in source.Columns)
                     {
-                        insert.Parameters.AddWithValue("@p" + column.Ordinal, row[column]);
+                        insert.Parameters.Add(new SQLiteParameter("@p" + column.Ordinal));
                     }
-                    insert.ExecuteNonQuery();
+                    foreach (DataRow row in source.Rows)
+                    {
+                        for (int i = 0; i < source.Columns.Count; i++)
+                        {
+                            insert.Parameters[i].Value = row[i];
+                        }
+                        insert.ExecuteNonQuery();
+                    }
                 }
                 DataSet ds = new DataSet();
-                new SQLiteDataAdapter(sql, connection).Fill(ds, "ds");
+                using (SQLiteDataAdapter adapter = new SQLiteDataAdapter(sql, connection))
+                {
+                    adapter.Fill(ds, "ds");
+                }
                 return ds;
             }
         }
