@@ -107,18 +107,10 @@ namespace Server
                     ["ddp_modified"] = (updated ?? DateTime.Now).ToString("yyyy-MM-ddTHH:mm:ss"),
                     ["ddp_response"] = text,
                     ["version"] = o["update_time"] ?? 0,
-                    ["digest"] = Md5(text)
+                    ["digest"] = PinddApi.Hex(MD5.Create(), text)
                 });
             }
             return new JObject { ["total"] = list.Count, ["result"] = rows }.ToString(Formatting.None);
-        }
-
-        static string Md5(string text)
-        {
-            using (var md5 = MD5.Create())
-            {
-                return string.Concat(md5.ComputeHash(Encoding.UTF8.GetBytes(text)).Select(b => b.ToString("x2")));
-            }
         }
 
         static JObject OrderDetail(JObject p)
@@ -263,7 +255,7 @@ namespace Server
                     ["receiver_info"] = w["receiver_info"],
                     ["items"] = w["items"]
                 }.ToString(Formatting.None);
-                infos.Add(new JObject { ["order_id"] = w["order_id"], ["track_no"] = no, ["print_data"] = Convert.ToBase64String(Encoding.UTF8.GetBytes(print)), ["sign"] = Md5(print) });
+                infos.Add(new JObject { ["order_id"] = w["order_id"], ["track_no"] = no, ["print_data"] = Convert.ToBase64String(Encoding.UTF8.GetBytes(print)), ["sign"] = PinddApi.Hex(MD5.Create(), print) });
             }
             return Ok(new JObject { ["waybill_infos"] = infos, ["err_infos"] = errs });
         }
