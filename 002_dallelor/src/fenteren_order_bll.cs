@@ -52,12 +52,19 @@ namespace dallelor
             }
         }
         /// <summary>
-        /// Not routed by DbType: this always deletes through the SQLite data layer, even when the
-        /// configured database is MySQL.
+        /// Routed by DbType like the other methods: deletes through the MySQL data layer when the
+        /// configured database is MySQL, otherwise through the SQLite one.
         /// </summary>
         public bool Delete(int days)
         {
-            return dal_sqlite.Delete(days);
+            if (CurrentUser.DbType == "mysql")
+            {
+                return dal_mysql.Delete(days);
+            }
+            else
+            {
+                return dal_sqlite.Delete(days);
+            }
         }
         public int Add(Fenteren_order model)
         {
