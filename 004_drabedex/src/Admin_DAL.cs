@@ -49,8 +49,8 @@ namespace drabedex
         {
            
            
-            // Loads every order line whose order shares the full address of the given tid, so
-            // orders to one address can be printed on one waybill.
+            // Loads every order line of an unshipped, undeleted order that shares the full address
+            // of the given tid, so orders to one address can be printed on one waybill.
             SQLiteHelper sqlHelper = new SQLiteHelper(pttype, username);
             StringBuilder sb = new StringBuilder();
             // Single quotes are doubled because the tid is formatted straight into the SQL literal
@@ -134,7 +134,10 @@ namespace drabedex
                 "FROM fenteren_order " +
                 "INNER JOIN fenteren_order_list ON fenteren_order.tid = fenteren_order_list.tid " +
                 "LEFT JOIN daili_address ON fenteren_order.buyerLoginId = daili_address.buyerloginid " +
-                "WHERE fenteren_order.toAllAddress = " +
+                "WHERE (fenteren_order.refundStatus = '退款关闭' OR fenteren_order.refundStatus IS NULL OR fenteren_order.refundStatus = '') " +
+                "AND (fenteren_order.IsDel IS NULL OR fenteren_order.IsDel = '0') " +
+                "AND fenteren_order.status='等待卖家发货' " +
+                "AND fenteren_order.toAllAddress = " +
                 "(SELECT fenteren_order.toAllAddress " +
                 "FROM fenteren_order WHERE fenteren_order.tid = '{0}' " +
                 "AND (refundStatus = '退款关闭' OR refundStatus IS NULL OR refundStatus = '') " +
