@@ -181,7 +181,7 @@ namespace drabedex
         {
             StringBuilder strSql = new StringBuilder();
             strSql.AppendLine("update fenteren_order_list set ");
-            strSql.AppendLine("tid=@tid,oid=@oid,codStatus=@codStatus,categoryId=@categoryId,entryDiscount=@entryDiscount,entryPayStatus=@entryPayStatus,entryStatus=@entryStatus,entryRefundStatus=@entryRefundStatus,price=@price,goodsName=@goodsName,goodsHuohao=@goodsHuohao,goodsDanpinhuohao=@goodsDanpinhuohao,goodsShortName=@goodsShortName,goodsImg=@goodsImg,promotionsFee=@promotionsFee,quantity=@quantity,sellerMemberId=@sellerMemberId,skuID=@skuID,specInfoModelA=@specInfoModelA,specInfoModelB=@specInfoModelB,specId=@specId,offerId=@offerId,unit=@unit,weight=@weight,weightUnit=@weightUnit,goodsLocation=@goodsLocation,refund=@refund,canSendGoods=@canSendGoods,express=@express,expressNO=@expressNO");
+            strSql.AppendLine("tid=@tid,oid=@oid,codStatus=@codStatus,categoryId=@categoryId,entryDiscount=@entryDiscount,entryPayStatus=@entryPayStatus,entryStatus=@entryStatus,entryRefundStatus=@entryRefundStatus,price=@price,goodsName=@goodsName,goodsHuohao=@goodsHuohao,goodsDanpinhuohao=@goodsDanpinhuohao,goodsShortName=@goodsShortName,goodsImg=@goodsImg,promotionsFee=@promotionsFee,quantity=@quantity,sellerMemberId=@sellerMemberId,skuID=@skuID,specInfoModelA=@specInfoModelA,specInfoModelB=@specInfoModelB,specId=@specId,offerId=@offerId,unit=@unit,weight=@weight,weightUnit=@weightUnit,goodsLocation=@goodsLocation,refund=@refund,canSendGoods=@canSendGoods,cantSendReason=@cantSendReason,express=@express,expressNO=@expressNO");
             strSql.AppendLine(" where oid=@oid");
             SQLiteParameter[] parameters = {
 					new SQLiteParameter("@tid",  model.tid),
@@ -212,6 +212,7 @@ namespace drabedex
 					new SQLiteParameter("@goodsLocation",  model.goodsLocation),
 					new SQLiteParameter("@refund",  model.refund),
 					new SQLiteParameter("@canSendGoods",  model.canSendGoods),
+					new SQLiteParameter("@cantSendReason",  model.cantSendReason),
                     new SQLiteParameter("@express", model.express),
                 new SQLiteParameter("@expressNO", model.expressNO)};
 
@@ -365,7 +366,7 @@ namespace drabedex
                  new SQLiteParameter("@offerId", offerId)
             };
             string tidList = BindInList(tids, "tid", paramters);
-            string sql = string.Format("UPDATE fenteren_order_list SET n_status = 1 WHERE tid in ("+tidList+") AND (fenteren_order_list.specInfoModelA = @color AND fenteren_order_list.specInfoModelB = @size)");
+            string sql = string.Format("UPDATE fenteren_order_list SET n_status = 1 WHERE tid in ("+tidList+") AND (fenteren_order_list.specInfoModelA = @color AND fenteren_order_list.specInfoModelB = @size) AND fenteren_order_list.offerId =@offerId");
             return sqlHelper.ExecuteNonQuery(sql, paramters.ToArray());
         }
 
