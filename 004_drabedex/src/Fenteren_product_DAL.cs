@@ -629,7 +629,7 @@ namespace drabedex
             }
             else
             {
-                strSql.AppendLine("order by T.n_id desc");
+                strSql.AppendLine("order by T.id desc");
             }
             strSql.AppendLine(")AS Row, T.*  from fenteren_product T ");
             if (!string.IsNullOrEmpty(strWhere.Trim()))
