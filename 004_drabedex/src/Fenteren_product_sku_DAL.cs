@@ -488,7 +488,7 @@ namespace drabedex
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select ");
-            strSql.Append("id,offerId,goodsDanpinhuohao,specid,img,avalue,bvalue,supplierprice,price,salecount,canbookcount,inventory,goodsLocation");
+            strSql.Append("id,offerId,goodsDanpinhuohao,specid,skuID,img,avalue,bvalue,supplierprice,price,salecount,canbookcount,inventory,goodsLocation");
             strSql.Append(" FROM fenteren_product_sku");
             if (!string.IsNullOrEmpty(strWhere) && !string.IsNullOrEmpty(strWhere.Trim()))
             {
@@ -539,7 +539,7 @@ namespace drabedex
             }
             else
             {
-                strSql.AppendLine("order by T.n_id desc");
+                strSql.AppendLine("order by T.id desc");
             }
             strSql.AppendLine(")AS Row, T.*  from fenteren_product_sku T ");
             if (!string.IsNullOrEmpty(strWhere.Trim()))
@@ -562,7 +562,7 @@ namespace drabedex
             PropertyInfo[] propertyInfos = typeof(fenteren_product_sku).GetProperties();
             foreach (PropertyInfo info in propertyInfos)
             {
-                if (!(dr[info.Name] is DBNull))
+                if (dr.Table.Columns.Contains(info.Name) && !(dr[info.Name] is DBNull))
                     info.SetValue(model, dr[info.Name], null);
             }
             return model;
