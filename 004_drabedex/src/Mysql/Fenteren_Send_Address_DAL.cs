@@ -125,10 +125,6 @@ namespace drabedex.Mysql
         {
             StringBuilder strSql = new StringBuilder();
             strSql.AppendLine("select ");
-            if (top > 0)
-            {
-                strSql.AppendLine(" top " + top);
-            }
             strSql.AppendLine("id,contactname,mobilephone,telephone,province,city,county,address,postcode,memberId,shopname,iscommonuse");
             strSql.AppendLine(" FROM send_address");
             if (strWhere != null && strWhere.Trim() != "")
@@ -138,6 +134,10 @@ namespace drabedex.Mysql
             if (order != null && order.Trim() != "")
             {
                 strSql.AppendLine(" order by " + order);
+            }
+            if (top > 0)
+            {
+                strSql.AppendLine(" limit " + top);
             }
             return MySqlHelper.GetDataSet(CommandType.Text, strSql.ToString());
         }
@@ -149,10 +149,6 @@ namespace drabedex.Mysql
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select ");
-            if (top > 0)
-            {
-                strSql.Append(" top " + top);
-            }
             strSql.Append("id,contactname,mobilephone,telephone,province,city,county,address,postcode,memberId,shopname,iscommonuse");
             strSql.Append(" FROM send_address");
             if (strWhere != null && strWhere.Trim() != "")
@@ -162,6 +158,10 @@ namespace drabedex.Mysql
             if (order != null && order.Trim() != "")
             {
                 strSql.Append(" order by " + order);
+            }
+            if (top > 0)
+            {
+                strSql.Append(" limit " + top);
             }
             DataSet ds = MySqlHelper.GetDataSet(CommandType.Text, strSql.ToString());
             List<Send_Address> lst = new List<Send_Address>();
@@ -218,7 +218,7 @@ namespace drabedex.Mysql
             Send_Address rc = new Send_Address();
             foreach (var prop in typeof(Send_Address).GetProperties())
             {
-                if (dr[prop.Name] != DBNull.Value)
+                if (dr.Table.Columns.Contains(prop.Name) && dr[prop.Name] != DBNull.Value)
                     prop.SetValue(rc, dr[prop.Name], null);
             }
             return rc;
