@@ -120,10 +120,6 @@ namespace drabedex.Mysql
 		{
 			StringBuilder strSql=new StringBuilder();
 			strSql.Append("select ");
-			if (top>0)
-			{
-				strSql.Append(" top " + top);
-			}
 			strSql.Append("id,title,instruction,strsql");
 			strSql.Append(" FROM fenteren_sql");
 			if(strWhere!=null && strWhere.Trim()!="")
@@ -133,6 +129,10 @@ namespace drabedex.Mysql
 			if(order!= null && order.Trim()!="")
 			{
 				strSql.Append(" order by " + order);
+			}
+			if (top>0)
+			{
+				strSql.Append(" limit " + top);
 			}
 			DataSet ds = MySqlHelper.GetDataSet(CommandType.Text,strSql.ToString());
 			List<fenteren_sql> lst = new List<fenteren_sql>();
@@ -193,7 +193,7 @@ namespace drabedex.Mysql
 			}
 			else
 			{
-                strSql.AppendLine("order by T.n_id desc");
+                strSql.AppendLine("order by T.id desc");
 			}
             strSql.AppendLine(")AS Row, T.*  from fenteren_sql T ");
 			if (!String.IsNullOrEmpty(strWhere.Trim()))
