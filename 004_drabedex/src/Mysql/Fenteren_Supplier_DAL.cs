@@ -110,10 +110,6 @@ namespace drabedex.Mysql
         {
             StringBuilder strSql = new StringBuilder();
             strSql.AppendLine("select ");
-            if (top > 0)
-            {
-                strSql.AppendLine(" top " + top);
-            }
             strSql.AppendLine("id,supplier_name");
             strSql.AppendLine(" FROM fenteren_supplier");
             if (strWhere != null && strWhere.Trim() != "")
@@ -123,6 +119,10 @@ namespace drabedex.Mysql
             if (order != null && order.Trim() != "")
             {
                 strSql.AppendLine(" order by " + order);
+            }
+            if (top > 0)
+            {
+                strSql.AppendLine(" limit " + top);
             }
             return MySqlHelper.GetDataSet(CommandType.Text, strSql.ToString());
         }
@@ -134,10 +134,6 @@ namespace drabedex.Mysql
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select ");
-            if (top > 0)
-            {
-                strSql.Append(" top " + top);
-            }
             strSql.Append("id,supplier_name");
             strSql.Append(" FROM fenteren_supplier");
             if (strWhere != null && strWhere.Trim() != "")
@@ -147,6 +143,10 @@ namespace drabedex.Mysql
             if (order != null && order.Trim() != "")
             {
                 strSql.Append(" order by " + order);
+            }
+            if (top > 0)
+            {
+                strSql.Append(" limit " + top);
             }
             DataSet ds = MySqlHelper.GetDataSet(CommandType.Text, strSql.ToString());
             List<fenteren_supplier> lst = new List<fenteren_supplier>();
@@ -206,7 +206,7 @@ namespace drabedex.Mysql
             }
             else
             {
-                strSql.AppendLine("order by T.n_id desc");
+                strSql.AppendLine("order by T.id desc");
             }
             strSql.AppendLine(")AS Row, T.*  from fenteren_supplier T ");
             if (!String.IsNullOrEmpty(strWhere.Trim()))
@@ -228,7 +228,7 @@ namespace drabedex.Mysql
             foreach (var prop in typeof(fenteren_supplier).GetProperties())
             {
                 if (dr[prop.Name] != DBNull.Value)
-                    prop.SetValue(rc, dr[prop.Name], null);
+                    prop.SetValue(rc, Convert.ChangeType(dr[prop.Name], prop.PropertyType), null);
             }
             return rc;
         }
