@@ -431,6 +431,7 @@ namespace drabedex.Mysql
 				{
 					Console.WriteLine(model.tid);
 				}
+				throw;
 			}
 		}
 
@@ -643,19 +644,19 @@ namespace drabedex.Mysql
         public bool Delete(int days)
         {
             var strSql = new StringBuilder();
-            strSql.AppendFormat("DELETE FROM fenteren_order_list WHERE fenteren_order_list.tid IN (SELECT tid FROM fenteren_order WHERE datetime(fenteren_order.gmtCreate) < datetime('{0}'));", DateTime.Now.AddDays(-days).ToString("yyyy-MM-dd HH:mm:ss"));
+            strSql.AppendFormat("DELETE FROM fenteren_order_list WHERE fenteren_order_list.tid IN (SELECT tid FROM fenteren_order WHERE timestamp(fenteren_order.gmtCreate) < timestamp('{0}'));", DateTime.Now.AddDays(-days).ToString("yyyy-MM-dd HH:mm:ss"));
 
             strSql.Append("DELETE FROM fenteren_order_list WHERE fenteren_order_list.sellerMemberId <> @memberId;");
 
-            strSql.AppendFormat("DELETE FROM fenteren_order WHERE datetime(gmtCreate)< datetime('{0}');", DateTime.Now.AddDays(-days).ToString("yyyy-MM-dd HH:mm:ss"));
+            strSql.AppendFormat("DELETE FROM fenteren_order WHERE timestamp(gmtCreate)< timestamp('{0}');", DateTime.Now.AddDays(-days).ToString("yyyy-MM-dd HH:mm:ss"));
 
             strSql.Append("DELETE FROM fenteren_order WHERE fenteren_order.sellerMemberId <> @memberId;");
 
-            strSql.AppendFormat("DELETE FROM fenteren_print_record WHERE datetime(printdate)< datetime('{0}');", DateTime.Now.AddDays(-days).ToString("yyyy-MM-dd HH:mm:ss"));
+            strSql.AppendFormat("DELETE FROM fenteren_print_record WHERE timestamp(printdate)< timestamp('{0}');", DateTime.Now.AddDays(-days).ToString("yyyy-MM-dd HH:mm:ss"));
 
-            strSql.AppendFormat("DELETE FROM fenteren_fahuodan WHERE datetime(printdate)< datetime('{0}');", DateTime.Now.AddDays(-days).ToString("yyyy-MM-dd HH:mm:ss"));
+            strSql.AppendFormat("DELETE FROM fenteren_fahuodan WHERE timestamp(printdate)< timestamp('{0}');", DateTime.Now.AddDays(-days).ToString("yyyy-MM-dd HH:mm:ss"));
 
-            strSql.AppendFormat("DELETE FROM pdd_daida WHERE datetime(allow_time)< datetime('{0}');", DateTime.Now.AddDays(-days).ToString("yyyy-MM-dd HH:mm:ss"));
+            strSql.AppendFormat("DELETE FROM pdd_daida WHERE timestamp(allow_time)< timestamp('{0}');", DateTime.Now.AddDays(-days).ToString("yyyy-MM-dd HH:mm:ss"));
 
             var parameters = new[]
             {
@@ -1563,7 +1564,7 @@ namespace drabedex.Mysql
             }
             else
             {
-                strSql.AppendLine("order by T.n_id desc");
+                strSql.AppendLine("order by T.id desc");
             }
             strSql.AppendLine(")AS Row, T.*  from fenteren_order T ");
             if (!string.IsNullOrEmpty(strWhere.Trim()))
@@ -1580,7 +1581,7 @@ namespace drabedex.Mysql
             var model = new Fenteren_order();
             foreach (var item in model.GetType().GetProperties())
             {
-                if (dr[item.Name] != DBNull.Value) item.SetValue(model, dr[item.Name], null);
+                if (dr.Table.Columns.Contains(item.Name) && dr[item.Name] != DBNull.Value) item.SetValue(model, dr[item.Name], null);
             }
             return model;
         }
