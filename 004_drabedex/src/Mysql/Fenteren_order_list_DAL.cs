@@ -170,6 +170,7 @@ namespace drabedex.Mysql
             catch (Exception ex)
             {
                 Console.WriteLine(ex.Message);
+                throw;
             }
         }
 
@@ -192,7 +193,7 @@ namespace drabedex.Mysql
         {
             StringBuilder strSql = new StringBuilder();
             strSql.AppendLine("update fenteren_order_list set ");
-            strSql.AppendLine("tid=@tid,oid=@oid,codStatus=@codStatus,categoryId=@categoryId,entryDiscount=@entryDiscount,entryPayStatus=@entryPayStatus,entryStatus=@entryStatus,entryRefundStatus=@entryRefundStatus,price=@price,goodsName=@goodsName,goodsHuohao=@goodsHuohao,goodsDanpinhuohao=@goodsDanpinhuohao,goodsShortName=@goodsShortName,goodsImg=@goodsImg,promotionsFee=@promotionsFee,quantity=@quantity,sellerMemberId=@sellerMemberId,skuID=@skuID,specInfoModelA=@specInfoModelA,specInfoModelB=@specInfoModelB,specId=@specId,offerId=@offerId,unit=@unit,weight=@weight,weightUnit=@weightUnit,goodsLocation=@goodsLocation,refund=@refund,canSendGoods=@canSendGoods,express=@express,expressNO=@expressNO");
+            strSql.AppendLine("tid=@tid,oid=@oid,codStatus=@codStatus,categoryId=@categoryId,entryDiscount=@entryDiscount,entryPayStatus=@entryPayStatus,entryStatus=@entryStatus,entryRefundStatus=@entryRefundStatus,price=@price,goodsName=@goodsName,goodsHuohao=@goodsHuohao,goodsDanpinhuohao=@goodsDanpinhuohao,goodsShortName=@goodsShortName,goodsImg=@goodsImg,promotionsFee=@promotionsFee,quantity=@quantity,sellerMemberId=@sellerMemberId,skuID=@skuID,specInfoModelA=@specInfoModelA,specInfoModelB=@specInfoModelB,specId=@specId,offerId=@offerId,unit=@unit,weight=@weight,weightUnit=@weightUnit,goodsLocation=@goodsLocation,refund=@refund,canSendGoods=@canSendGoods,cantSendReason=@cantSendReason,express=@express,expressNO=@expressNO");
             strSql.AppendLine(" where oid=@oid");
 
             MySql.Data.MySqlClient.MySqlParameter[] parameters = {
@@ -224,6 +225,7 @@ namespace drabedex.Mysql
 					new MySql.Data.MySqlClient.MySqlParameter("@goodsLocation", model.goodsLocation),
 					new MySql.Data.MySqlClient.MySqlParameter("@refund", model.refund),
 					new MySql.Data.MySqlClient.MySqlParameter("@canSendGoods", model.canSendGoods),
+					new MySql.Data.MySqlClient.MySqlParameter("@cantSendReason", model.cantSendReason),
 					new MySql.Data.MySqlClient.MySqlParameter("@express", model.express),
 					new MySql.Data.MySqlClient.MySqlParameter("@expressNO", model.expressNO)
 
@@ -375,7 +377,7 @@ namespace drabedex.Mysql
             parameters.Add(new MySql.Data.MySqlClient.MySqlParameter("@size", size));
             parameters.Add(new MySql.Data.MySqlClient.MySqlParameter("@offerId", offerId));
             string tidstr = BindTidList(tids, parameters);
-            string sqlstr = "UPDATE fenteren_order_list SET n_status = 1 WHERE tid in (" + tidstr + ") AND (fenteren_order_list.specInfoModelA = @color AND fenteren_order_list.specInfoModelB = @size)";
+            string sqlstr = "UPDATE fenteren_order_list SET n_status = 1 WHERE tid in (" + tidstr + ") AND (fenteren_order_list.specInfoModelA = @color AND fenteren_order_list.specInfoModelB = @size) AND fenteren_order_list.offerId =@offerId";
             return MySqlHelper.ExecuteNonQuery(CommandType.Text, sqlstr, parameters.ToArray());
         }
 
