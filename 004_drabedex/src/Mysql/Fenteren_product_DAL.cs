@@ -532,10 +532,6 @@ new MySqlParameter("@offerId",product.productID)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.AppendLine("select ");
-            if (top > 0)
-            {
-                strSql.AppendLine(" top " + top.ToString());
-            }
             strSql.AppendLine("id,offerId,goodsName,goodsHuohao,goodsShortName,supplierHuohao,productSupplier,productImg,productUnitWeight,memberId,supplierPrice,goodsLocation,status,packingnum,hisshortname");
             strSql.AppendLine(" FROM fenteren_product");
             if (!string.IsNullOrEmpty(strWhere) && !string.IsNullOrEmpty(strWhere.Trim()))
@@ -545,6 +541,10 @@ new MySqlParameter("@offerId",product.productID)
             if (!string.IsNullOrEmpty(order) && !string.IsNullOrEmpty(order.Trim()))
             {
                 strSql.AppendLine(" order by " + order);
+            }
+            if (top > 0)
+            {
+                strSql.AppendLine(" limit " + top.ToString());
             }
             MySqlParameter[] parameters ={
 					new MySqlParameter("@memberId",CurrentUser.UserInfo.MemberId)};
@@ -648,7 +648,7 @@ new MySqlParameter("@offerId",product.productID)
             }
             else
             {
-                strSql.AppendLine("order by T.n_id desc");
+                strSql.AppendLine("order by T.id desc");
             }
             strSql.AppendLine(")AS Row, T.*  from fenteren_product T ");
             if (!string.IsNullOrEmpty(strWhere.Trim()))
