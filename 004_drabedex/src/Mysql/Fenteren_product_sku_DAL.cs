@@ -456,7 +456,7 @@ namespace drabedex.Mysql
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select ");
-            strSql.Append("id,offerId,goodsDanpinhuohao,specid,img,avalue,bvalue,supplierprice,price,salecount,canbookcount,inventory,goodsLocation");
+            strSql.Append("id,offerId,goodsDanpinhuohao,specid,skuID,img,avalue,bvalue,supplierprice,price,salecount,canbookcount,inventory,goodsLocation");
             strSql.Append(" FROM fenteren_product_sku");
             if (!string.IsNullOrEmpty(strWhere) && !string.IsNullOrEmpty(strWhere.Trim()))
             {
@@ -508,7 +508,7 @@ namespace drabedex.Mysql
             }
             else
             {
-                strSql.AppendLine("order by T.n_id desc");
+                strSql.AppendLine("order by T.id desc");
             }
             strSql.AppendLine(")AS Row, T.*  from fenteren_product_sku T ");
             if (!string.IsNullOrEmpty(strWhere.Trim()))
@@ -529,7 +529,7 @@ namespace drabedex.Mysql
             Type type = typeof(fenlanix.Commons.fenteren_product_sku);
             foreach (System.Reflection.PropertyInfo p in type.GetProperties())
             {
-                if (dr[p.Name] != DBNull.Value) p.SetValue(model, dr[p.Name], null);
+                if (dr.Table.Columns.Contains(p.Name) && dr[p.Name] != DBNull.Value) p.SetValue(model, dr[p.Name], null);
             }
             return model;
         }
