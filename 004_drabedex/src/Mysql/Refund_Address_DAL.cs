@@ -7,7 +7,7 @@ namespace drabedex.Mysql
 {
     /// <summary>
     /// Data access for the refund_address table, which holds the merchant's refund return address;
-    /// rows are matched by id.
+    /// rows are matched by id, and updated by row_id.
     /// </summary>
     public class Refund_Address_DAL
     {
@@ -48,7 +48,7 @@ namespace drabedex.Mysql
             System.Text.StringBuilder strSql = new System.Text.StringBuilder();
             strSql.AppendLine("update refund_address set ");
             strSql.AppendLine("id=@id,city_id=@city_id,city_name=@city_name,district_id=@district_id,district_name=@district_name,is_default=@is_default,is_legal=@is_legal,is_validated=@is_validated,mall_id=@mall_id,province_id=@province_id,province_name=@province_name,refund_address=@refund_address,refund_address_id=@refund_address_id,refund_name=@refund_name,refund_phone=@refund_phone,refund_tel=@refund_tel");
-            strSql.AppendLine(" where id=@id");
+            strSql.AppendLine(" where row_id=@row_id");
             MySqlParameter[] parameters = {
 					new MySqlParameter("@id", model.Id),
 					new MySqlParameter("@city_id", model.CityId),
@@ -153,10 +153,22 @@ namespace drabedex.Mysql
             var ps = typeof(fenlanix.Commons.Fenteren_Refund_Address).GetProperties();
             foreach (var pi in ps)
             {
-                if (dr.Table.Columns.Contains(pi.Name) && dr[pi.Name] != DBNull.Value) pi.SetValue(model, dr[pi.Name], null);
+                string col = ToColumnName(pi.Name);
+                if (dr.Table.Columns.Contains(col) && dr[col] != DBNull.Value) pi.SetValue(model, Convert.ChangeType(dr[col], pi.PropertyType), null);
             }
 
             return model;
+        }
+
+        private static string ToColumnName(string name)
+        {
+            System.Text.StringBuilder sb = new System.Text.StringBuilder();
+            for (int i = 0; i < name.Length; i++)
+            {
+                if (i > 0 && char.IsUpper(name[i])) sb.Append('_');
+                sb.Append(char.ToLowerInvariant(name[i]));
+            }
+            return sb.ToString();
         }
         #endregion  ModelTransfer
     }
