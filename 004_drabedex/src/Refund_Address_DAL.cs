@@ -57,7 +57,7 @@ namespace drabedex
             StringBuilder strSql = new StringBuilder();
             strSql.AppendLine("update refund_address set ");
             strSql.AppendLine("id=@id,city_id=@city_id,city_name=@city_name,district_id=@district_id,district_name=@district_name,is_default=@is_default,is_legal=@is_legal,is_validated=@is_validated,mall_id=@mall_id,province_id=@province_id,province_name=@province_name,refund_address=@refund_address,refund_address_id=@refund_address_id,refund_name=@refund_name,refund_phone=@refund_phone,refund_tel=@refund_tel");
-            strSql.AppendLine(" where id=@id");
+            strSql.AppendLine(" where row_id=@row_id");
             SQLiteParameter[] parameters =
            {
                    new SQLiteParameter("@id", model.Id),
@@ -157,8 +157,9 @@ namespace drabedex
             Fenteren_Refund_Address model = new Fenteren_Refund_Address();
             foreach (PropertyInfo mi in typeof(Fenteren_Refund_Address).GetProperties())
             {
-                if (dr.Table.Columns.Contains(mi.Name) && dr[mi.Name] != DBNull.Value)
-                    mi.SetValue(model, dr[mi.Name], null);
+                string col = string.Concat(mi.Name.Select((c, i) => i > 0 && char.IsUpper(c) ? "_" + c : c.ToString())).ToLowerInvariant();
+                if (dr.Table.Columns.Contains(col) && dr[col] != DBNull.Value)
+                    mi.SetValue(model, Convert.ChangeType(dr[col], mi.PropertyType), null);
             }
             return model;
         }
