@@ -257,7 +257,7 @@ namespace AiKuCunSDK
             nPara.Add("sign", ApiSign.GetSign(nPara, CurrentUser.UserInfo.AppSecret));//签名
             WebUtils webUtils = new WebUtils();
 
-            string respStr = webUtils.DoGet(url + @"/api/v2/activity/list", nPara);
+            string respStr = webUtils.DoGet(url + @"/api/v2/order/detail", nPara);
             return JsonConvert.DeserializeObject<BaseResponse<OrderDetailResponse>>(respStr);
         }
 
