@@ -466,7 +466,7 @@ namespace Cn1688SDK
                 sb.Append("\"")
                         .Append(item.OrderId)
                         .Append("\":[{\"starLevel\":")
-                        .Append("\"").Append(item.StarLevel).Append("\",\"content\":\"").Append(item.Content).Append("\"}]");
+                        .Append("\"").Append(item.StarLevel).Append("\",\"content\":").Append(JsonConvert.ToString(item.Content ?? "")).Append("}]");
             }
             sb.Append("}");
             return sb.ToString();
