@@ -207,17 +207,25 @@ namespace EvdaNia.FenteRenHelpers.ExClass
             string digest = Md5Base64(text, "utf-8");
             string responseResult = ttkdApi2(param, appKey, timestamp, digest, serviceCode);
             // If ttkdApi2 caught an exception it returns the message text, which is not JSON, so
-            // this line can throw.
-            TTReq aa = JsonConvert.DeserializeObject<TTReq>(responseResult);
+            // that text is kept as the reply message instead.
+            TTReq aa;
+            try
+            {
+                aa = JsonConvert.DeserializeObject<TTReq>(responseResult);
+            }
+            catch (JsonException)
+            {
+                aa = new TTReq { message = responseResult };
+            }
             if (aa != null)
             {
                 SaveEx.bigpen = aa.datoubi ;
                 SaveEx.package_center_name = aa.packageName ;
                 SaveEx.package_center_code = aa.packageCode ;
                 SaveEx.expressNO = aa.mailNo  ;
-                // Only an empty string marks failure, and then the message is stored in
-                // package_center_name. A null mailNo is treated as success.
-                if (SaveEx.expressNO  == "")
+                // A null or empty mailNo marks failure, and then the message is stored in
+                // package_center_name.
+                if (string.IsNullOrEmpty(SaveEx.expressNO))
                 {
                     SaveEx.printexpress = false;
                     SaveEx.package_center_name = aa.message;
