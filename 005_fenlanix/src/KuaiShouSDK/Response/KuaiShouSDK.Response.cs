@@ -766,11 +766,11 @@ namespace KuaiShouSDK.Response
         public string SellerNick { get; set; }
 
         /// <summary>
-        /// Mobile is read as an int, so a JSON string, or a number with more than ten digits, fails
-        /// to convert and makes deserialisation of the whole reply throw.
+        /// Mobile is read as a string, so a JSON string is kept as sent and a JSON number is turned
+        /// into its decimal text.
         /// </summary>
         [Newtonsoft.Json.JsonPropertyAttribute("mobile")]
-        public int Mobile { get; set; }
+        public string Mobile { get; set; }
 
         [Newtonsoft.Json.JsonPropertyAttribute("address")]
         public string Address { get; set; }
