@@ -275,12 +275,12 @@ namespace LstSDK
         {
             if(milliseconds != "")
             {
-                // Epoch milliseconds are added to a DateTime with unspecified kind, so no
-                // time-zone shift is applied. "0" gives "1970-01-01 00:00:00". A null string
+                // Epoch milliseconds are added to the UTC epoch and the result is converted to
+                // local time. "0" gives the epoch in local time. A null string
                 // passes the empty check and converts as 0, while non-numeric text throws
                 // FormatException to the caller.
-                var ss = new DateTime(1970, 1, 1);
-                ss = ss.AddMilliseconds(Convert.ToInt64(milliseconds));
+                var ss = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
+                ss = ss.AddMilliseconds(Convert.ToInt64(milliseconds)).ToLocalTime();
                 return ss.ToString("yyyy-MM-dd HH:mm:ss");
             }
             // An empty input returns an empty string rather than a date, so the order fields stay
@@ -357,7 +357,7 @@ namespace LstSDK
                     newStatus = "交易关闭";
                     break;
                 case "paid_but_not_fund":
-                    newStatus = "等待买家付款";
+                    newStatus = "等待卖家发货";
                     break;
                 case "confirm_goods":
                     newStatus = "等待买家收货";
