@@ -268,8 +268,7 @@ namespace MogujieSDK
             XiaodianTradeSoldGetResponse mResult = MogujiePostHelper.XiaodianTradeSoldGet(param);
             Fenteren_orderModel model = new Fenteren_orderModel();
             List<Fenteren_order> olist = new List<Fenteren_order>();
-            // mResult itself can be null, yet the else branch reads mResult.Success, so a null
-            // response throws there.
+            // mResult itself can be null; the else branch then reports a failure with a message.
             if (mResult != null && mResult.Success && mResult.Result != null && mResult.Result.Data != null && mResult.Result.Data.OpenApiOrderDetailResDtos != null)
             {
                 foreach (MogujieOrder order in mResult.Result.Data.OpenApiOrderDetailResDtos)
@@ -293,9 +292,9 @@ namespace MogujieSDK
             }
             else
             {
-                model.Success = mResult.Success;
+                model.Success = mResult != null && mResult.Success;
                 model.OrderList = null;
-                model.ErrorMsg = mResult.Status.Msg;
+                model.ErrorMsg = mResult == null ? "获取订单失败" : mResult.Status.Msg;
             }
 
             return model;
