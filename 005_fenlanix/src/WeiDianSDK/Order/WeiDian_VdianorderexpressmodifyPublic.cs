@@ -5,11 +5,11 @@ namespace WeiDianSDK.Order
     public class WeiDian_VdianorderexpressmodifyPublic:Product.WeiDian_Public
     {
         /// <summary>
-        /// The method name begins with a space character.
+        /// The method name begins directly with its first letter.
         /// </summary>
         public WeiDian_VdianorderexpressmodifyPublic()
         {
-            Method = " vdian.order.express.modify";
+            Method = "vdian.order.express.modify";
             Version = "1.0";
             Format = "json";
         }
