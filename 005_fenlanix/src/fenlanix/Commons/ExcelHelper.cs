@@ -321,10 +321,10 @@ namespace fenlanix.Commons
                         case "System.Int32":
                         case "System.Int64":
                         case "System.Byte":
-                            int intV = 0;
-                            // Int16, Int32, Int64 and Byte columns all go through int.TryParse. A
+                            long intV = 0;
+                            // Int16, Int32, Int64 and Byte columns all go through long.TryParse. A
                             // value that fails to parse is written as 0.
-                            int.TryParse(drValue, out intV);
+                            long.TryParse(drValue, out intV);
                             newCell.SetCellValue(intV);
                             break;
                         case "System.Decimal"://浮点型   
@@ -349,7 +349,7 @@ namespace fenlanix.Commons
             }
 
 
-            using (System.IO.MemoryStream ms = new System.IO.MemoryStream())
+            System.IO.MemoryStream ms = new System.IO.MemoryStream();
             {
                 book.Write(ms);
                 ms.Flush();
@@ -383,9 +383,8 @@ namespace fenlanix.Commons
                 {
                     NPOI.HSSF.UserModel.HSSFRow hssfRow = (NPOI.HSSF.UserModel.HSSFRow)rows.Current;
                     DataRow dr = dt.NewRow();
-                    // Cells are written by position, so a row with more than five cells goes past
-                    // columns A to E.
-                    for (int i = 0; i < hssfRow.LastCellNum; i++)
+                    // Cells are written by position, and cells past column E are not read.
+                    for (int i = 0; i < Math.Min((int)hssfRow.LastCellNum, dt.Columns.Count); i++)
                     {
                         NPOI.SS.UserModel.ICell cell = hssfRow.GetCell(i);
                         if (cell == null)
