@@ -315,7 +315,7 @@ namespace fenlanix.Express.Deppon
                     code = "JZKH";
                     break;
                 case "整车配送":
-                    code = " ZCPS";
+                    code = "ZCPS";
                     break;
                 case "精准专车":
                     code = "JZZHC";
