@@ -33,7 +33,7 @@ namespace fenlanix.Express
             string json = "";
 
             string json_regex = @"\[\[{""(?'json'.*?)""},";
-            Match json_match = Regex.Match(responses1.response.pdf_info, json_regex);
+            Match json_match = Regex.Match(responses1 != null && responses1.response != null && responses1.response.pdf_info != null ? responses1.response.pdf_info : "", json_regex);
             if (json_match.Success)
             {
                 json = @"{""" + json_match.Groups["json"].ToString() + @"""}";
@@ -43,7 +43,7 @@ namespace fenlanix.Express
                 reqYunda = JsonDeserialize<reqYunDaModel>(json);
 
             SaveExType saveExType = new SaveExType();
-            if (responses1 != null && responses1.response.status == 1 && reqYunda != null)
+            if (responses1 != null && responses1.response != null && responses1.response.status == 1 && reqYunda != null)
             {
                 saveExType.expressNO = reqYunda.mailno;
                 if (saveExType.expressNO != null && saveExType.expressNO != "")
@@ -76,7 +76,8 @@ namespace fenlanix.Express
             }
             else
             {
-                saveExType.reason = responses1.response.msg;
+                if (responses1 != null && responses1.response != null)
+                    saveExType.reason = responses1.response.msg;
                 return saveExType;
             }
 
