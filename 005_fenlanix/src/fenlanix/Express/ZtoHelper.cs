@@ -145,8 +145,8 @@ namespace fenlanix.Express
 
         public static string GetMarke(ToModel toModel, FromModel fromModel)
         {
-            fromModel.ClientId = "test";
-            fromModel.ParternId = "ZTO123";
+            var _clientId = fromModel.ClientId;
+            var _parternId = fromModel.ParternId;
             ZtoMarke zmarke = new ZtoMarke();
             zmarke.sendcity = fromModel.FromProvince + "," + fromModel.FromCity + "," + fromModel.FromCounty;
             zmarke.sendaddress = fromModel.FromAddress.Replace("&", "");
@@ -155,10 +155,17 @@ namespace fenlanix.Express
             string jsonjson = JsonConvert.SerializeObject(zmarke);
             try
             {
+                fromModel.ClientId = "test";
+                fromModel.ParternId = "ZTO123";
                 jsonjson = GetZTO(fromModel, "order.marke", jsonjson, true);
             }
             catch
             { }
+            finally
+            {
+                fromModel.ClientId = _clientId;
+                fromModel.ParternId = _parternId;
+            }
             if (jsonjson == "" || jsonjson.IndexOf("\"mark\":") == -1)
                 return zmarke.receivercity;
             ResultMarke result = new ResultMarke();
