@@ -94,7 +94,7 @@ namespace LansaVik.Component
                     Yida_product_BLL product = new Yida_product_BLL();
                     Yida_product_sku_BLL sku = new Yida_product_sku_BLL();
                     List<yida_product_sku> skus = new List<yida_product_sku>();
-                    yida_product offerproduct = new yida_product();
+                    yida_product offerproduct = null;
                     string offerId = txt.Tag.ToString();
                     // The marketplace is queried only when the offerId is not yet in the local
                     // store, so the short name has a product row to attach to.
@@ -140,7 +140,7 @@ namespace LansaVik.Component
 
                         }
                         // The fetch helpers may throw before assigning offerproduct, in which case
-                        // it keeps the empty instance created above and is still non-null here.
+                        // it stays null here and nothing is stored.
                         if (offerproduct != null)
                         {
                             // Checked again because the fetch may take time; if the row now exists
