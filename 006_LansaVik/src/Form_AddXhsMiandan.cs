@@ -96,9 +96,9 @@ namespace LansaVik
                     this.dgv.Rows[rowIndex].Cells[1].Value = w.UserId;
                 }
 
-                // "N" is sent after every successful unbind, even when other shops remain in the
+                // "N" is sent after a successful unbind only when no shops remain in the
                 // list.
-                if (CurrentUser.pttype == "torsatra")
+                if (CurrentUser.pttype == "torsatra" && CurrentUser.UserInfo.XiaoHongShuWWs.Count == 0)
                 {
                     EbillOpenstatusSaveParam param = new EbillOpenstatusSaveParam();
                     param.setChannel("xiaohongshu");
