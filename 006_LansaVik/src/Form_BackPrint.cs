@@ -124,7 +124,7 @@ namespace LansaVik
             // with no selection.
             comPName.SelectedIndex = comPName.Items.IndexOf(sPrinterName);
 
-            string model = inif.ReadString("打印设置", "拿货单模板", "");
+            string model = inif.ReadString("打印设置", "拿货单模板", "").Replace("\0", "");
 
             // This overrides any selection GetGrid made. FindStringExact ignores case and returns
             // -1 when nothing matches, which clears the selection.
