@@ -173,7 +173,7 @@ namespace LansaVik
             {
                 // This is the whole-order refund filter on the order table, as opposed to the
                 // line-level one below.
-                strExpress += "  AND (fenteren_order.refundStatus <>'等待卖家同意' AND fenteren_order.refundStatus <>'退款关闭') ";
+                strExpress += "  AND (fenteren_order.refundStatus <>'等待卖家同意' AND fenteren_order.refundStatus <>'退款成功') ";
             }//判断是否过滤掉退款订单
             if (checkBox4.Checked)
             {
@@ -366,7 +366,7 @@ namespace LansaVik
                 if (result == DialogResult.OK) this.Close();
             }
             else
-                Report.PrintPreview(false);//直接打印
+                Report.Print(false);//直接打印
 
         }
 
@@ -506,7 +506,7 @@ namespace LansaVik
 
                     List<fenlanix.Commons.fenteren_product_sku> skulists = new List<fenlanix.Commons.fenteren_product_sku>();
 
-                    fenlanix.Commons.fenteren_product good = new fenlanix.Commons.fenteren_product();
+                    fenlanix.Commons.fenteren_product good = null;
                     //遇到sku预览无数据情况 从接口取下重新添加
                     if (!bll.Exists(offerid))
                     {
@@ -518,6 +518,7 @@ namespace LansaVik
                             }
                             catch (Exception ex)
                             {
+                                good = null;
                                 System.Console.WriteLine(ex.Message);
                             }
 
@@ -530,6 +531,7 @@ namespace LansaVik
                             }
                             catch (Exception ex)
                             {
+                                good = null;
                                 System.Console.WriteLine(ex.Message);
                             }
                         }
@@ -539,7 +541,7 @@ namespace LansaVik
                             {
                                 FenteRenHelper.GetOneWeiDianOffer(skubll, offerid, out skulists, out good);
                             }
-                            catch { }
+                            catch { good = null; }
                         }
 
                         if (good != null)
