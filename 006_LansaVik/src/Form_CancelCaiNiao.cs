@@ -801,8 +801,13 @@ namespace LansaVik
                             dgv.Rows[rowI].Cells[1].Value = syncResponse.Error_Response != null ? syncResponse.Error_Response.ErrorMsg : syncResponse.Result.ToString();
                         }));
                     }
-                    finally
+                    catch (Exception ex)
                     {
+                        this.Invoke(new Action(() => {
+                            int rowI = dgv.Rows.Add();
+                            dgv.Rows[rowI].Cells[0].Value = txtline;
+                            dgv.Rows[rowI].Cells[1].Value = ex.Message;
+                        }));
                     }
                 }
             }
