@@ -72,7 +72,7 @@ namespace LansaVik
                 }
             }
             //显示设置的物流公司
-            string ExpName = SqliteHelper.getInstance().GetValueBySql(@"SELECT remark from mb_com_info WHERE fenteren_id=@FenterenId  LIMIT 0,1 ", new string[]{ "@FenterenId" }, new object[] {PrintExpinfo.company_id.ToString()+"#"+cmb_pt.SelectedValue.ToString()+"#"+cmb_productType.SelectedValue.ToString()});
+            string ExpName = SqliteHelper.getInstance().GetValueBySql(@"SELECT remark from mb_com_info WHERE fenteren_id=@FenterenId  LIMIT 0,1 ", new string[]{ "@FenterenId" }, new object[] {PrintExpinfo.company_id.ToString()+"#"+Convert.ToString(cmb_pt.SelectedValue)+"#"+cmb_productType.SelectedValue.ToString()});
             if (ExpName != null)
             {
                 // When a saved carrier name exists, it is applied as the selection and the
@@ -155,7 +155,7 @@ namespace LansaVik
 
             }
             //显示设置的面单账号
-            string miandanName = SqliteHelper.getInstance().GetValueBySql(@"SELECT remark from mb_com_info WHERE fenteren_id=@FenterenId  LIMIT 0,1 ", new string[]{ "@FenterenId" }, new object[] {PrintExpinfo.company_id.ToString()+"#"+cmb_pt.SelectedValue.ToString()+"#"+cmb_productType.SelectedValue.ToString()+"#"+cmb_miandan.SelectedValue.ToString()});
+            string miandanName = SqliteHelper.getInstance().GetValueBySql(@"SELECT remark from mb_com_info WHERE fenteren_id=@FenterenId  LIMIT 0,1 ", new string[]{ "@FenterenId" }, new object[] {PrintExpinfo.company_id.ToString()+"#"+Convert.ToString(cmb_pt.SelectedValue)+"#"+cmb_productType.SelectedValue.ToString()+"#"+Convert.ToString(cmb_miandan.SelectedValue)});
             if (miandanName != null)
             {
                 cmb_miandan.SelectedItem = miandanName;
@@ -182,10 +182,10 @@ namespace LansaVik
         private void Cmb_ExpCompany_SelectedIndexChanged(object sender, EventArgs e)
         {
             // 更新快递网点
-            if (cmb_ExpCompany.Items.Count > 0)
+            if (cmb_ExpCompany.Items.Count > 0 && cmb_ExpCompany.SelectedItem != null)
             {
-                // The carrier code is looked up by the displayed name. The Count check guards
-                // against an empty list but not against having no selection.
+                // The carrier code is looked up by the displayed name. The checks guard
+                // against an empty list and against having no selection.
                 GetNetWork(PrintExpinfo.GetExpCompany()[cmb_ExpCompany.SelectedItem.ToString()], cmb_productType.SelectedValue.ToString());
             }
 
@@ -237,7 +237,7 @@ namespace LansaVik
                 }
 
 
-                List<express_info_fenteren> express_info_fenteren_list = CloudPrintDataHelp.getExpress(cmb_ExpAddress.SelectedValue.ToString(), cmb_productType.SelectedValue.ToString(), cmb_PtName.SelectedValue.ToString());
+                List<express_info_fenteren> express_info_fenteren_list = CloudPrintDataHelp.getExpress(cmb_ExpAddress.Text, cmb_productType.SelectedValue.ToString(), cmb_PtName.Text);
 
                 // 获取模板
                 Wl_mb_Entity templateInfo = GetOrderShip.GetNetWork(pt_com, cmb_productType.SelectedValue.ToString()).Find((x) => x.Mb_name == cmb_Grid.SelectedItem.ToString());
@@ -305,7 +305,7 @@ namespace LansaVik
 
             }
             //显示设置的面单账号
-            string miandanName = SqliteHelper.getInstance().GetValueBySql(@"SELECT remark from mb_com_info WHERE fenteren_id=@FenterenId  LIMIT 0,1 ", new string[]{ "@FenterenId" }, new object[] {PrintExpinfo.company_id.ToString()+"#"+cmb_pt.SelectedValue.ToString()+"#"+cmb_productType.SelectedValue.ToString()});
+            string miandanName = SqliteHelper.getInstance().GetValueBySql(@"SELECT remark from mb_com_info WHERE fenteren_id=@FenterenId  LIMIT 0,1 ", new string[]{ "@FenterenId" }, new object[] {PrintExpinfo.company_id.ToString()+"#"+Convert.ToString(cmb_pt.SelectedValue)+"#"+cmb_productType.SelectedValue.ToString()});
             if (miandanName != null)
             {
                 cmb_miandan.SelectedItem = miandanName;
