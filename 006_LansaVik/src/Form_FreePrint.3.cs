@@ -186,6 +186,13 @@ namespace LansaVik
                 dt = pub.reNetRecord("query", "yd_ShopList", "memberid", "shoptype=" + type + " and UseStatus = 1");
 
             }
+            if (dt != null)
+            {
+                foreach (DataRow row in dt.Rows)
+                {
+                    cmb_shop.Items.Add(row[0].ToString());
+                }
+            }
 
 
         }
