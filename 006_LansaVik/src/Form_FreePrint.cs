@@ -527,10 +527,10 @@ namespace LansaVik
 
         private void 删除此行ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // The row is removed only when the user presses OK. The two-argument MessageBox.Show
-            // shows only an OK button, so closing the box with the X returns Cancel and keeps the
+            // The row is removed only when the user presses OK. The box shows OK and Cancel
+            // buttons, so closing the box with the X returns Cancel and keeps the
             // row.
-            if (dgv_free.CurrentRow != null && MessageBox.Show("确定删除这一行吗？", "提示") == DialogResult.OK)
+            if (dgv_free.CurrentRow != null && MessageBox.Show("确定删除这一行吗？", "提示", MessageBoxButtons.OKCancel) == DialogResult.OK)
                 dgv_free.Rows.Remove(dgv_free.CurrentRow);
         }
         /// <summary>
