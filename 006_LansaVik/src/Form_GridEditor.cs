@@ -626,6 +626,7 @@ namespace LansaVik
                 if (treeView_pu.Nodes.Count > 0)
                 {
                     currentReportFullPath = treeView_pu.Nodes[0].Tag.ToString();
+                    treeView_pu.SelectedNode = treeView_pu.Nodes[0];
                 }
             }
             else if (tabc.SelectedIndex == 4)
