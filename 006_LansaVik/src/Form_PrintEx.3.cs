@@ -385,7 +385,7 @@ namespace LansaVik
                         double AllGoodsWeight = 0;
                         List<string> listCarriages = new List<string>();
                         SaveExType exType2 = new SaveExType();
-                        string printKey = PrintFormHelper.printDic[ix + 1];
+                        string printKey = PrintFormHelper.printDic[i + ix + 1];
                         string logisticsMail = "";
                         List<string> oidlist = new List<string>();
                         string idsss = "";
