@@ -307,7 +307,10 @@ namespace LansaVik
                             {
                                 if (param.ExtraTrackList.Count > 0)
                                 {
-                                    var ep = PinddWebPostHelper.PddOrderUploadRelationLogistics(param);
+                                    var lp = new PddOrderUploadExtraLogisticsParam(ptmp);
+                                    foreach (var et in param.ExtraTrackList)
+                                        lp.ExtraTrackList.Add(et);
+                                    var ep = PinddWebPostHelper.PddOrderUploadRelationLogistics(lp);
                                 }
                             }
                         }
