@@ -20,10 +20,10 @@ namespace LansaVik
         /// <param name="dr"></param>
         public static void FillRecordToReport(IGridppReport Report, IDataReader dr)
         {
-            // The match table can never need more slots than the smaller of the report field count
-            // and the column count, since each column matches at most one field; with 5 fields and
-            // 8 columns it holds 5.
-            MatchFieldPairType[] MatchTable = new MatchFieldPairType[Math.Min(Report.DetailGrid.Recordset.Fields.Count, dr.FieldCount)];
+            // The match table can never need more slots than the column count, since each column
+            // matches at most one field (several columns may share a name and match the same
+            // field); with 5 fields and 8 columns it holds 8.
+            MatchFieldPairType[] MatchTable = new MatchFieldPairType[dr.FieldCount];
             int MatchCount = 0;
 
             for (int i = 0; i < dr.FieldCount; i++)
