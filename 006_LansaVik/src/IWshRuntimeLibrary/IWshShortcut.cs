@@ -34,6 +34,8 @@ namespace IWshRuntimeLibrary
         [DispId(0x3eb)]
         string IconLocation { [DispId(0x3eb), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x3eb), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
+        void _VtblGap1_1();
+
         [DispId(0x3ed)]
         string TargetPath { [DispId(0x3ed), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x3ed), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
@@ -42,6 +44,8 @@ namespace IWshRuntimeLibrary
 
         [DispId(0x3ef)]
         string WorkingDirectory { [DispId(0x3ef), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x3ef), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        void _VtblGap2_1();
 
         /// <summary>
         /// Nothing is written to disk until Save is called. The property setters only change the
