@@ -47,7 +47,7 @@ namespace valvoria.Component
         private void Txt_youhui_KeyPress(object sender, KeyPressEventArgs e)
         {
             DuiTextBox tb = sender as DuiTextBox;
-            if ((e.KeyChar < '0' || e.KeyChar > '9') && (e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar !='-') ) { e.Handled = true; }
+            if ((e.KeyChar < '0' || e.KeyChar > '9') && (e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar !='-') ) { e.Handled = true; return; }
             if ((e.KeyChar == '.') )
             {
                 // A point here would be the whole text, so it is refused in an empty box or over a
