@@ -48,7 +48,10 @@ namespace valvoria.Component
                 {
                     try
                     {
-                        Image pic = Image.FromStream(WebRequest.Create(picUrl).GetResponse().GetResponseStream());
+                        Image pic;
+                        using (WebResponse resp = WebRequest.Create(picUrl).GetResponse())
+                        using (Image src = Image.FromStream(resp.GetResponseStream()))
+                            pic = new Bitmap(src);
                         this.Invoke(new MethodInvoker(() => { duiPictureBox1.Image = pic; }));
                     }
                     catch (Exception ex)
