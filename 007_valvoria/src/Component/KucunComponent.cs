@@ -89,8 +89,10 @@ namespace valvoria.Component
         private void bt_MouseClick(object sender, DuiMouseEventArgs e)
         {
             this.txt.Visible = this.bt.Visible = false;
-            // The label is updated before saving, so it keeps the typed value even if saving
+            // The label is updated before saving and goes back to its previous value if saving
             // fails.
+            string oldText = this.lb_show.Text;
+            bool saved = false;
             this.lb_show.Text = this.txt.Text;
 
             this.lb_show.Visible = true;
@@ -100,13 +102,16 @@ namespace valvoria.Component
                 // Non-numeric or out-of-range text makes Convert.ToInt32 throw; the catch skips
                 // both the local save and the push.
                 bll.ModifyInventory(this.Eval("skuID").ToString(), Convert.ToInt32(this.lb_show.Text));
+                saved = true;
 
                 //请求API修改库存
                 if (CurrentUser.Set_Config.Set_Send.SendChangeKucun) fenlanix.velverio.FenterenIxvonexHelper.UpdateAmountOnSale(this.Eval("skuID").ToString(), Convert.ToInt32(this.lb_show.Text));
             }
-            catch
+            catch (Exception ex)
             {
-
+                if (!saved)
+                    this.lb_show.Text = oldText;
+                MessageBox.Show(ex.Message);
             }
         }
         /// <summary>
