@@ -90,20 +90,29 @@ namespace valvoria.Component
         private void bt_MouseClick(object sender, DSkin.DirectUI.DuiMouseEventArgs e)
         {
             this.txt.Visible = this.bt.Visible = false;
-            // The label takes the typed text before saving, so non-numeric input still shows even
-            // though Convert.ToInt32 throws and nothing is saved.
+            // The label takes the typed text before saving; if the save throws, the previous value
+            // is put back.
+            string oldText = this.lb_show.Text;
+            bool saved = false;
             this.lb_show.Text = this.txt.Text;
             this.lb_show.Visible = true;
             Fenteren_product_sku_BLL fenteren_product_sku_bll = new Fenteren_product_sku_BLL();
             try
             {
                 fenteren_product_sku_bll.ModifyMin(Eval("skuID").ToString(), Convert.ToInt32(this.lb_show.Text));
+                saved = true;
                 // The store push runs only when the user's settings enable it, and only after
                 // ModifyMin returns without throwing.
                 if (fenlanix.Commons.CurrentUser.Set_Config.Set_Send.SendChangeKucun)
                     FenterenIxvonexHelper.UpdateStockMinBySkuId(Eval("skuID").ToString(), Convert.ToInt32(this.lb_show.Text));
             }
-            catch (Exception ex) { Console.WriteLine(ex.Message); }
+            catch (Exception ex)
+            {
+                Console.WriteLine(ex.Message);
+                if (!saved)
+                    this.lb_show.Text = oldText;
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void lb_show_MouseDown(object sender, DSkin.DirectUI.DuiMouseEventArgs e)
