@@ -52,7 +52,13 @@ namespace valvoria.Component
             Task task = Task.Factory.StartNew(() => {
                 try
                 {
-                    Image image = Image.FromStream(WebRequest.Create(picUrl).GetResponse().GetResponseStream());
+                    Image image;
+                    using (var response = WebRequest.Create(picUrl).GetResponse())
+                    using (var stream = response.GetResponseStream())
+                    using (var raw = Image.FromStream(stream))
+                    {
+                        image = new Bitmap(raw);
+                    }
                     // Controls may only be changed on their owning thread, hence Invoke.
                     this.Invoke(new MethodInvoker(() => {
                         this.duiPictureBox1.Image = image;
