@@ -150,7 +150,12 @@ namespace valvoria.Component
                             }
                             else
                             {
+                                MessageBox.Show("备注同步到平台失败");
                             }
+                        }
+                        else
+                        {
+                            MessageBox.Show("备注同步到平台失败");
                         }
                     }
                 }
@@ -168,6 +173,7 @@ namespace valvoria.Component
                         }
                         else
                         {
+                            MessageBox.Show("备注同步到平台失败");
                         }
                     }
                 }
@@ -185,6 +191,7 @@ namespace valvoria.Component
                         }
                         else
                         {
+                            MessageBox.Show("备注同步到平台失败");
                         }
                     }
                 }
@@ -205,6 +212,7 @@ namespace valvoria.Component
                             {
 
                             }
+                            MessageBox.Show("备注同步到平台失败");
                         }
                     }
                 }
