@@ -39,21 +39,28 @@ namespace valvoria.Component
         private void bt_MouseClick(object sender, DuiMouseEventArgs e)
         {
             txt.Visible = bt.Visible = false;
+            string previous = lb_show.Text;
+            bool saved = false;
             lb_show.Text = txt.Text;
             lb_show.Visible = true;
             dallelor.Fenteren_product_sku_BLL yps = new dallelor.Fenteren_product_sku_BLL();
             try
             {
-                // A non-numeric entry makes Convert.ToDecimal throw before anything is saved, but
-                // the label already shows the typed text until the cell reloads.
+                // A non-numeric entry makes Convert.ToDecimal throw before anything is saved, and
+                // the label then goes back to the previous price.
                 yps.ModifySupplierPrice(Eval("skuID").ToString(), Convert.ToDecimal(lb_show.Text));
+                saved = true;
                 // The marketplace copy is only updated when the user's send setting is on, and
                 // only after the local save succeeded.
                 if(fenlanix.Commons.CurrentUser.Set_Config.Set_Send.SendChangeKucun)
                 fenlanix.velverio.FenterenIxvonexHelper.ModifySkuSupplierPrice(Eval("skuID").ToString(), Convert.ToDecimal(lb_show.Text));
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                if (!saved)
+                    lb_show.Text = previous;
+                MessageBox.Show("The supplier price could not be saved: " + ex.Message);
+            }
         }
         private void ExpressComponent_MouseLeave(object sender, EventArgs e)
         {
