@@ -96,6 +96,7 @@ namespace valvoria.Component
                         }catch(Exception ex)
                         {
                             Console.WriteLine(ex.Message);
+                            yp = null;
                         }
                     }
                     else if (fenlanix.Commons.CurrentUser.pttype == "pindd")
@@ -107,6 +108,7 @@ namespace valvoria.Component
                         catch(Exception ex)
                         {
                             Console.WriteLine(ex.Message);
+                            yp = null;
                         }
                     }
                     else if (fenlanix.Commons.CurrentUser.pttype == "weidian")
@@ -115,11 +117,10 @@ namespace valvoria.Component
                         {
                             LansaVik.FenteRenHelpers.FenteRenHelper.GetOneWeiDianOffer(yps, offerid, out li_Fenteren_product_sku, out yp);
                         }
-                        catch { }
+                        catch { yp = null; }
                     }
-                    // yp starts as an empty model, so this check is true unless a platform helper
-                    // set it to null; a failed fetch can therefore still reach Add with an empty
-                    // product.
+                    // yp starts as an empty model; a failed fetch sets it to null so nothing is
+                    // added for it.
                     if (yp != null)
                     {
                         // Checked again because the fetch may have taken time and the row may now
@@ -143,7 +144,7 @@ namespace valvoria.Component
                     lb_shortname.Text = "商品简称：" + txt.Text;
                 }
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
 
         private void lb_shortname_MouseClick(object sender, DuiMouseEventArgs e)
