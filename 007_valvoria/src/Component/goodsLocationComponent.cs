@@ -109,9 +109,9 @@ namespace valvoria.Component
                 fenlanix.velverio.FenterenIxvonexHelper.ModifyGoodsLocation(this.Eval("offerId").ToString(), this.txt.Text);
 
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
 
