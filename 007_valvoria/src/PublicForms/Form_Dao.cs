@@ -58,6 +58,9 @@ namespace valvoria.PublicForms
             }
             // The three combo boxes get identical lists, so SelectedIndex from any of them can
             // index dgv cells directly.
+            cb_ID.Items.Clear();
+            cb_exNo.Items.Clear();
+            cb_ex.Items.Clear();
             foreach (string s in li)
             {
                 cb_ID.Items.Add(s);
@@ -143,8 +146,13 @@ namespace valvoria.PublicForms
             }
             else
             {
+                dgv.EndEdit();
                 foreach (DataGridViewRow dgvr in dgv.Rows)
                 {
+                    if (!Equals(dgvr.Cells[0].Value, true))
+                    {
+                        continue;
+                    }
                     try
                     {
                         // Rows with an empty order or tracking cell are skipped without error.
