@@ -67,6 +67,10 @@ public partial class Form_Down : DSkinForm
                     {
                         request.Page = ((long)i);
                         response = LstHelper.SellerOrderListQuery(request);
+                        if((response == null) || (response.Result == null) || (response.Result.ContentList == null))
+                        {
+                            continue;
+                        }
                         source.AddRange(response.Result.ContentList);
                         list4.AddRange(LstHelper.Model2List(response.Result.ContentList));
                         base.Invoke(new Action(() => this.show_lb.Text = string.Format("正在核对待发货订单：{0}", i)));
@@ -182,6 +186,10 @@ public partial class Form_Down : DSkinForm
                     {
                         request.Page = ((long)i);
                         response = LstHelper.SellerOrderListQuery(request);
+                        if((response == null) || (response.Result == null) || (response.Result.ContentList == null))
+                        {
+                            continue;
+                        }
                         source.AddRange(response.Result.ContentList);
                         list4.AddRange(LstHelper.Model2List(response.Result.ContentList));
                         base.Invoke(new Action(() => this.show_lb.Text = string.Format("正在核对待发货订单：{0}", i)));
@@ -462,6 +470,10 @@ public partial class Form_Down : DSkinForm
                 {
                     param.Params.Page = i.ToString();
                     response = MogujiePostHelper.XiaodianTradeSoldGet(param);
+                    if((response == null) || !response.Success || (response.Result == null) || (response.Result.Data == null) || (response.Result.Data.OpenApiOrderDetailResDtos == null))
+                    {
+                        continue;
+                    }
                     orderList.AddRange(response.Result.Data.OpenApiOrderDetailResDtos);
                     list4.AddRange(MogujieHelper.Model2List(response.Result.Data.OpenApiOrderDetailResDtos.ToList<MogujieOrder>()));
                     base.Invoke(new Action(() => this.show_lb.Text = string.Format("正在核对待付款订单：{0}", i)));
