@@ -64,6 +64,10 @@ namespace valvoria.PublicForms
                 {
                     input.Params.Page = i.ToString();
                     res = MogujieSDK.MogujiePostHelper.XiaodianTradeSoldGet(input);
+                    if (res == null || !res.Success || res.Result == null || res.Result.Data == null || res.Result.Data.OpenApiOrderDetailResDtos == null)
+                    {
+                        continue;
+                    }
                     list.AddRange(res.Result.Data.OpenApiOrderDetailResDtos);
                     wait_tids.AddRange(MogujieSDK.MogujieHelper.Model2List(res.Result.Data.OpenApiOrderDetailResDtos.ToList()));
                     // Invoke waits for the UI thread, so the label shows the loop's current page
@@ -445,6 +449,10 @@ namespace valvoria.PublicForms
                         html = WeiDianSDK.WeiDianPostHelper.WeiDian_Vdianorderlistget(wei);
 
                         response = JsonConvert.DeserializeObject<WeiDianSDK.Response.BaseResponse<WeiDianSDK.Order.WeiDian_VdianorderlistgetResponse>>(html);
+                        if (response == null || response.Result == null || response.Result.Orders == null)
+                        {
+                            continue;
+                        }
 
                         list.AddRange(response.Result.Orders);
                         wait_tids.AddRange(WeiDianSDK.WeiDianHelper.Model2List(response.Result.Orders.ToList()));
@@ -534,6 +542,8 @@ namespace valvoria.PublicForms
 
         }
 
+        private int pinddListedCount = 0;
+
         /// <summary>
         /// Lists up to 100 order numbers of one page and downloads each order in full. Orders that
         /// come back null are dropped, so Tatol counts only the orders that were kept.
@@ -549,8 +559,10 @@ namespace valvoria.PublicForms
             input.Page = page;
             input.PageSize = 100;
             PinddSDK.Response.PddOrderNumberListGetResponse response = PinddSDK.PinddWebPostHelper.GetPddOrderNumberListGet(input);
+            pinddListedCount = 0;
             if (response.OrderSnListGetResponse != null)
             {
+                pinddListedCount = response.OrderSnListGetResponse.OrderSnList.Count;
                 for (var i = 0; i < response.OrderSnListGetResponse.OrderSnList.Count; i++)
                 {
                     var tid = response.OrderSnListGetResponse.OrderSnList[i].OrderSn;
@@ -647,7 +659,7 @@ namespace valvoria.PublicForms
                 }
 
                 ///当订单满100条时，请求下1页。
-                if (ordermodel.Tatol == 100)
+                if (pinddListedCount == 100)
                 {
                     page += 1;
                     // Each further page adds a level of recursion, and any exception stops the
