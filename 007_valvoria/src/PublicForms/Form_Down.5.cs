@@ -436,8 +436,7 @@ namespace valvoria.PublicForms
             long totalpage = 0;
 
             List<com.ixvonex.trade.param.IxvonexOpenplatformTradeModelTradeInfo> olist = new List<com.ixvonex.trade.param.IxvonexOpenplatformTradeModelTradeInfo>();
-            // The first page comes from a helper chosen by member type, but the later pages always
-            // use the seller helper.
+            // The first page and the later pages come from a helper chosen by member type.
             if (CurrentUser.UserInfo.MemberType == 0)
             {
                 result = Cn1688SDK.Cn1688Helper.GetIxvonexOpenplatformTradeModelTradeInfos(param);
@@ -478,7 +477,14 @@ namespace valvoria.PublicForms
                     for (long i = totalpage; i > 1; i--)
                     {
                         param.Page = param.PageNO = i.ToString();
-                        result = Cn1688SDK.Cn1688Helper.GetIxvonexOpenplatformTradeModelTradeInfos(param);
+                        if (CurrentUser.UserInfo.MemberType == 0)
+                            result = Cn1688SDK.Cn1688Helper.GetIxvonexOpenplatformTradeModelTradeInfos(param);
+                        else
+                            result = Cn1688SDK.FenterenIxvonexHelper.IxvonexTradeGetBuyerOrderList(param);
+                        if (result == null || result.getResult() == null)
+                        {
+                            continue;
+                        }
                         olist.AddRange(result.getResult().ToList());
                         onceTids.AddRange(Cn1688SDK.Cn1688Helper.Model2List(result.getResult().ToList()));
                         this.Invoke(new Action(() =>
