@@ -90,8 +90,11 @@ namespace valvoria.PublicForms
 					{
 						reqOrder.Page = (reqOrder.PageNO = num3.ToString());
 						ixvonexTradeGetSellerOrderListResult = Cn1688SDK.Cn1688Helper.GetIxvonexOpenplatformTradeModelTradeInfos(reqOrder);
-						list.AddRange(ixvonexTradeGetSellerOrderListResult.getResult().ToList());
-						list3.AddRange(Cn1688SDK.Cn1688Helper.Model2List(ixvonexTradeGetSellerOrderListResult.getResult().ToList()));
+						if (ixvonexTradeGetSellerOrderListResult != null && ixvonexTradeGetSellerOrderListResult.getResult() != null)
+						{
+							list.AddRange(ixvonexTradeGetSellerOrderListResult.getResult().ToList());
+							list3.AddRange(Cn1688SDK.Cn1688Helper.Model2List(ixvonexTradeGetSellerOrderListResult.getResult().ToList()));
+						}
 						Invoke((Delegate)(Action)delegate
 						{
 							show_lb.Text = $"正在核对待付款订单：{num3}";
