@@ -132,17 +132,17 @@ namespace valvoria.PublicForms
                             }
                             else if (pageTotalComputed > 0)//订单不为0，开始下载
                             {
-                                // Pages are walked from the highest number down to 2. The request
+                                // Pages are walked from the highest number down to 1. The request
                                 // goes through param2, whose modify window was set to this slice
                                 // on lines 91 and 92.
-                                for (long j1 = pageTotalComputed; j1 > 1; j1--)
+                                for (long j1 = pageTotalComputed; j1 >= 1; j1--)
                                 {
                                     param2.PageNO = j1.ToString();
                                     param2.Page = j1.ToString();
                                     vk = Cn1688SDK.FenterenIxvonexHelper.IxvonexAscpTradeSellerViewGetList(param2);
-                                    alls.AddRange(vk.getResult().ToList());
                                     if (vk != null && vk.getResult() != null)
                                     {
+                                        alls.AddRange(vk.getResult().ToList());
                                         foreach (var xx in vk.getResult())
                                         {
                                             // ids1 holds every tid already stored as awaiting
@@ -187,9 +187,9 @@ namespace valvoria.PublicForms
                                     Console.WriteLine(ex.Message);
                                 }
                             }
-                            // The window only advances when the slice query succeeds.
-                            StartDateTime = StartDateTime.AddMinutes(10);
                         }
+                        // The window advances after every slice, whether or not its query succeeds.
+                        StartDateTime = StartDateTime.AddMinutes(10);
                     }
                     // Ids added inside the slice loop are also added to ids1, so what remains here
                     // are the ids from the first one-day query (line 63) that are not yet stored
