@@ -85,7 +85,20 @@ namespace valvoria.PublicForms
             // Invoke. The controls stay disabled until the run re-enables them at the end.
             Task task = Task.Factory.StartNew(() =>
             {
-                DownOrderList();
+                try
+                {
+                    DownOrderList();
+                }
+                catch (Exception ex)
+                {
+                    this.Invoke(new Action(() =>
+                    {
+                        dtpStart.Enabled = dtpEnd.Enabled = bt.Enabled = true;
+                        this.Text = "同步失败，重新选择日期或者关掉窗口";
+                        success = lost = 0;
+                        MessageBox.Show(ex.Message, "提示");
+                    }));
+                }
 
             });
 
@@ -298,12 +311,16 @@ namespace valvoria.PublicForms
                     //构造请求参数
                     Dictionary<string, string> imagesDict;
                     MiaSDK.Request.MiaOrdersSearchParam param;
-                    // This compares only day-of-month numbers. When the difference exceeds 25,
-                    // nothing is downloaded, the controls stay disabled, and the title keeps the
-                    // in-progress text.
-                    if (dtpEnd.Value.Date.Day - dtpStart.Value.Date.Day > 25)
+                    // This compares the whole days between the two dates. When the difference
+                    // exceeds 25, nothing is downloaded and the controls are enabled again.
+                    if ((dtpEnd.Value.Date - dtpStart.Value.Date).TotalDays > 25)
                     {
                         MessageBox.Show("蜜芽订单下载周期不能大于30天，请重新选择开始时间和结束时间~", "提示");
+                        this.Invoke(new Action(() =>
+                        {
+                            dtpStart.Enabled = dtpEnd.Enabled = bt.Enabled = true;
+                            this.Text = "请重新选择开始时间和结束时间";
+                        }));
                     }
                     else
                     {
@@ -867,13 +884,13 @@ namespace valvoria.PublicForms
                     this.Invoke(new Action(() =>
                     {
                         show_lb.Text = string.Format("共计{0}条订单，成功{1}条，失败{2}条。", tatol, success, lost);
-                        pgBar.Value = (int)(success / Convert.ToDouble(tatol) * 100);
+                        pgBar.Value = (int)Math.Min(100, success / Convert.ToDouble(tatol) * 100);
                     }));
                 }
                 this.Invoke(new Action(() =>
                 {
                     show_lb.Text = string.Format("共计{0}条订单，成功{1}条，失败{2}条。", tatol, success, lost);
-                    pgBar.Value = (int)(success / Convert.ToDouble(tatol) * 100);
+                    pgBar.Value = (int)Math.Min(100, success / Convert.ToDouble(tatol) * 100);
                 }));
             }
             bll.Adds(ordermodel.OrderList);
@@ -1317,6 +1334,7 @@ namespace valvoria.PublicForms
 
             {
 
+                nextWindow:
                 // This is the local-time epoch, used to turn window starts to seconds and back
                 // again for the status text.
                 DateTime startTime = TimeZone.CurrentTimeZone.ToLocalTime(new System.DateTime(1970, 1, 1));
@@ -1389,13 +1407,13 @@ namespace valvoria.PublicForms
                         this.Invoke(new Action(() =>
                         {
                             show_lb.Text = string.Format("共计{0}条订单，成功{1}条，失败{2}条。", ordermodel.Tatol, success, lost);
-                            pgBar.Value = (int)(success / Convert.ToDouble(ordermodel.Tatol) * 100);
+                            pgBar.Value = (int)Math.Min(100, success / Convert.ToDouble(ordermodel.Tatol) * 100);
                         }));
                     }
                     this.Invoke(new Action(() =>
                     {
                         show_lb.Text = string.Format("共计{0}条订单，成功{1}条，失败{2}条。", ordermodel.Tatol, success, lost);
-                        pgBar.Value = (int)(success / Convert.ToDouble(ordermodel.Tatol) * 100);
+                        pgBar.Value = (int)Math.Min(100, success / Convert.ToDouble(ordermodel.Tatol) * 100);
                     }));
                 }
                 bll.Adds(ordermodel.OrderList);
@@ -1429,10 +1447,10 @@ namespace valvoria.PublicForms
                     {
                         // The 30-minute step matches the 1800-second window above. One calendar
                         // day therefore takes 48 windows, and each window makes at least one
-                        // request and one recursion level.
+                        // request.
                         ms = ms.AddMinutes(30);
-                        PinddIncrementGetOrders(tidDict, oidDict, products, skuLocationDict, ms,
-                       nowTime, 1);
+                        page = 1;
+                        goto nextWindow;
                     }
                 }
 
