@@ -82,8 +82,8 @@ namespace valvoria.PublicForms
 
 		private void Form_DownAllShops_Load(object sender, EventArgs e)
 		{
-			// This catch only covers starting the task. Exceptions inside DownOrderList are not
-			// seen here.
+			// This catch only covers starting the task. Exceptions inside DownOrderList are
+			// caught and shown from within the task.
 			try
 			{
 
@@ -92,7 +92,18 @@ namespace valvoria.PublicForms
 				// through Invoke.
 				Task taskDowm = Task.Factory.StartNew(() =>
 			   {
-				   DownOrderList();
+				   try
+				   {
+					   DownOrderList();
+				   }
+				   catch (Exception ex)
+				   {
+					   this.Invoke(new Action(() =>
+					   {
+						   bt.Enabled = true;
+						   MessageBox.Show(ex.GetBaseException().Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+					   }));
+				   }
 			   });
 
 			}
@@ -625,8 +636,10 @@ namespace valvoria.PublicForms
 				{
 
 					// Pending-shipment check: the query is reused with a three-day order-time
-					// window. param is shared, so this overwrites the cursor state left by the
-					// increment run.
+					// window. param is shared, so the cursor and page left by the increment run
+					// are reset here.
+					param.Cursor = null;
+					param.CurrentPage = 1;
 					param.BeginTime = Convert.ToInt64((Convert.ToDateTime(DateTime.Now.AddDays(-3).ToString("yyyy-MM-dd 00:00:00")) - timeStamp).TotalMilliseconds);
 					param.EndTime = param.BeginTime + TimeDifference;
 					param.QueryType = 1;
@@ -1024,6 +1037,10 @@ namespace valvoria.PublicForms
 				{
 					param.Params.Page = i.ToString();
 					result = MogujieSDK.MogujiePostHelper.XiaodianTradeSoldGet(param);
+					if (result == null || !result.Success || result.Result == null || result.Result.Data == null || result.Result.Data.OpenApiOrderDetailResDtos == null)
+					{
+						continue;
+					}
 					model.AddRange(result.Result.Data.OpenApiOrderDetailResDtos);
 
 					model1.AddRange(MogujieSDK.MogujieHelper.Model2List(result.Result.Data.OpenApiOrderDetailResDtos.ToList()));
@@ -1105,6 +1122,10 @@ namespace valvoria.PublicForms
 				{
 					param.Params.Page = i.ToString();
 					result = MogujieSDK.MogujiePostHelper.XiaodianTradeSoldGet(param);
+					if (result == null || !result.Success || result.Result == null || result.Result.Data == null || result.Result.Data.OpenApiOrderDetailResDtos == null)
+					{
+						continue;
+					}
 					model.AddRange(result.Result.Data.OpenApiOrderDetailResDtos);
 
 					model1.AddRange(MogujieSDK.MogujieHelper.Model2List(result.Result.Data.OpenApiOrderDetailResDtos.ToList()));
@@ -1239,7 +1260,7 @@ namespace valvoria.PublicForms
 
 					WeiDianSDK.Order.WeiDian_VdianorderlistgetParam param = new WeiDianSDK.Order.WeiDian_VdianorderlistgetParam();
 					param.PageSize = wei.PageSize;
-					param.PageNum = 1;
+					param.PageNum = page;
 					param.IsWeiOrder = "0";
 					param.OrderType = wei.OrderType;
 					param.AddStart = createStartTime;
@@ -1375,6 +1396,10 @@ namespace valvoria.PublicForms
 						strJson = WeiDianSDK.WeiDianPostHelper.WeiDian_Vdianorderlistget(param);
 
 						result = Newtonsoft.Json.JsonConvert.DeserializeObject<WeiDianSDK.Response.BaseResponse<WeiDianSDK.Order.WeiDian_VdianorderlistgetResponse>>(strJson);
+						if (result == null || result.Result == null || result.Result.Orders == null)
+						{
+							continue;
+						}
 						model.AddRange(result.Result.Orders);
 
 						model1.AddRange(WeiDianSDK.WeiDianHelper.Model2List(result.Result.Orders.ToList()));
@@ -1467,6 +1492,8 @@ namespace valvoria.PublicForms
 
 		}
 
+		private int pinddListedCount = 0;
+
 		/// <summary>
 		/// Fetches one page of 100 pending order numbers and downloads each one in full. Tatol is
 		/// the count actually downloaded, so orders that fail to load reduce it.
@@ -1484,8 +1511,10 @@ namespace valvoria.PublicForms
 				PageSize = 100
 			};
 			PinddSDK.Response.PddOrderNumberListGetResponse result = PinddSDK.PinddWebPostHelper.GetPddOrderNumberListGet(reqOrder);
+			pinddListedCount = 0;
 			if (result.OrderSnListGetResponse != null)
 			{
+				pinddListedCount = result.OrderSnListGetResponse.OrderSnList.Count;
 				for (int i = 0; i < result.OrderSnListGetResponse.OrderSnList.Count; i++)
 				{
 
@@ -1582,7 +1611,7 @@ namespace valvoria.PublicForms
 				}
 				// A full page of 100 is taken to mean more may follow, so the next page is fetched
 				// recursively.
-				if (ordermodel.Tatol == 100)
+				if (pinddListedCount == 100)
 				{
 					page++;
 
@@ -2022,8 +2051,8 @@ namespace valvoria.PublicForms
 				Page = "1",
 				PageSize = "20"
 			};
-			// Member type 0 uses the seller order list, and other types use the buyer order list.
-			// Later pages always use the seller call.
+			// Member type 0 uses the seller order list, and other types use the buyer order list,
+			// for the first page and the later pages alike.
 			if (garreriaUserModel.MemberType == 0)
 			{
 				result = Cn1688SDK.Cn1688Helper.GetIxvonexOpenplatformTradeModelTradeInfos(reqOrder1);
@@ -2078,7 +2107,14 @@ namespace valvoria.PublicForms
 					for (long i = index; i > 1; i--)
 					{
 						reqOrder1.Page = reqOrder1.PageNO = i.ToString();
-						result = Cn1688SDK.Cn1688Helper.GetIxvonexOpenplatformTradeModelTradeInfos(reqOrder1);
+						if (garreriaUserModel.MemberType == 0)
+							result = Cn1688SDK.Cn1688Helper.GetIxvonexOpenplatformTradeModelTradeInfos(reqOrder1);
+						else
+							result = Cn1688SDK.YidaIxvonexHelper.IxvonexTradeGetBuyerOrderList(reqOrder1);
+						if (result == null || result.getResult() == null)
+						{
+							continue;
+						}
 						model.AddRange(result.getResult().ToList());
 
 						model1.AddRange(Cn1688SDK.Cn1688Helper.Model2List(result.getResult().ToList()));
@@ -2256,6 +2292,10 @@ namespace valvoria.PublicForms
 					{
 						reqOrder1.Page = reqOrder1.PageNO = i.ToString();
 						result = Cn1688SDK.Cn1688Helper.GetIxvonexOpenplatformTradeModelTradeInfos(reqOrder1);
+						if (result == null || result.getResult() == null)
+						{
+							continue;
+						}
 						model.AddRange(result.getResult().ToList());
 
 						model1.AddRange(Cn1688SDK.Cn1688Helper.Model2List(result.getResult().ToList()));
@@ -2396,8 +2436,8 @@ namespace valvoria.PublicForms
 				ids = bll.GetTidDics("等待卖家发货", garreriaUserModel.MemberId);
 
 				// Local ids are checked in batches of 50 per status request. The progress value is
-				// (i + j) / Count, so for 120 ids the passes report about 41%, 83% and then 125%
-				// for the last batch.
+				// (i + j) / Count with i + j capped at Count, so for 120 ids the passes report
+				// about 41%, 83% and then 100% for the last batch.
 				int j = 50;
 				for (int i = 0; i < ids.Count; i = i + j)
 				{
@@ -2435,7 +2475,7 @@ namespace valvoria.PublicForms
 						bll.ExecuteSqlTran(ht);
 						this.Invoke(new MethodInvoker(delegate
 						{
-							this.pgBar.Value = Convert.ToInt32((Convert.ToDouble(i + j) / Convert.ToDouble(ids.Count)) * 100);
+							this.pgBar.Value = Convert.ToInt32((Convert.ToDouble(Math.Min(i + j, ids.Count)) / Convert.ToDouble(ids.Count)) * 100);
 						}));
 					}
 				}
@@ -2689,7 +2729,7 @@ namespace valvoria.PublicForms
 				this.Invoke(new Action(() =>
 				{
 					this.show_lb.Text = string.Format("共计{0}条订单，成功{1}条，失败{2}条。", tatol, success, lost);
-					this.pgBar.Value = (int)((success / Convert.ToDouble(tatol)) * 100);
+					this.pgBar.Value = Math.Min(100, (int)((success / Convert.ToDouble(tatol)) * 100));
 				}));
 			}
 
@@ -2981,6 +3021,10 @@ namespace valvoria.PublicForms
 					{
 						param.Page = i;
 						result = MiaSDK.MiaPostHelper.MiaOrdersSearch(param);
+						if (result == null || result.Code != 200 || result.Content == null || result.Content.OrdersListResponse == null || result.Content.OrdersListResponse.OrderList == null)
+						{
+							continue;
+						}
 						model.AddRange(result.Content.OrdersListResponse.OrderList);
 
 					model1.AddRange(MiaSDK.MiaHelper.Model2List(result.Content.OrdersListResponse.OrderList));
@@ -3178,6 +3222,10 @@ namespace valvoria.PublicForms
 					{
 						reqOrder1.Page = reqOrder1.PageNO = i.ToString();
 						result = Cn1688SDK.YidaIxvonexHelper.IxvonexAscpTradeSellerViewGetList(reqOrder1);
+						if (result == null || result.getResult() == null)
+						{
+							continue;
+						}
 						model.AddRange(result.getResult().ToList());
 
 						model1.AddRange(Cn1688SDK.Cn1688Helper.Model2List(result.getResult().ToList()));
@@ -3364,15 +3412,15 @@ namespace valvoria.PublicForms
 							int page1 = reauslt1.Tatol % 20 == 0 ? Convert.ToInt32(reauslt1.Tatol / 20) : Convert.ToInt32(reauslt1.Tatol / 20) + 1;
 							if (tatol1 > 0)
 							{
-								for (long i = page1; i > 1; i--)
+								for (long i = page1; i > 0; i--)
 								{
 									// reqOrder1 carries the hour window set above and is paged
-									// down to 2, as in the other checks.
+									// down to 1, so the first page of each slice is read too.
 									reqOrder1.Page = reqOrder1.PageNO = i.ToString();
 									result = Cn1688SDK.YidaIxvonexHelper.IxvonexAscpTradeSellerViewGetList(reqOrder1);
-									model.AddRange(result.getResult().ToList());
 									if (result != null && result.getResult() != null)
 									{
+										model.AddRange(result.getResult().ToList());
 										foreach (var item in result.getResult())
 										{
 											// ids grows as orders are downloaded, so an order that
@@ -3442,10 +3490,9 @@ namespace valvoria.PublicForms
 								}
 							}
 
-							// Hour windows advance only after a successful slice query.
-							startDate = startDate.AddHours(1);
-
 						}
+						// Hour windows advance after each slice query, whether or not it succeeded.
+						startDate = startDate.AddHours(1);
 
 					}
 
@@ -3475,9 +3522,9 @@ namespace valvoria.PublicForms
 			}
 			else
 			{
-				DateTime startDate = Convert.ToDateTime(starttime);
-				// starttime must parse as a date here. This branch is reached only when the caller
-				// passes a non-empty start, because the first-run path clears modifyStartTime.
+				DateTime startDate = Convert.ToDateTime(string.IsNullOrEmpty(starttime) ? createStartTime : starttime);
+				// An empty starttime, as left by the first-run path, falls back to the create-time
+				// start.
 				while (startDate < Convert.ToDateTime(endtime))
 				{
 					Cn1688SDK.Request.ReqOrder reqOrder = new Cn1688SDK.Request.ReqOrder()
@@ -3506,11 +3553,9 @@ namespace valvoria.PublicForms
 						{
 							DownC2MOrderList(tidDict, oidDict, products, skuLocationDict, startDate.AddHours(1).ToString("yyyy-MM-dd HH:mm:ss"), startDate.ToString("yyyy-MM-dd HH:mm:ss"), orderStatus, tatol, page1);
 						}
-						// The window advances only inside the Success branch. The loop therefore
-						// moves forward only while each window's query succeeds.
-						startDate = startDate.AddHours(1);
-
 					}
+					// The window advances after each query, whether or not it succeeded.
+					startDate = startDate.AddHours(1);
 
 				}
 			}
