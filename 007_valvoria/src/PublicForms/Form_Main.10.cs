@@ -129,9 +129,9 @@ namespace valvoria.PublicForms
                     }
                     else
                     {
-                        // Reached when the check fails or returns no result; if Error_Response is
-                        // null here, reading ErrorMsg throws.
-                        MessageBox.Show(response.Error_Response.ErrorMsg, "重要提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        // Reached when the check fails or returns no result; a general message is
+                        // shown when Error_Response is null.
+                        MessageBox.Show(response.Error_Response != null ? response.Error_Response.ErrorMsg : "虚拟号码校验失败！", "重要提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         return;
                     }
 
@@ -160,7 +160,7 @@ namespace valvoria.PublicForms
                     }
                     else
                     {
-                        MessageBox.Show(response.Error_Response.ErrorMsg, "重要提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        MessageBox.Show(response.Error_Response != null ? response.Error_Response.ErrorMsg : "虚拟号码校验失败！", "重要提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         return;
                     }
                 }
