@@ -453,10 +453,10 @@ namespace valvoria.PublicForms
                 if (openuid.Length == 25 && w != null && w.getWangwangNick() != null)
                 {
                     Yida_order_BLL bll = new Yida_order_BLL();
-                    // The lookup matches BuyerId against the open uid, but new entries store the
-                    // nick in BuyerId. Because of this, an entry added here is not found by this
-                    // lookup on later calls, and a further entry is added each time.
-                    BuyerIdColor buyidcolor = CurrentUser.Set_Config.BuyerIdColors.Find(x => x.BuyerId == openuid);
+                    // The lookup matches the open uid against BuyerOpenUid, where new entries
+                    // store it, or against BuyerId, so an entry added here is found again on
+                    // later calls.
+                    BuyerIdColor buyidcolor = CurrentUser.Set_Config.BuyerIdColors.Find(x => x.BuyerOpenUid == openuid || x.BuyerId == openuid);
                     if (buyidcolor == null)
                     {
                         CurrentUser.Set_Config.BuyerIdColors.Add(new BuyerIdColor() { BuyerId = w.getWangwangNick(), BuyerOpenUid = openuid, ColorName = Color.Black });
