@@ -112,6 +112,7 @@ namespace valvoria.PublicForms
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                return;
             }
 
 
@@ -123,7 +124,7 @@ namespace valvoria.PublicForms
                 isupdate = true;   
                 System.Threading.Thread th = new System.Threading.Thread(RunUpdate)
                 {
-                    IsBackground = true
+                    IsBackground = false
                 };
                 th.Start(ver);
                 Application.Exit();
@@ -211,7 +212,7 @@ namespace valvoria.PublicForms
             Dictionary<string, string> dicsku = new Dictionary<string, string>();
             List<yida_product> products = product_Bll.GetModelsList("");
             Yida_order order = new Yida_order();
-            long orderId = Convert.ToInt64(txt_tid.Text);
+            long orderId = CurrentUser.pttype == "torsatra" ? Convert.ToInt64(txt_tid.Text) : 0;
             if (CurrentUser.pttype == "torsatra")//取消订单
             {
                 IxvonexTradeCancelParam cancelParam = new IxvonexTradeCancelParam();
