@@ -319,8 +319,8 @@ namespace valvoria.PublicForms
                     }
                     else
                     {
-                        // result is used here without a null check, unlike the test above.
-                        if (result.ErrorMsg != null)
+                        // result is checked for null here as in the test above.
+                        if (result != null && result.ErrorMsg != null)
                             this.Invoke(new Action(() =>
                             {
                                 lb_Memo.Text = result.ErrorMsg;
@@ -371,7 +371,7 @@ namespace valvoria.PublicForms
             if (gridlist_entries.DataSource == null) return;
             // The tid is read from cell 8 but not used; cell 8 of every row is gathered as the
             // product id.
-            string tid = gridlist_entries.SelectedItem.Cells[8].Value.ToString();
+            string tid = gridlist_entries.SelectedItem == null ? "" : gridlist_entries.SelectedItem.Cells[8].Value.ToString();
             List<string> productIds = new List<string>();
             foreach (DSkinGridListRow row in gridlist_entries.Rows)
             {
@@ -573,18 +573,21 @@ namespace valvoria.PublicForms
             int i= bll.UpdatPrintRecord(exp,expNo, tid,expNo!="");
             if(i>0)
             {
-                ExpressComponent expressComponent = gridlist.SelectedItem.Cells[gls.Find(s => s.name == "运单号").orderby].CellControl as ExpressComponent;
-                expressComponent.lb_show.Text = expNo;
-                ExpressCmbComponent cmbComponent = gridlist.SelectedItem.Cells[gls.Find(s => s.name == "快递").orderby].CellControl as ExpressCmbComponent;
-                cmbComponent.lb_show.Text = exp;
-                PrintStatusComponent1 sta= gridlist.SelectedItem.Cells[gls.Find(s => s.name == "快递单").orderby].CellControl as PrintStatusComponent1;
-                 if(expNo!="")
+                if (gridlist.SelectedItem != null)
                 {
-                    sta.duiPictureBox1.Image =Properties.Resources.GradeA;
-                }
-                else
-                {
-                    sta.duiPictureBox1.Image = null;
+                    ExpressComponent expressComponent = gridlist.SelectedItem.Cells[gls.Find(s => s.name == "运单号").orderby].CellControl as ExpressComponent;
+                    expressComponent.lb_show.Text = expNo;
+                    ExpressCmbComponent cmbComponent = gridlist.SelectedItem.Cells[gls.Find(s => s.name == "快递").orderby].CellControl as ExpressCmbComponent;
+                    cmbComponent.lb_show.Text = exp;
+                    PrintStatusComponent1 sta= gridlist.SelectedItem.Cells[gls.Find(s => s.name == "快递单").orderby].CellControl as PrintStatusComponent1;
+                     if(expNo!="")
+                    {
+                        sta.duiPictureBox1.Image =Properties.Resources.GradeA;
+                    }
+                    else
+                    {
+                        sta.duiPictureBox1.Image = null;
+                    }
                 }
                 // The bound table is changed as well as the cell controls, so the new values stay
                 // after the grid redraws.
