@@ -34,8 +34,8 @@ namespace valvoria.PublicForms
         /// Runs the post-sign-in setup for the current platform (CurrentUser.pttype): builds the
         /// order grids, loads local and per-account settings, fetches courier lists, syncs per-shop
         /// tokens, sets menu visibility, then loads the order list. Any exception after the grid
-        /// setup is only written to the console, so a failure partway leaves the form
-        /// half-configured with no message to the user. qie = true always reloads the list
+        /// setup is written to the console and shown in a message box; the form is then left
+        /// half-configured. qie = true always reloads the list
         /// directly; false may reload it through the sort combo instead.
         /// </summary>
         private void NewBodyLogin(bool qie = false)
@@ -591,6 +591,7 @@ namespace valvoria.PublicForms
             catch (Exception ex)
             {
                 Console.WriteLine(ex.Message);
+                MessageBox.Show("登录初始化失败：" + ex.Message);
             }
         }
     }
