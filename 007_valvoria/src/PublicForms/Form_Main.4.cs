@@ -489,6 +489,7 @@ namespace valvoria.PublicForms
                 enoidlit.ToList().ForEach(x => { enoids = x + " " + enoids; });
                 enoids = enoids.Trim().Replace(" ", ",");
                 PinddSDK.Response.PddOrderStatusGetResponse pdorst = PinddHelper.PddOrderStatusGet(enoids);
+                if (pdorst == null || pdorst.order_status_get_response == null || pdorst.order_status_get_response.order_status_list == null) continue;
                 List<PinddSDK.Response.OrderStatus> orderstatuss = pdorst.order_status_get_response.order_status_list.
                     FindAll(x => x.order_status != 1 || x.refund_status != 1);
                 if (orderstatuss != null && orderstatuss.Count > 0) oststate.AddRange(orderstatuss);
@@ -554,6 +555,7 @@ namespace valvoria.PublicForms
                     // refunded or shipped orders and no statuses are written back.
                     if (pdorst.Error_Response != null && pdorst.Error_Response.ErrorMsg == "公共参数错误:access_token")
                     { MessageBox.Show(pdorst.Error_Response.ErrorMsg + "\r\n此店铺软件已到期"); return new List<PinddSDK.Response.OrderStatus>(); }
+                    if (pdorst.order_status_get_response == null || pdorst.order_status_get_response.order_status_list == null) continue;
                     // Only orders whose order status or refund status is not 1 are kept, so the
                     // returned list holds just the exceptional orders, not every printed one.
                     List<PinddSDK.Response.OrderStatus> orderstatuss = pdorst.order_status_get_response.order_status_list.FindAll(x => x.order_status != 1 || x.refund_status != 1);
