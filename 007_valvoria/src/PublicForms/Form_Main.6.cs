@@ -181,7 +181,7 @@ namespace valvoria.PublicForms
                                     {
                                         foreach (var childitx in rc.getResult().getResult())
                                         {
-                                            tidlist = tidlist + "'" + childitx.getOrderId().ToString() + "' ";
+                                            tidlist = tidlist + " " + childitx.getOrderId().ToString();
                                         }
                                     }
                                 }
@@ -226,7 +226,7 @@ namespace valvoria.PublicForms
                                     if (str.Length == 4 && int.TryParse(str, out ds))
                                     {
                                         s1 = str.Insert(2, "*******");
-                                        exp = exp + " OR fenteren_order.toAllAddress like '%" + s1 + "%' ";
+                                        exp = exp.Substring(0, exp.LastIndexOf(')')) + " OR fenteren_order.toAllAddress like '%" + s1 + "%') ";
                                     }
                                 }
                             }
