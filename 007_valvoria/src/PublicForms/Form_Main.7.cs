@@ -226,7 +226,7 @@ namespace valvoria.PublicForms
                     // In the paged branch each subset is counted with its own query; these WHERE
                     // fragments must stay the same as the matching cases in GetDateTable, or the
                     // tree counts will not match the listed rows.
-                    int wdywzk = yob.GetCount(mysqlstr + " AND (fenteren_order.status = '等待卖家发货' AND (refundStatus <>'等待卖家同意' OR refundStatus is NULL)  and ((buyerFeedback IS NULL AND sellerRemark IS  NULL) OR (buyerFeedback='' AND sellerRemark ='') )  And (IsDel is null or IsDel='0') AND (b_wt IS NULL OR b_wt <>'cainiao') AND printExpress ='0')", sou);
+                    int wdywzk = yob.GetCount(mysqlstr + " AND (fenteren_order.status = '等待卖家发货' AND (refundStatus <>'等待卖家同意' OR refundStatus is NULL)  and ((buyerFeedback IS NULL OR buyerFeedback='') AND (sellerRemark IS  NULL OR sellerRemark ='') )  And (IsDel is null or IsDel='0') AND (b_wt IS NULL OR b_wt <>'cainiao') AND printExpress ='0')", sou);
                     treeView_OrderList.Nodes[0].Nodes[0].Text = "未打印无备注(" + wdywzk.ToString() + ")";
                     AllOrderPages.PageConfig.Find(x => x.GetOrderStatus() == "未打印无备注").SetTotal(wdywzk);
                     int wdyyzk = yob.GetCount(mysqlstr + " AND (fenteren_order.status = '等待卖家发货' AND (refundStatus <>'等待卖家同意' OR refundStatus is NULL) AND  ((buyerFeedback IS NOT NULL  OR  sellerRemark IS NOT NULL) AND (buyerFeedback <>'' OR sellerRemark <>''))  And (IsDel is null or IsDel='0') AND (b_wt IS NULL OR b_wt <>'cainiao') AND printExpress ='0')", sou);
@@ -315,7 +315,7 @@ namespace valvoria.PublicForms
                     break;
 
                 case "未打印无备注":
-                    mysqlstr += " AND (fenteren_order.status = '等待卖家发货' AND (refundStatus <>'等待卖家同意' OR refundStatus is NULL)  and ((buyerFeedback IS NULL AND sellerRemark IS  NULL) OR (buyerFeedback='' AND sellerRemark ='') )  And (IsDel is null or IsDel='0') AND (b_wt IS NULL OR b_wt <>'cainiao') AND printExpress ='0')";
+                    mysqlstr += " AND (fenteren_order.status = '等待卖家发货' AND (refundStatus <>'等待卖家同意' OR refundStatus is NULL)  and ((buyerFeedback IS NULL OR buyerFeedback='') AND (sellerRemark IS  NULL OR sellerRemark ='') )  And (IsDel is null or IsDel='0') AND (b_wt IS NULL OR b_wt <>'cainiao') AND printExpress ='0')";
                     break;
                 case "未打印有备注":
                     mysqlstr += " AND (fenteren_order.status = '等待卖家发货' AND (refundStatus <>'等待卖家同意' OR refundStatus is NULL) AND  ((buyerFeedback IS NOT NULL  OR  sellerRemark IS NOT NULL) AND (buyerFeedback <>'' OR sellerRemark <>''))  And (IsDel is null or IsDel='0') AND (b_wt IS NULL OR b_wt <>'cainiao') AND printExpress ='0')";
