@@ -40,12 +40,14 @@ namespace valvoria.PublicForms
                 Yida_product_sku_BLL Yida_product_sku_BLL = new Yida_product_sku_BLL();
                 var offers = new List<yida_product_sku>();
                 var product = new yida_product();
+                bool fetched = false;
                 string offerid = gridlist_entries.SelectedItem.Cells[8].Value.ToString();
                 if (CurrentUser.pttype == "torsatra")
                 {
                     try
                     {
                         YiDaHelper.GetOne1688Offer(Yida_product_sku_BLL, offerid, out offers, out product);
+                        fetched = true;
                     }
                     catch
                     {
@@ -57,6 +59,7 @@ namespace valvoria.PublicForms
                     try
                     {
                         YiDaHelper.GetOnePinddOffer(Yida_product_sku_BLL, offerid, out offers, out product);
+                        fetched = true;
                     }
                     catch (Exception)
                     {
@@ -69,6 +72,7 @@ namespace valvoria.PublicForms
                     try
                     {
                         YiDaHelper.GetOneWeiDianOffer(Yida_product_sku_BLL, offerid, out offers, out product);
+                        fetched = true;
                     }
                     catch
                     {
@@ -81,7 +85,7 @@ namespace valvoria.PublicForms
                 }
                 // The product row is inserted when it does not exist yet and updated otherwise.
                 // The SKUs go through Adds in both cases.
-                if (product != null)
+                if (fetched && product != null)
                 {
                     if (!yida_product_BLL.Exists(offerid))
                     {
