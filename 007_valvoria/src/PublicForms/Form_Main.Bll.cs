@@ -652,9 +652,9 @@ namespace valvoria.PublicForms
                     // Step numbering restarts at 1 for each trace.
                     var xuhao = 1;
 
-                    // The header placeholders are replaced inside str itself.
-                    str = str.Replace("[#orderid#]", model.getOrderId().ToString()).Replace("[#mailno#]", model.getLogisticsBillNo()).Replace("[#wuliubianhao#]", model.getLogisticsId());
-                    mailinfos.Append(str);
+                    // The header placeholders are replaced in a copy of str, so str keeps them for the next trace.
+                    var header = str.Replace("[#orderid#]", model.getOrderId().ToString()).Replace("[#mailno#]", model.getLogisticsBillNo()).Replace("[#wuliubianhao#]", model.getLogisticsId());
+                    mailinfos.Append(header);
 
                     foreach (var mailinfo in model.getLogisticsSteps())
                     {
