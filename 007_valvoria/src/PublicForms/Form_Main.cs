@@ -301,11 +301,30 @@ namespace valvoria.PublicForms
                 //代打发货网地址表更新
                 try
                 {
-                    // Four ALTERs are sent in one batch. Once one of them fails, for example
-                    // because out_sku_sn already exists from the CREATE above, the ALTERs after it
-                    // may not run. For that reason, columns listed here should also appear in the
-                    // CREATE TABLE.
-                    orderbll.ExecuteScalar("ALTER TABLE pdd_daida ADD COLUMN out_sku_sn TEXT DEFAULT '';ALTER TABLE pdd_daida ADD COLUMN sf_olny INTEGER DEFAULT 0;ALTER TABLE pdd_daida ADD COLUMN printCount INTEGER DEFAULT 0;ALTER TABLE pdd_daida ADD COLUMN return_status INTEGER DEFAULT 0;");
+                    // Each ALTER runs in its own try block, so a column that already exists, for
+                    // example out_sku_sn from the CREATE above, does not stop the others.
+                    orderbll.ExecuteScalar("ALTER TABLE pdd_daida ADD COLUMN out_sku_sn TEXT DEFAULT '';");
+                }
+                catch (Exception E)
+                {
+                }
+                try
+                {
+                    orderbll.ExecuteScalar("ALTER TABLE pdd_daida ADD COLUMN sf_olny INTEGER DEFAULT 0;");
+                }
+                catch (Exception E)
+                {
+                }
+                try
+                {
+                    orderbll.ExecuteScalar("ALTER TABLE pdd_daida ADD COLUMN printCount INTEGER DEFAULT 0;");
+                }
+                catch (Exception E)
+                {
+                }
+                try
+                {
+                    orderbll.ExecuteScalar("ALTER TABLE pdd_daida ADD COLUMN return_status INTEGER DEFAULT 0;");
                 }
                 catch (Exception E)
                 {
@@ -313,7 +332,7 @@ namespace valvoria.PublicForms
                 //脱敏处理
                 try
                 {
-                    // The same batching applies here. If name already exists, the later hash,
+                    // These ALTERs are sent in one batch. If name already exists, the later hash,
                     // mobile and address columns depend on having been added in an earlier pass.
                     orderbll.ExecuteScalar(@"ALTER TABLE fenteren_order ADD COLUMN name TEXT DEFAULT '';ALTER TABLE fenteren_order ADD COLUMN name_hash TEXT DEFAULT '';ALTER TABLE fenteren_order ADD COLUMN mobile TEXT DEFAULT '';ALTER TABLE fenteren_order ADD COLUMN mobile_hash TEXT DEFAULT '';ALTER TABLE fenteren_order ADD COLUMN address TEXT DEFAULT '';ALTER TABLE fenteren_order ADD COLUMN address_hash TEXT DEFAULT '';");
                 }
