@@ -196,11 +196,16 @@ namespace valvoria.PublicForms
                     }
 
                     // Invoke blocks this worker until the UI thread has redrawn, which is why the
-                    // form must stay open while sending; closing it first makes Invoke throw.
-                    this.Invoke(new MethodInvoker(() =>
+                    // form must stay open while sending; closing it first makes Invoke throw,
+                    // which is caught so the send and the status save still finish.
+                    try
                     {
-                        ShowPgBar();
-                    }));
+                        this.Invoke(new MethodInvoker(() =>
+                        {
+                            ShowPgBar();
+                        }));
+                    }
+                    catch (InvalidOperationException) { }
                 });
                 System.Threading.Thread.Sleep(100);
             }
@@ -212,12 +217,16 @@ namespace valvoria.PublicForms
             // status is saved, so the list Form_Main reads next shows it.
             if (loseCount == 0)
             {
-                this.Invoke(new Action(() =>
+                try
                 {
-                    this.DialogResult = DialogResult.OK;
-                    this.Close();
-                    FlushMemory();
-                }));
+                    this.Invoke(new Action(() =>
+                    {
+                        this.DialogResult = DialogResult.OK;
+                        this.Close();
+                        FlushMemory();
+                    }));
+                }
+                catch (InvalidOperationException) { }
             }
 
             Console.WriteLine(DateTime.Now.ToString("1----HH:mm:ss:fff"));
