@@ -75,7 +75,27 @@ namespace valvoria.PublicForms
         {
             // The status check runs on a separate thread so the form stays responsive during the
             // network calls.
-            System.Threading.Thread thread1 = new System.Threading.Thread(new System.Threading.ThreadStart(StartGetWaybills));
+            toolStripButton1.Enabled = false;
+            System.Threading.Thread thread1 = new System.Threading.Thread(new System.Threading.ThreadStart(() =>
+            {
+                try
+                {
+                    StartGetWaybills();
+                }
+                catch (Exception)
+                {
+                }
+                finally
+                {
+                    try
+                    {
+                        this.Invoke(new MethodInvoker(() => { toolStripButton1.Enabled = true; }));
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }
+            }));
             thread1.Start();
         }
 
@@ -133,6 +153,7 @@ namespace valvoria.PublicForms
                         // In the grid, only the first row whose first cell equals the order number
                         // is updated. Column 3 holds the order status and column 4 the refund
                         // status, matching the order of the columns added in AddListItems.
+                        this.Invoke(new MethodInvoker(() => {
                         for (int i = 0; i < gridlist1.InnerListBox.Items.Count; i++)
                         {
                             DSkinGridListRow row = gridlist1.InnerListBox.Items[i].Tag as DSkinGridListRow;
@@ -143,6 +164,7 @@ namespace valvoria.PublicForms
                                 break;
                             }
                         }
+                        }));
                         strSql.Append("UPDATE fenteren_order SET refundStatus=@refundStatus, status=@status WHERE (tid=@tid)");
                         SQLiteParameter[] parameters = {
                         new SQLiteParameter("@refundStatus", refund),
