@@ -193,17 +193,17 @@ namespace valvoria.PublicForms
                             this.Invoke(new MethodInvoker(() => {
                                 gridlist1.Rows[cList[i].Index].Cells[3].Tag = traces;
                                 gridlist1.Rows[cList[i].Index].Cells[3].Value = dans + isqian;
+                                // The status is also written into dt, the grid's data source, so an
+                                // export carries it.
+                                dt.Rows[cList[i].Index]["物流状态"] = dans + isqian;
                             }));
-                            // The status is also written into dt, the grid's data source, so an
-                            // export carries it.
-                            dt.Rows[cList[i].Index]["物流状态"] = dans + isqian;
                         }
                         else
                         {
                             this.Invoke(new MethodInvoker(() => {
                                 gridlist1.Rows[cList[i].Index].Cells[3].Value ="无物流信息";
+                                dt.Rows[cList[i].Index]["物流状态"] = "无物流信息";
                             }));
-                            dt.Rows[cList[i].Index]["物流状态"] = "无物流信息";
                             //未获取到物流信息
                         }
                     }
@@ -212,9 +212,14 @@ namespace valvoria.PublicForms
                         Console.WriteLine(e.Message);
                     }
                 });
-                this.Invoke(new MethodInvoker(() => {
-                    pgBar.Value = Convert.ToInt32((Convert.ToDouble(index + j1) / Convert.ToDouble(rows)) * 100);
-                }));
+                // Invoke throws once the window is closed; the batch's deliveries are still saved.
+                try
+                {
+                    this.Invoke(new MethodInvoker(() => {
+                        pgBar.Value = Convert.ToInt32((Convert.ToDouble(Math.Min(index + j1, rows)) / Convert.ToDouble(rows)) * 100);
+                    }));
+                }
+                catch (InvalidOperationException) { }
                 // Ids are prepended, quoted and joined with commas. Ids 101 then 102 give
                 // "'102','101'".
                 string enoids = "";
