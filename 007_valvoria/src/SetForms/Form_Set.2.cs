@@ -117,6 +117,7 @@ namespace valvoria.SetForms
             CurrentUser.Set_Config.Set_Download.AllRate = !this.checkBox_type.Checked;
             CurrentUser.Set_Config.Set_Download.IsRate = checkBox_Rate.Checked;
             CurrentUser.Set_Config.Set_Download.RateStr = txt_pingyu.Text;
+            rateStr = txt_pingyu.Text;
             lb_tishi.Text = "保存成功！";
         }
 
