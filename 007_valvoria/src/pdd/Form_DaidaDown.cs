@@ -117,7 +117,10 @@ namespace valvoria.pdd
                             {
                                 daiGet.ParamPddFdsOrderListGetRequest.Page = i + 1;
                                 dai = PinddSDK.PinddWebPostHelper.PddFdsOrderListGet(Newtonsoft.Json.JsonConvert.SerializeObject(daiGet.ParamPddFdsOrderListGetRequest));
-                                SaveDownList(tatol, dai);
+                                if (dai != null && dai.Error_Response == null && dai.PddFdsOrderListGet != null)
+                                {
+                                    SaveDownList(tatol, dai);
+                                }
                             }
                         }
                     }
