@@ -69,19 +69,21 @@ namespace valvoria.pdd
             // changed right at the boundary are fetched again rather than skipped.
             DateTime ms = Convert.ToDateTime(lastTime).AddMinutes(-1);
             DateTime nowTime = DateTime.Now;
-            // Errors are only written to the console. The form closes with OK whether or not the
-            // fetch succeeded.
+            // Errors are only written to the console. The form closes with OK when the fetch
+            // succeeded and with Abort when it failed.
+            bool failed = false;
             try
             {
                 PddFulfillmentListGet(ms, nowTime, this.isQiang, 1);
             }
             catch (Exception exx)
             {
+                failed = true;
                 Console.WriteLine(exx.Message + "/r" + exx.GetBaseException());
             }
             this.Invoke(new Action(() =>
             {
-                this.DialogResult = DialogResult.OK;
+                this.DialogResult = failed ? DialogResult.Abort : DialogResult.OK;
                 this.Close();
             }));
         }
