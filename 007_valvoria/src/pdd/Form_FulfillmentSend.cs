@@ -92,7 +92,11 @@ namespace valvoria.pdd
                         {
                             this.loseCount++;
                             sb.Append(GetTrString(tid, $"没有快递公司，请重新打印！"));
-                            break;
+                            this.Invoke(new MethodInvoker(() =>
+                            {
+                                ShowPgBar();
+                            }));
+                            continue;
                         }
 
                         // The courier id is found by matching the row's courier name against
