@@ -57,11 +57,11 @@ namespace Cn1688SDK
                 case "WAIT_BUYER_PAY":
                 case "waitsellerconfirm":
                 case "waitbuyerconfirm":
-                case "paid_but_not_fund":
                     newStatus = "等待买家付款";
                     break;
                 case "waitsellersend":
                 case "WAIT_SELLER_SEND":
+                case "paid_but_not_fund":
                     newStatus = "等待卖家发货";
                     break;
                 case "waitbuyerreceive":
