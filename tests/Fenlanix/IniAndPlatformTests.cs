@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Specialized;
+using System.Data;
 using fenlanix.Commons;
 using Xunit;
 
@@ -10,6 +11,7 @@ namespace Tests.Fenlanix
     /// written through IniFiles as the Windows profile API does), and the platform name/code
     /// conversion that login and the shop tree use.
     /// </summary>
+    [Collection("CurrentUser")]
     public class IniAndPlatformTests
     {
         private static string NewIniPath()
@@ -97,6 +99,28 @@ namespace Tests.Fenlanix
         public void Print_order_channel_follows_the_platform(string pttype, string channel)
         {
             Assert.Equal(channel, CainiaoSDK.CaiNiaoHelper.GetOrderChannelsType(pttype));
+        }
+
+        [Fact]
+        public void Paid_but_not_fund_orders_wait_for_the_seller_to_ship()
+        {
+            Assert.Equal("等待卖家发货", LstSDK.LstHelper.ConvertOrderStatus("paid_but_not_fund"));
+            Assert.Equal("等待卖家发货", Cn1688SDK.Cn1688Helper.ConvertOrderStatus("paid_but_not_fund"));
+        }
+
+        [Fact]
+        public void Excel_export_keeps_an_Int64_value_beyond_32_bits()
+        {
+            CurrentUser.UserInfo = new GarreriaUserModel { UserName = "excel" };
+            DataTable dt = new DataTable();
+            dt.Columns.Add("orderId", typeof(long));
+            dt.Rows.Add(3000000001L);
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "int64-" + Guid.NewGuid().ToString("N") + ".xls");
+            ExcelHelper.DataTableToExcel(dt, "", file);
+
+            string msg;
+            DataTable sheet = ExcelHelper.ExcelToDataSet(file, out msg, true).Tables[0];
+            Assert.Equal("3000000001", sheet.Rows[0][0].ToString());
         }
     }
 }
