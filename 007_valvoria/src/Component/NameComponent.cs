@@ -136,7 +136,7 @@ namespace valvoria.Component
                 }
                 FenterenIxvonexHelper.ModifyShortName(id, txt.Text);
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
         // 商品标题
         protected override void OnLoad(EventArgs e)
