@@ -94,6 +94,44 @@ namespace Tests.Actions
             }
         }
 
+        [Fact]
+        public void ImportPrintRecordsSkipsUntickedRows()
+        {
+            Shop.LogIn("torsatra");
+            string a = "6" + DateTime.Now.ToString("MMddHHmmssfff"), b = a + "2";
+            Shop.AddOrder(a);
+            Shop.AddOrder(b);
+            using (MainWindow w = MainWindow.Open())
+            {
+                string xls = Path.Combine(Path.GetTempPath(), "dao-" + a + ".xls");
+                var book = new HSSFWorkbook();
+                ISheet sheet = book.CreateSheet("Sheet1");
+                string[][] rows = { new[] { "订单号", "快递", "运单号" }, new[] { a, "圆通速递", "YT" + a }, new[] { b, "圆通速递", "YT" + b } };
+                for (int i = 0; i < rows.Length; i++)
+                {
+                    IRow r = sheet.CreateRow(i);
+                    for (int j = 0; j < rows[i].Length; j++) r.CreateCell(j).SetCellValue(rows[i][j]);
+                }
+                using (var fs = File.Create(xls)) book.Write(fs);
+                w.FileDialogAnswer = xls;
+                w.On<Form_Dao>(f =>
+                {
+                    Button(f, "button1").PerformClick();
+                    Combo(f, "cb_ID").SelectedIndex = 1;
+                    Combo(f, "cb_ex").SelectedIndex = 2;
+                    Combo(f, "cb_exNo").SelectedIndex = 3;
+                    // the user unticks the second row in the 选择 column
+                    ((DataGridView)f.GetType().GetField("dgv", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).Rows[1].Cells[0].Value = false;
+                    Button(f, "button2").PerformClick();
+                });
+                w.Click("导入快递打印记录ToolStripMenuItem");
+                Assert.Contains("完成", w.Messages);
+                Assert.Equal("YT" + a, MainWindow.Order(a)["expressNO"].ToString());
+                Assert.NotEqual("YT" + b, MainWindow.Order(b)["expressNO"].ToString());
+                Assert.Empty(w.Errors);
+            }
+        }
+
         private static Button Button(Form f, string name)
         {
             return (Button)f.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
