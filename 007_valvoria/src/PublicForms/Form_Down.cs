@@ -95,10 +95,22 @@ namespace valvoria.PublicForms
                 // cannot be closed with OK mid-download.
                 bt.Enabled = false;
                 // The download runs off the UI thread, so this catch only sees failures in
-                // starting the task, not exceptions thrown inside DownOrderList.
+                // starting the task; exceptions inside DownOrderList are caught and shown from
+                // within the task.
                 Task.Factory.StartNew(() =>
                 {
-                    DownOrderList();
+                    try
+                    {
+                        DownOrderList();
+                    }
+                    catch (Exception ex)
+                    {
+                        this.Invoke(new Action(() =>
+                        {
+                            bt.Enabled = true;
+                            MessageBox.Show(ex.GetBaseException().Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        }));
+                    }
                 });
             }
             catch (Exception ex)
