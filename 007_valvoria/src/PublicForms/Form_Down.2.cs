@@ -619,9 +619,12 @@ namespace valvoria.PublicForms
                 }));
                 downTask.Wait();
                 // The same param object is rewritten for the check only after the download task
-                // has finished, so the download does not see these changes.
+                // has finished, so the download does not see these changes. The cursor and page
+                // left by the download are reset.
                 if (CurrentUser.Set_Config.Set_Download.CheckWaitSellerSend)
                 {
+                    param.Cursor = null;
+                    param.CurrentPage = 1;
                     time = DateTime.Now;
                     time = time.AddDays(-30);
                     param.BeginTime = Convert.ToInt64((Convert.ToDateTime(time.ToString("yyyy-MM-dd HH:mm:ss")) - startTime).TotalMilliseconds) - 300000L;
