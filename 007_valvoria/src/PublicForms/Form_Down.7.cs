@@ -283,6 +283,10 @@ namespace valvoria.PublicForms
                     {
                         param.Page = j;
                         mia = MiaSDK.MiaPostHelper.MiaOrdersSearch(param);
+                        if (mia == null || mia.Code != 200 || mia.Content == null || mia.Content.OrdersListResponse == null || mia.Content.OrdersListResponse.OrderList == null)
+                        {
+                            continue;
+                        }
                         orderLists.AddRange(mia.Content.OrdersListResponse.OrderList);
                         mialist.AddRange(MiaSDK.MiaHelper.Model2List(mia.Content.OrdersListResponse.OrderList));
                         this.Invoke((Action)(() =>
@@ -388,6 +392,10 @@ namespace valvoria.PublicForms
                     {
                         param.Page = param.PageNO = j.ToString();
                         query = Cn1688SDK.YidaIxvonexHelper.IxvonexAscpTradeSellerViewGetList(param);
+                        if (query == null || query.getResult() == null)
+                        {
+                            continue;
+                        }
                         tradeList.AddRange(query.getResult().ToList());
                         ctlist.AddRange(Cn1688SDK.Cn1688Helper.Model2List(query.getResult()
                             .ToList()));
@@ -586,8 +594,8 @@ namespace valvoria.PublicForms
                                 }
                             }));
                         }
-                        startTime = startTime.AddMinutes(10);
                     }
+                    startTime = startTime.AddMinutes(10);
                 }
             }
         }
