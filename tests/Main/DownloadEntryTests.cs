@@ -1,10 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using DSkin.Controls;
 using fenlanix.Commons;
+using Newtonsoft.Json.Linq;
 using Tests.Actions;
 using Tests.Support;
 using valvoria.PublicForms;
@@ -123,6 +126,39 @@ namespace Tests.Main
             {
                 ProgramFolder.ForgetAccounts("torsatra", user.UserName, other);
             }
+        }
+
+        /// <summary>一键同步多店 on a Weidian shop whose changed orders since its last sync fill two pages (30 a page):
+        /// the orders of every page are stored, not only those of the first.</summary>
+        [Fact]
+        public void MultiShopSyncStoresEveryPageOfChangedWeidianOrders()
+        {
+            GarreriaUserModel shop = TestLogin.As("weidian", memberId: "wd_" + Guid.NewGuid().ToString("N").Substring(0, 8));
+            string file = Path.Combine(server.DataDir, "weidian", "orders.json");
+            JArray all = JArray.Parse(System.IO.File.ReadAllText(file, Encoding.UTF8));
+            var tids = new List<string>();
+            for (int i = 0; i <= 35; i++)
+            {
+                // one waiting order for the first sync, then 35 shipped ones changed after it
+                var o = (JObject)all[0].DeepClone();
+                o["order_id"] = "81" + shop.MemberId.Substring(3) + i.ToString("D2");
+                o["seller_id"] = shop.MemberId;
+                o["add_time"] = o["pay_time"] = o["update_time"] = DateTime.Now.AddHours(i == 0 ? -2 : -1).ToString("yyyy-MM-dd HH:mm:ss");
+                if (i > 0) { o["status"] = "ship"; o["status_ori"] = "30"; }
+                all.Add(o);
+                tids.Add((string)o["order_id"]);
+            }
+            System.IO.File.WriteAllText(file, all.ToString(), new UTF8Encoding(false));
+            for (int run = 0; run < 2; run++)
+            {
+                DialogResult result = DialogResult.None;
+                var t = new Thread(() => { using (var f = new Form_DownAllShops(shop)) result = f.ShowDialog(); });
+                t.SetApartmentState(ApartmentState.STA);
+                t.Start();
+                Assert.True(t.Join(TimeSpan.FromSeconds(90)) && result == DialogResult.OK, "一键同步多店 did not finish");
+            }
+            var stored = new dallelor.Fenteren_order_BLL().ExecuteDataSet("SELECT tid FROM fenteren_order").Rows.Cast<System.Data.DataRow>().Select(r => r[0].ToString());
+            Assert.Empty(tids.Except(stored));
         }
     }
 }
