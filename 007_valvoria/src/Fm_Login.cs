@@ -79,12 +79,13 @@ namespace valvoria
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                return;
             }
             newf = res.Data;
             newf.Old_Version = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();//显示版本号
             System.Threading.Thread UpdateThread = new System.Threading.Thread(RunUpdate)
             {
-                IsBackground = true,
+                IsBackground = false,
             };
             UpdateThread.Start(newf);
             Application.Exit();
