@@ -88,5 +88,37 @@ namespace Tests.Forms
                 ui.Do(() => ff.Close());
             }
         }
+
+        [Fact]
+        public void SendGoesOnPastAnOrderWithoutWaybill()
+        {
+            FormsUi.LogIn("pindd");
+            // a waiting fulfilment at the stand-in, updated long ago so that no 同步订单 lists it
+            string sn = "FS9" + DateTime.Now.ToString("MMddHHmmss"), file = Path.Combine(server.DataDir, "pindd", "fulfillments.json");
+            JArray all = JArray.Parse(File.ReadAllText(file, Encoding.UTF8));
+            JObject added = (JObject)all.OfType<JObject>().First().DeepClone();
+            added["fulfillment_sn"] = sn;
+            added["fulfillment_status"] = "1";
+            added["updated_at"] = "2025-01-01 10:00:00";
+            all.Add(added);
+            File.WriteAllText(file, all.ToString(), new UTF8Encoding(false));
+            using (var ui = new FormsUi())
+            {
+                ui.OpenMain();
+                var table = new DataTable();
+                table.Columns.Add("订单号");
+                table.Columns.Add("快递公司");
+                table.Columns.Add("快递单号");
+                table.Rows.Add("FS9NOWAYBILL", "", "");
+                table.Rows.Add(sn, "中通快递", "ZT9" + sn.Substring(3));
+                ui.Start(() => new Form_FulfillmentSend(table, "RA001").ShowDialog());
+                Form_FulfillmentSend send = ui.WaitFor<Form_FulfillmentSend>();
+                // the order without a waybill fails; the next one is still sent and the dialog finishes
+                ui.Until(() => F<DSkinButton>(send, "bt").Enabled, 60, "发货 finished");
+                JObject sent = JArray.Parse(File.ReadAllText(file, Encoding.UTF8)).OfType<JObject>().First(x => (string)x["fulfillment_sn"] == sn);
+                Assert.Equal("2", (string)sent["fulfillment_status"]);
+                ui.Do(() => send.Close());
+            }
+        }
     }
 }

@@ -169,6 +169,22 @@ namespace Tests.Main
         }
 
         [Fact]
+        public void PinddFourDigitSearchListsOnlyTheShopsOrders()
+        {
+            Tests.Actions.Shop.LogIn("pindd");
+            using (MainWindow w = MainWindowTests.Open())
+            {
+                // four digits the platform does not know also search the masked phone (12*******34), within the shop
+                LocalOrders.Add(T("11"), "等待卖家发货", 1, change: o => o.toMobile = "12*******34");
+                LocalOrders.Add(T("12"), "等待卖家发货", 2, change: o => { o.toMobile = "12*******34"; o.sellerMemberId = "b2b-2000000999"; });
+                w.Reload();
+                Search(w, "1234", 0);
+                Assert.Equal(new[] { T("11") }, Sorted(w));
+                Assert.Empty(w.Errors);
+            }
+        }
+
+        [Fact]
         public void GoodsAndSkuPickersFilterTheListAndTheAddressPickersFillTheOrder()
         {
             Shop();
