@@ -135,10 +135,6 @@ namespace drabedex
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select ");
-            if (top > 0)
-            {
-                strSql.Append(" top " + top.ToString());
-            }
             strSql.Append("id,buyerloginid,contactName,mobilephone,telephone,province,city,county,district,address,postcode,shopname");
             strSql.Append(" FROM fenteren_contacts");
             if (!string.IsNullOrEmpty(strWhere) && !string.IsNullOrEmpty(strWhere.Trim()))
@@ -148,6 +144,10 @@ namespace drabedex
             if(!string.IsNullOrEmpty(order) && !string.IsNullOrEmpty(order.Trim()))
             {
                 strSql.Append(" order by " + order);
+            }
+            if (top > 0)
+            {
+                strSql.Append(" limit " + top.ToString());
             }
             DataSet ds = sqlHelper.ExecuteDataSet(strSql.ToString(), new SQLiteParameter[0]);
             List< Fenteren_Contacts> lstmodels = new List< Fenteren_Contacts>() ;
@@ -206,7 +206,7 @@ namespace drabedex
             }
             else
             {
-                strSql.AppendLine("order by T.n_id desc");
+                strSql.AppendLine("order by T.id desc");
             }
             strSql.AppendLine(")AS Row, T.*  from fenteren_contacts T ");
             if (!string.IsNullOrEmpty(strWhere.Trim()))
