@@ -121,10 +121,6 @@ namespace drabedex
 		{
 			StringBuilder strSql=new StringBuilder();
 			strSql.Append("select ");
-			if (top>0)
-			{
-				strSql.Append(" top " + top);
-			}
 			strSql.Append("id,title,instruction,strsql");
 			strSql.Append(" FROM fenteren_sql");
 			if(strWhere!=null && strWhere.Trim()!="")
@@ -134,6 +130,10 @@ namespace drabedex
 			if(order!= null && order.Trim()!="")
 			{
 				strSql.Append(" order by " + order);
+			}
+			if (top>0)
+			{
+				strSql.Append(" limit " + top);
 			}
 			DataSet ds = sqlHelper.ExecuteDataSet(strSql.ToString());
 			List<fenteren_sql> lst = new List<fenteren_sql>();
@@ -194,7 +194,7 @@ namespace drabedex
 			}
 			else
 			{
-                strSql.AppendLine("order by T.n_id desc");
+                strSql.AppendLine("order by T.id desc");
 			}
             strSql.AppendLine(")AS Row, T.*  from fenteren_sql T ");
 			if (!String.IsNullOrEmpty(strWhere.Trim()))
