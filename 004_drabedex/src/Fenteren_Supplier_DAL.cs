@@ -111,10 +111,6 @@ namespace drabedex
         {
             StringBuilder strSql = new StringBuilder();
             strSql.AppendLine("select ");
-            if (top > 0)
-            {
-                strSql.AppendLine(" top " + top);
-            }
             strSql.AppendLine("id,supplier_name");
             strSql.AppendLine(" FROM fenteren_supplier");
             if (strWhere != null && strWhere.Trim() != "")
@@ -124,6 +120,10 @@ namespace drabedex
             if (order != null && order.Trim() != "")
             {
                 strSql.AppendLine(" order by " + order);
+            }
+            if (top > 0)
+            {
+                strSql.AppendLine(" limit " + top);
             }
             return sqlHelper.ExecuteDataSet(strSql.ToString());
         }
@@ -135,10 +135,6 @@ namespace drabedex
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select ");
-            if (top > 0)
-            {
-                strSql.Append(" top " + top);
-            }
             strSql.Append("id,supplier_name");
             strSql.Append(" FROM fenteren_supplier");
             if (strWhere != null && strWhere.Trim() != "")
@@ -148,6 +144,10 @@ namespace drabedex
             if (order != null && order.Trim() != "")
             {
                 strSql.Append(" order by " + order);
+            }
+            if (top > 0)
+            {
+                strSql.Append(" limit " + top);
             }
             DataSet ds = sqlHelper.ExecuteDataSet(strSql.ToString());
             List<fenteren_supplier> lst = new List<fenteren_supplier>();
@@ -207,7 +207,7 @@ namespace drabedex
             }
             else
             {
-                strSql.AppendLine("order by T.n_id desc");
+                strSql.AppendLine("order by T.id desc");
             }
             strSql.AppendLine(")AS Row, T.*  from fenteren_supplier T ");
             if (!String.IsNullOrEmpty(strWhere.Trim()))
@@ -229,7 +229,7 @@ namespace drabedex
             foreach (var prop in typeof(fenteren_supplier).GetProperties())
             {
                 if (dr[prop.Name] != DBNull.Value)
-                    prop.SetValue(rc, dr[prop.Name], null);
+                    prop.SetValue(rc, Convert.ChangeType(dr[prop.Name], prop.PropertyType), null);
             }
             return rc;
         }
