@@ -130,10 +130,6 @@ namespace drabedex
         {
             StringBuilder strSql = new StringBuilder();
             strSql.AppendLine("select ");
-            if (top > 0)
-            {
-                strSql.AppendLine(" top " + top);
-            }
             strSql.AppendLine("id,contactname,mobilephone,telephone,province,city,county,address,postcode,memberId,shopname,iscommonuse");
             strSql.AppendLine(" FROM send_address");
             if (strWhere != null && strWhere.Trim() != "")
@@ -143,6 +139,10 @@ namespace drabedex
             if (order != null && order.Trim() != "")
             {
                 strSql.AppendLine(" order by " + order);
+            }
+            if (top > 0)
+            {
+                strSql.AppendLine(" limit " + top);
             }
             return sqlHelper.ExecuteDataSet(strSql.ToString());
         }
@@ -154,10 +154,6 @@ namespace drabedex
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select ");
-            if (top > 0)
-            {
-                strSql.Append(" top " + top);
-            }
             strSql.Append("id,contactname,mobilephone,telephone,province,city,county,address,postcode,memberId,shopname,iscommonuse");
             strSql.Append(" FROM send_address");
             if (strWhere != null && strWhere.Trim() != "")
@@ -167,6 +163,10 @@ namespace drabedex
             if (order != null && order.Trim() != "")
             {
                 strSql.Append(" order by " + order);
+            }
+            if (top > 0)
+            {
+                strSql.Append(" limit " + top);
             }
             DataSet ds = sqlHelper.ExecuteDataSet(strSql.ToString());
             List<Send_Address> lst = new List<Send_Address>();
@@ -223,7 +223,7 @@ namespace drabedex
             Send_Address rc = new Send_Address();
             foreach (var prop in typeof(Send_Address).GetProperties())
             {
-                if (dr[prop.Name] != DBNull.Value)
+                if (dr.Table.Columns.Contains(prop.Name) && dr[prop.Name] != DBNull.Value)
                     prop.SetValue(rc, dr[prop.Name], null);
             }
             return rc;
