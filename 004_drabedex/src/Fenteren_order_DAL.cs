@@ -436,6 +436,7 @@ namespace drabedex
 				{
 					Console.WriteLine(model.tid);
 				}
+				throw;
 			}
 		}
 
@@ -1568,7 +1569,7 @@ namespace drabedex
             }
             else
             {
-                strSql.AppendLine("order by T.n_id desc");
+                strSql.AppendLine("order by T.id desc");
             }
             strSql.AppendLine(")AS Row, T.*  from fenteren_order T ");
             if (!string.IsNullOrEmpty(strWhere.Trim()))
@@ -1585,7 +1586,7 @@ namespace drabedex
             var model = new Fenteren_order();
             foreach (var item in model.GetType().GetProperties())
             {
-                if (dr[item.Name] != DBNull.Value) item.SetValue(model, dr[item.Name], null);
+                if (dr.Table.Columns.Contains(item.Name) && dr[item.Name] != DBNull.Value) item.SetValue(model, dr[item.Name], null);
             }
             return model;
         }
