@@ -118,10 +118,6 @@ namespace drabedex.Mysql
         {
             StringBuilder strSql = new StringBuilder();
             strSql.AppendLine("select ");
-            if (top > 0)
-            {
-                strSql.AppendLine(" top " + top.ToString());
-            }
             strSql.AppendLine("id,buyerloginid,contactName,mobilephone,telephone,province,city,county,address,postcode,shopname");
             strSql.AppendLine(" FROM daili_address");
             if (!string.IsNullOrEmpty(strWhere) && !string.IsNullOrEmpty(strWhere.Trim()))
@@ -131,6 +127,10 @@ namespace drabedex.Mysql
             if (!string.IsNullOrEmpty(order) && !string.IsNullOrEmpty(order.Trim()))
             {
                 strSql.AppendLine(" order by " + order);
+            }
+            if (top > 0)
+            {
+                strSql.AppendLine(" limit " + top.ToString());
             }
             return MySqlHelper.GetDataSet(CommandType.Text, strSql.ToString(), new MySqlParameter[0]);
         }
@@ -143,10 +143,6 @@ namespace drabedex.Mysql
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select ");
-            if (top > 0)
-            {
-                strSql.Append(" top " + top.ToString());
-            }
             strSql.Append("id,buyerloginid,contactName,mobilephone,telephone,province,city,county,address,postcode,shopname");
             strSql.Append(" FROM daili_address");
             if (!string.IsNullOrEmpty(strWhere) && !string.IsNullOrEmpty(strWhere.Trim()))
@@ -156,6 +152,10 @@ namespace drabedex.Mysql
             if (!string.IsNullOrEmpty(order) && !string.IsNullOrEmpty(order.Trim()))
             {
                 strSql.Append(" order by " + order);
+            }
+            if (top > 0)
+            {
+                strSql.Append(" limit " + top.ToString());
             }
             DataSet ds = MySqlHelper.GetDataSet(CommandType.Text, strSql.ToString(), new MySqlParameter[0]);
             List<Daili_Address> lstmodels = new List< Daili_Address>() ;
@@ -214,7 +214,7 @@ namespace drabedex.Mysql
             }
             else
             {
-                strSql.AppendLine("order by T.n_id desc");
+                strSql.AppendLine("order by T.id desc");
             }
             strSql.AppendLine(")AS Row, T.*  from daili_address T ");
             if (!string.IsNullOrEmpty(strWhere.Trim()))
