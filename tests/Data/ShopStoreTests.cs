@@ -109,5 +109,33 @@ namespace Tests.Data
             Assert.Equal("YT" + tid, rows["mysql"]["expressNO"]);
             Assert.Equal(typeof(long), rows["mysql"]["id"].GetType());
         }
+
+        /// <summary>A download that updates an order line stores its new cannot-send reason, in either store.</summary>
+        [Fact]
+        public void UpdatedOrderLineKeepsItsNewCannotSendReason()
+        {
+            string oid = "CS-" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            foreach (string dbType in new[] { "sqlite", "mysql" })
+            {
+                LogIn("pindd", "j25shop", dbType);
+                var line = new Fenteren_order_list { tid = oid, oid = oid, goodsName = "商品", quantity = 1, sellerMemberId = CurrentUser.UserInfo.MemberId, cantSendReason = "缺货" };
+                new Fenteren_order_list_BLL().Adds(new List<Fenteren_order_list> { line });
+                line.cantSendReason = "地址不全";
+                Assert.True(new Fenteren_order_list_BLL().UpDate(line));
+                Assert.Equal("地址不全", new Fenteren_order_BLL().ExecuteScalar("SELECT cantSendReason FROM fenteren_order_list WHERE oid='" + oid + "'"));
+            }
+        }
+
+        /// <summary>The senders saved for the shop are listed (快捷打印设置 offers them), in either store.</summary>
+        [Fact]
+        public void SavedSendersAreListed()
+        {
+            foreach (string dbType in new[] { "sqlite", "mysql" })
+            {
+                LogIn("pindd", "snd" + Guid.NewGuid().ToString("N").Substring(0, 8), dbType);
+                new Fenteren_Send_Address_BLL().Add(new Send_Address { ContactName = "王五", Province = "浙江省", City = "杭州市", County = "西湖区", Address = "文二路2号", MemberId = CurrentUser.UserInfo.MemberId });
+                Assert.Contains(new Fenteren_Send_Address_BLL().GetModelsList(), s => s.MemberId == CurrentUser.UserInfo.MemberId && s.ContactName == "王五");
+            }
+        }
     }
 }
