@@ -174,6 +174,37 @@ namespace Tests.Print
             Assert.Equal("", PrintUi.OrderRow("J14-DP-1")["expressNO"].ToString());
         }
 
+        /// <summary>Merged printing in batches of one parcel: each parcel's waybill is asked for with its own object_id.</summary>
+        [Fact]
+        public void MergedCainiaoPrintingInBatchesAsksEachParcelsWaybillOnce()
+        {
+            GarreriaUserModel u = FormsUi.LogIn("torsatra");
+            u.TaoWWs.Add(new TaoWW { Taobao_user_nick = "tb_shop", Taobao_user_id = "2200000001", TaoBao_Access_token = "tb_token", Expire_time = DateTime.Now.AddDays(30) });
+            PrintUi.AddSender();
+            // J5-HE-1 and J5-HE-2 go to the same buyer and address (one parcel), J5-HE-3 to another buyer
+            PrintUi.AddOrder("J5-HE-1");
+            PrintUi.AddOrder("J5-HE-2");
+            PrintUi.AddOrder("J5-HE-3");
+            new dallelor.Fenteren_order_BLL().ExecuteSqlTran(new System.Collections.ArrayList { "update fenteren_order set buyerLoginId='buyer2' where tid='J5-HE-3'" });
+            string store = Path.Combine(server.DataDir, "cainiao", "waybills.json");
+            int before = File.Exists(store) ? JArray.Parse(File.ReadAllText(store)).Count : 0;
+            using (var ui = new FormsUi())
+            {
+                Form_Main main = PrintUi.OpenMain(ui);
+                PrintUi.Tick(ui, main, "J5-HE-1", "J5-HE-2", "J5-HE-3");
+                ui.Start(() => FormsUi.Invoke(main, "ToolStripButton4_Click", main, EventArgs.Empty));
+                Form_PrintEx frm = ui.WaitFor<Form_PrintEx>();
+                PrintUi.Choose(ui, frm, 0, "cb_tbww", "comGrid_cainiao", "cb_ExCompany", "cb_sendarea", "cb_publictmp", "comPName_Cainiao");
+                CurrentUser.Set_Config.Set_Print.CaiNum = 1;
+                // the window counts its parcels when it becomes active
+                ui.Do(() => FormsUi.Invoke(frm, "Form_PrintEx_Activated", frm, EventArgs.Empty));
+                PrintUi.Print(ui, frm, "radioHe_Cai", "bt_Print_Cainiao", "Print_Cainiao_Click");
+            }
+            List<string> ids = JArray.Parse(File.ReadAllText(store)).Skip(before).Select(w => (string)w["object_id"]).ToList();
+            Assert.Equal(2, ids.Count);
+            Assert.Equal(2, ids.Distinct().Count());
+        }
+
         [Fact]
         public void PrintingWithNoPrinterChosenGivesTheFormsMessage()
         {

@@ -79,5 +79,39 @@ namespace Tests.Print
                 ui.WaitClosed<Form_Editor>();
             }
         }
+
+        [Fact]
+        public void TheCourierTabSavesTheCourierOfItsFirstTemplateWithoutAClickInTheList()
+        {
+            FormsUi.LogIn("torsatra");
+            PrintUi.AddSender();
+            PrintUi.AddOrder("J12-2");
+            IniFiles mapping = new IniFiles(ProgramFolder.File("cainiaoAPI\\printConfig.ini"));
+            using (var ui = new FormsUi())
+            {
+                Form_Main main = PrintUi.OpenMain(ui);
+                PrintUi.Tick(ui, main, "J12-2");
+                ui.Start(() => FormsUi.Invoke(main, "发货单ToolStripMenuItem_Click", main, EventArgs.Empty));
+                Form_Editor editor = ui.WaitFor<Form_Editor>();
+                DSkinTreeView pu = FormsUi.Field<DSkinTreeView>(editor, "treeView_pu");
+                string first = ui.Call(() => pu.Nodes[0].Text);
+                string kept = mapping.ReadString("快递模板", first, "").Replace("\0", "");
+                try
+                {
+                    // the courier tab opens on its first template; the user picks the courier and saves
+                    ui.Do(() => FormsUi.Field<DSkinTabControl>(editor, "tabc").SelectedIndex = 3);
+                    ui.Do(() => FormsUi.Field<ToolStripComboBox>(editor, "comboBox_exp").SelectedItem = "圆通");
+                    ui.Start(() => PrintUi.Invoke(editor, "保存ToolStripMenuItem_Click", editor, EventArgs.Empty));
+                    Assert.Contains("保存成功", ui.Answer());
+                    Assert.Equal("圆通", mapping.ReadString("快递模板", first, "").Replace("\0", ""));
+                }
+                finally
+                {
+                    mapping.WriteString("快递模板", first, kept);
+                }
+                ui.Do(() => editor.Close());
+                ui.WaitClosed<Form_Editor>();
+            }
+        }
     }
 }
