@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Starts Debian's MariaDB if it is not running and creates the database and user that the [db]
-# section of 007_valvoria/sysconfig/sysconfig.ini names (the MySQL store tests, J25).
+# section of 007_valvoria/sysconfig/sysconfig.ini names (the MySQL store tests).
 # Safe to run again. Runs as root (the root account logs in through the unix socket).
 set -euo pipefail
 cd "$(dirname "$0")/.."

@@ -8,7 +8,7 @@ using LansaVik.FenteRenHelpers;
 namespace Tests.Support
 {
     /// <summary>
-    /// Sets the program's logged-in user as a successful 登录 in Fm_Login leaves it (PLAN.md, Licence and login):
+    /// Sets the program's logged-in user as a successful 登录 in Fm_Login leaves it:
     /// the vendor stand-in always refuses the real login, so tests begin behind it.
     /// CurrentUser.pttype, UserInfo (with Pt), Version; the shop's folder yidadata\&lt;pttype&gt;\&lt;user&gt;\ (ShowMainForm);
     /// DbType from the [db] section (Form_Main_Load); the per-shop ini and Set_Config (Form_Main.NewBodyLogin).
