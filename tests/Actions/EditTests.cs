@@ -17,7 +17,7 @@ using Xunit;
 namespace Tests.Actions
 {
     /// <summary>
-    /// J17 from the main window: the seller remark and flag (the remark cell and the 备注 button: stored and sent to the
+    /// From the main window: the seller remark and flag (the remark cell and the 备注 button: stored and sent to the
     /// platform), the receiver's address, the price (Form_GaiJia), the PDD receiver decrypted through the report dialogs
     /// (Form_Pdd1, Form_Pdd2), the copy actions and 保存配货员记录 (Form_Peihuo).
     /// </summary>

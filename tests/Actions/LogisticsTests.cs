@@ -14,7 +14,7 @@ using Xunit;
 namespace Tests.Actions
 {
     /// <summary>
-    /// J16 from the main window: 批量查询物流 (Form_Waybill_torsatra: each shipped order's trace from the stand-in, the
+    /// From the main window: 批量查询物流 (Form_Waybill_torsatra: each shipped order's trace from the stand-in, the
     /// signed ones remembered, the list exported to Excel; Form_Waybill_pdd: each shipped order's status from the
     /// stand-in, stored and exported) and 查询物流信息 (one order's trace shown).
     /// </summary>

@@ -12,7 +12,7 @@ using Xunit;
 namespace Tests.Actions
 {
     /// <summary>
-    /// J13 from the main window: 设置快递单已打印/未打印 on ticked orders, 导入快递打印记录 (Form_Dao: an Excel file of
+    /// From the main window: 设置快递单已打印/未打印 on ticked orders, 导入快递打印记录 (Form_Dao: an Excel file of
     /// waybill numbers into the orders), and saving a waybill number typed in the right-hand panel.
     /// </summary>
     [Collection("CurrentUser")]

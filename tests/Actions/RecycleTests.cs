@@ -9,7 +9,7 @@ using Xunit;
 namespace Tests.Actions
 {
     /// <summary>
-    /// J14: the waybill of a ticked order recycled from the grid menu, per platform: cancelled at the stand-in (the
+    /// The waybill of a ticked order recycled from the grid menu, per platform: cancelled at the stand-in (the
     /// waybill it issued earlier), number cleared on the order; with nothing ticked, the code's own message.
     /// </summary>
     [Collection("CurrentUser")]

@@ -11,7 +11,7 @@ using Xunit;
 namespace Tests.Actions
 {
     /// <summary>
-    /// J15 from the main window: the stock flags (设置不减库存 / 恢复自动减库存), 设置暂不发货 and 恢复到待发货, and
+    /// From the main window: the stock flags (设置不减库存 / 恢复自动减库存), 设置暂不发货 and 恢复到待发货, and
     /// 订单发货 (Form_SendGoods): the ticked order shipped at the stand-in with its waybill, the local status following
     /// (the list read again shows it under 已发货), the stock change pushed to the vendor when 发货同步库存 is set.
     /// </summary>

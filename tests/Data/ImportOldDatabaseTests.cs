@@ -9,7 +9,7 @@ using Xunit;
 namespace Tests.Data
 {
     /// <summary>
-    /// J20 导入旧程序数据库, as far as it can run here: Debian has no tool that writes an .mdb, so no
+    /// 导入旧程序数据库, as far as it can run here: Debian has no tool that writes an .mdb, so no
     /// file with the wizard's tables can be made. The one real .mdb Debian ships (mrtg-contrib's
     /// Monitor.mdb) is read through odbc-mdbtools; the wizard's own query fails on it for the table it lacks.
     /// </summary>

@@ -9,7 +9,7 @@ using Xunit;
 namespace Tests.Data
 {
     /// <summary>
-    /// J25: with [db] dbtype=mysql the jobs' store rules hold in MariaDB as they do in SQLite
+    /// With [db] dbtype=mysql the jobs' store rules hold in MariaDB as they do in SQLite
     /// (jrbt purge before a download, print records of a print run, recycled waybills left out when
     /// shipping, the last-change time the PDD proxy and fulfilment downloads start from).
     /// </summary>
@@ -27,7 +27,7 @@ namespace Tests.Data
             return new List<string> { tid, expressNo, "圆通速递", "菜鸟电子面单", "浙江省 杭州市", "商品", "0.5", "1", "", "张三", "浙江省", "杭州市", "西湖区", "", "文三路1号", "", "13800000000", "000000", "" };
         }
 
-        /// <summary>J3 (jrbt): before a download, orders older than a month are purged and waiting orders are reset.</summary>
+        /// <summary>Jrbt: before a download, orders older than a month are purged and waiting orders are reset.</summary>
         [Fact]
         public void JrbtDownloadPurgesOldOrdersAndResetsWaitingOnes()
         {
@@ -46,7 +46,7 @@ namespace Tests.Data
             Assert.Equal("交易成功", bll.ExecuteScalar("SELECT status FROM fenteren_order WHERE tid='" + newTid + "'"));
         }
 
-        /// <summary>J5: a print run's records are stored with the time of printing.</summary>
+        /// <summary>A print run's records are stored with the time of printing.</summary>
         [Fact]
         public void PrintRunRecordsAreSavedWithTheirTime()
         {
@@ -62,7 +62,7 @@ namespace Tests.Data
             Assert.InRange(records[0].Printdate, before, DateTime.Now.AddMinutes(1));
         }
 
-        /// <summary>J15 (pindd) after J14: the waybills of an order sent on shipping leave out a recycled one.</summary>
+        /// <summary>Pindd: the waybills of an order sent on shipping leave out a recycled one.</summary>
         [Fact]
         public void RecycledWaybillIsLeftOutOfTheOrdersRecords()
         {
@@ -78,7 +78,7 @@ namespace Tests.Data
             Assert.Equal("B" + tid, records[0].Expressno);
         }
 
-        /// <summary>J21: the PDD proxy download starts from the latest allow_time stored.</summary>
+        /// <summary>The PDD proxy download starts from the latest allow_time stored.</summary>
         [Fact]
         public void FactoryProxyDownloadStartsFromTheLatestStoredTime()
         {
@@ -92,7 +92,7 @@ namespace Tests.Data
             Assert.True(Convert.ToDateTime(last) >= stored.AddSeconds(-1), last);
         }
 
-        /// <summary>J22: the fulfilment download starts from the latest updated_at stored.</summary>
+        /// <summary>The fulfilment download starts from the latest updated_at stored.</summary>
         [Fact]
         public void FulfillmentDownloadStartsFromTheLatestStoredTime()
         {

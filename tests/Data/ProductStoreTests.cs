@@ -6,7 +6,7 @@ using Xunit;
 namespace Tests.Data
 {
     /// <summary>
-    /// J19: the product store's short-name history (Fenteren_product_BLL.ModifyShortName), which the
+    /// The product store's short-name history (Fenteren_product_BLL.ModifyShortName), which the
     /// short-name cells of the order grid and the label form write through.
     /// </summary>
     [Collection("CurrentUser")]

@@ -14,7 +14,7 @@ namespace Tests.Data
 {
     /// <summary>
     /// The shop database rules the order jobs rest on: one SQLite file per platform and shop,
-    /// a transaction that leaves nothing behind when one of its statements fails, and (J25)
+    /// a transaction that leaves nothing behind when one of its statements fails, and
     /// the MySQL store giving back what the SQLite store gives.
     /// </summary>
     [Collection("CurrentUser")]
@@ -84,7 +84,7 @@ namespace Tests.Data
             Assert.Equal("备注", bll.ExecuteScalar("SELECT sellerRemark FROM fenteren_order WHERE tid='T-1'"));
         }
 
-        /// <summary>J25: with [db] dbtype=mysql the order store writes to and reads from MariaDB, and reads back as SQLite does.</summary>
+        /// <summary>With [db] dbtype=mysql the order store writes to and reads from MariaDB, and reads back as SQLite does.</summary>
         [Fact]
         public void MySqlStoreReadsBackTheSameAsSqlite()
         {

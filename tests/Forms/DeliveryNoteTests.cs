@@ -13,7 +13,7 @@ using File = System.IO.File;
 namespace Tests.Forms
 {
     /// <summary>
-    /// J7 delivery notes from the main window: 打印发货单 prints the ticked order through Form_PrintFHD (the Grid++
+    /// Delivery notes from the main window: 打印发货单 prints the ticked order through Form_PrintFHD (the Grid++
     /// stand-in writes what it prints) and marks it printed; 部分打印发货单 prints the chosen lines of one order and keeps a
     /// record of them, which 查询发货单打印记录 (Form_Fahuodan) lists.
     /// </summary>

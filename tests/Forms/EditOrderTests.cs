@@ -17,7 +17,7 @@ using File = System.IO.File;
 namespace Tests.Forms
 {
     /// <summary>
-    /// J17 from the main window. On a 1688 shop: 批量修改订单备注 (Form_PLRemark) stores remark and flag and sends them to
+    /// Order edits from the main window. On a 1688 shop: 批量修改订单备注 (Form_PLRemark) stores remark and flag and sends them to
     /// the platform; 批量修改运费 (Form_YunFei) changes the freight at the platform and the stored order follows; 解密买家ID
     /// (Form_BuyerIds) replaces an encrypted buyer id; a double click on a line shows its picture (Form_Pic); 库存预警
     /// (Form_Kucun) lists the vendor's low-stock SKUs; 查单二维码 (Form_Qr) draws a code. On a PDD shop 订单发货 first

@@ -20,7 +20,7 @@ using File = System.IO.File;
 namespace Tests.Forms
 {
     /// <summary>
-    /// J21 分销商订单代打 from the main window of a PDD shop: Form_DaiDa's 同步订单 (Form_DaidaDown) brings the factory
+    /// 分销商订单代打 from the main window of a PDD shop: Form_DaiDa's 同步订单 (Form_DaidaDown) brings the factory
     /// orders, 打印快递单 (Form_PrintEx_Pdd) gets a waybill and sends it to the PDD print component, 回传单号 returns it to the
     /// platform and 电子面单取消回传 takes the return back.
     /// </summary>

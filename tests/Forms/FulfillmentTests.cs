@@ -17,7 +17,7 @@ using File = System.IO.File;
 namespace Tests.Forms
 {
     /// <summary>
-    /// J22 跨境全托管 from the main window of a PDD shop: Form_Fulfillment reads the refund addresses through Form_Address
+    /// 跨境全托管 from the main window of a PDD shop: Form_Fulfillment reads the refund addresses through Form_Address
     /// (stored in refund_address), syncs the fulfilment orders (Form_FulfillmentDown) and ships the ticked one with its
     /// waybill and the chosen refund address (Form_FulfillmentSend); the stand-in marks it shipped and the list follows.
     /// </summary>

@@ -19,7 +19,7 @@ using File = System.IO.File;
 namespace Tests.Forms
 {
     /// <summary>
-    /// J4 from the main window: 高级查询 (FrmQuery) narrows the list to the matching orders, 设置列 (Form_ListSet)
+    /// From the main window: 高级查询 (FrmQuery) narrows the list to the matching orders, 设置列 (Form_ListSet)
     /// reorders the grid's columns, and the highlights — 过滤指定地址 (Form_Area), 添加ID高亮显示 (Form_Buyerid),
     /// 设置商品SKU高亮 (Form_QueHuo) — colour the cells of the orders they name.
     /// </summary>

@@ -19,7 +19,7 @@ using File = System.IO.File;
 namespace Tests.Forms
 {
     /// <summary>
-    /// J19 from the main window: 供应商设置 (Form_Set_GYS) keeps the supplier list; in 商品管理 (Form_Goods) the product
+    /// From the main window: 供应商设置 (Form_Set_GYS) keeps the supplier list; in 商品管理 (Form_Goods) the product
     /// cells change short name, location, stock, minimum and supplier price (local table and, as the code sends them, the
     /// vendor stand-in's catalogue), the cloud button syncs the product, and 设置供应商 gives ticked products a supplier.
     /// </summary>

@@ -17,7 +17,7 @@ using File = System.IO.File;
 namespace Tests.Forms
 {
     /// <summary>
-    /// J18 软件设置: Form_Set opened from the main window's menus with the tab each caller passes (软件设置 0,
+    /// 软件设置: Form_Set opened from the main window's menus with the tab each caller passes (软件设置 0,
     /// 好评设置 1, 意见反馈 2); sender and agent addresses go to the shop's database, the review text and the grid
     /// and page options to the shop's ini, feedback and e-bill channels to the stand-ins, old orders are purged — and each is read back.
     /// </summary>

@@ -17,7 +17,7 @@ using File = System.IO.File;
 namespace Tests.Forms
 {
     /// <summary>
-    /// J15 from the main window, on a Kuaishou shop: 批量修改物流信息 (Form_PLwuliu) gives the ticked orders their
+    /// From the main window, on a Kuaishou shop: 批量修改物流信息 (Form_PLwuliu) gives the ticked orders their
     /// waybills; 单个扫码发货 (Form_SaoSend) ships the order whose waybill is scanned; 部分发货 (Form_BufenSend) ships one
     /// line of an order; 批量扫码发货 (Form_PiSaoSend) ships the rest; 出库称重 (Form_chengzhong) stores the weight typed
     /// for a printed waybill. The platform stand-in marks what was shipped, the shop's database follows.

@@ -17,7 +17,7 @@ using File = System.IO.File;
 namespace Tests.Forms
 {
     /// <summary>
-    /// J24 from the main window of a 1688 shop: C2M代打商品分配 (Form_DaifaProduct) adds a proxy shop and assigns it the
+    /// From the main window of a 1688 shop: C2M代打商品分配 (Form_DaifaProduct) adds a proxy shop and assigns it the
     /// ticked products at the stand-in; 1688快速下单 (Form_FastCreateOrder) orders the line copied with 复制快速下单信息.
     /// </summary>
     [Collection("CurrentUser")]

@@ -9,7 +9,7 @@ using Xunit;
 namespace Tests.Forms
 {
     /// <summary>
-    /// J16 查看分包快递信息 from the main window: for an order sent in several parcels (the parcels a download keeps in
+    /// 查看分包快递信息 from the main window: for an order sent in several parcels (the parcels a download keeps in
     /// fenteren_order.logisticslist) Form_Express lists each parcel's courier and waybill.
     /// </summary>
     [Collection("CurrentUser")]

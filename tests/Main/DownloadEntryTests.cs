@@ -16,7 +16,7 @@ using Xunit;
 namespace Tests.Main
 {
     /// <summary>
-    /// J3's entry points in the main window open their download dialogs (the downloads themselves are the platform
+    /// The order download's entry points in the main window open their download dialogs (the downloads themselves are the platform
     /// helpers'): 同步订单 (Form_Down), 下载历史订单 (Form_DownALL), 强制下载待发货订单 (Form_Down, forced),
     /// 一键同步多店订单 (Form_DownAllShops for each saved shop the vendor lets in), 重新下载此订单.
     /// </summary>

@@ -19,7 +19,7 @@ using File = System.IO.File;
 namespace Tests.Main
 {
     /// <summary>
-    /// J26 from the main window: 尝试修复数据库, 查看公告, 强制升级软件 (through the vendor stand-in's version answer),
+    /// From the main window: 尝试修复数据库, 查看公告, 强制升级软件 (through the vendor stand-in's version answer),
     /// 创建桌面快捷方式, and closing the window (old orders purged, column widths saved).
     /// </summary>
     [Collection("CurrentUser")]

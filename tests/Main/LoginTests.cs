@@ -15,7 +15,7 @@ using File = System.IO.File;
 namespace Tests.Main
 {
     /// <summary>
-    /// J1: the login window (Fm_Login) as the start command opens it: platform list (FrmTypeList), saved accounts
+    /// The login window (Fm_Login) as the start command opens it: platform list (FrmTypeList), saved accounts
     /// (FrmUserList), PDD captcha and 登录, which asks the vendor stand-in; the stand-in always refuses.
     /// </summary>
     [Collection("CurrentUser")]

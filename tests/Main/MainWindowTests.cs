@@ -11,7 +11,7 @@ using Xunit;
 namespace Tests.Main
 {
     /// <summary>
-    /// J2: Form_Main opened behind the login (TestLogin sets CurrentUser as a successful 登录 does).
+    /// Form_Main opened behind the login (TestLogin sets CurrentUser as a successful 登录 does).
     /// </summary>
     [Collection("CurrentUser")]
     public class MainWindowTests : IClassFixture<ServerFixture>

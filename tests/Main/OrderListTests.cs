@@ -17,7 +17,7 @@ using Xunit;
 namespace Tests.Main
 {
     /// <summary>
-    /// J4: listing, filtering and searching the orders in the main window: the status tree, the search box, the
+    /// Listing, filtering and searching the orders in the main window: the status tree, the search box, the
     /// goods/SKU pickers of the filter bar and the courier/province/city/district pickers of the order panel,
     /// dates, sort, paging and ticking. The grid must show exactly the matching orders.
     /// </summary>

@@ -12,7 +12,7 @@ using Xunit;
 namespace Tests.Main
 {
     /// <summary>
-    /// J24's shop part: the shop tree of the saved accounts, switching to another shop (a login at the vendor
+    /// Shops: the shop tree of the saved accounts, switching to another shop (a login at the vendor
     /// stand-in, which refuses it like the login window's), 新增店铺 and 删除店铺.
     /// </summary>
     [Collection("CurrentUser")]

@@ -17,7 +17,7 @@ using Xunit;
 namespace Tests.Platform
 {
     /// <summary>
-    /// J3 同步订单, per platform, as the main window opens it (new Form_Down().ShowDialog()) behind the login:
+    /// 同步订单, per platform, as the main window opens it (new Form_Down().ShowDialog()) behind the login:
     /// the stand-in's waiting order lands in fenteren_order / fenteren_order_list with its status, receiver, lines and
     /// amount; after the stand-in changes that order, a second run updates the stored order instead of adding it again and
     /// takes the order's print record from the vendor. Also the other download dialogs and 1688 自动评价.

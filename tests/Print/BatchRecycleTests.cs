@@ -15,7 +15,7 @@ using File = System.IO.File;
 namespace Tests.Print
 {
     /// <summary>
-    /// J14 批量回收 (Form_CancelCaiNiao): a Cainiao waybill printed from the main window is pasted into the batch
+    /// 批量回收 (Form_CancelCaiNiao): a Cainiao waybill printed from the main window is pasted into the batch
     /// recycle window and cancelled at the stand-in; the window lists it as cancelled and its print record is marked.
     /// </summary>
     [Collection("CurrentUser")]

@@ -13,7 +13,7 @@ using File = System.IO.File;
 namespace Tests.Print
 {
     /// <summary>
-    /// J12 电子面单模板: from the main window Form_Miandan_List lists the 线下电子面单 templates; a new one is created,
+    /// 电子面单模板: from the main window Form_Miandan_List lists the 线下电子面单 templates; a new one is created,
     /// set as a courier's template (where the offline print tab reads it), and deleted.
     /// </summary>
     [Collection("CurrentUser")]

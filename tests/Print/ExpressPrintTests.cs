@@ -18,7 +18,7 @@ using Xunit;
 namespace Tests.Print
 {
     /// <summary>
-    /// J5 打印快递单: from the main window (behind the login) the ticked order is printed on each tab of Form_PrintEx.
+    /// 打印快递单: from the main window (behind the login) the ticked order is printed on each tab of Form_PrintEx.
     /// The waybill number comes from the platform stand-in, the document reaches the print-component stand-in, the order
     /// is marked printed with its number and a print record is kept; no printer chosen gives the form's own message.
     /// </summary>
@@ -156,7 +156,7 @@ namespace Tests.Print
             }));
         }
 
-        /// <summary>J14 回收线下电子面单: the 德邦 number the offline tab took through 快递鸟 is cancelled at Deppon from the main window.</summary>
+        /// <summary>回收线下电子面单: the 德邦 number the offline tab took through 快递鸟 is cancelled at Deppon from the main window.</summary>
         [Fact]
         public void OfflineDepponWaybillIsRecycledFromTheMainWindow()
         {

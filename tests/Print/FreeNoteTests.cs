@@ -12,7 +12,7 @@ using File = System.IO.File;
 namespace Tests.Print
 {
     /// <summary>
-    /// J7 自由发货单: from the main window a note is typed into Form_FreeFHD (receiver on the first line, one goods
+    /// 自由发货单: from the main window a note is typed into Form_FreeFHD (receiver on the first line, one goods
     /// line each) and printed on the chosen 发货单 template (the Grid++ stand-in writes what it printed).
     /// </summary>
     [Collection("CurrentUser")]

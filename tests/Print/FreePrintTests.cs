@@ -15,7 +15,7 @@ using File = System.IO.File;
 namespace Tests.Print
 {
     /// <summary>
-    /// J10 自由打印: an order typed into Form_FreePrint (receiver and one goods row) is printed as a Cainiao waybill;
+    /// 自由打印: an order typed into Form_FreePrint (receiver and one goods row) is printed as a Cainiao waybill;
     /// the document reaches the print-component stand-in and the print record is kept under the typed order number.
     /// </summary>
     [Collection("CurrentUser")]

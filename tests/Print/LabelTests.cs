@@ -11,7 +11,7 @@ using File = System.IO.File;
 namespace Tests.Print
 {
     /// <summary>
-    /// J9 条码标签: the goods of the ticked order are listed in Form_BiaoQian and printed on the label template,
+    /// 条码标签: the goods of the ticked order are listed in Form_BiaoQian and printed on the label template,
     /// one label per unit (the Grid++ stand-in writes what it printed).
     /// </summary>
     [Collection("CurrentUser")]

@@ -12,7 +12,7 @@ using File = System.IO.File;
 namespace Tests.Print
 {
     /// <summary>
-    /// J9 多店铺标签: with two saved shops the main window shows 多店铺标签; Form_Biao reads the waiting goods of the
+    /// 多店铺标签: with two saved shops the main window shows 多店铺标签; Form_Biao reads the waiting goods of the
     /// ticked shops (of any platform) from each shop's own database and prints them on the label template, one label per unit
     /// (the Grid++ stand-in writes what it printed).
     /// </summary>

@@ -18,7 +18,7 @@ using File = System.IO.File;
 namespace Tests.Print
 {
     /// <summary>
-    /// J8 导出配货单: the goods of the ticked orders are summed per item in Form_NaHuoDan, exported to a sheet and
+    /// 导出配货单: the goods of the ticked orders are summed per item in Form_NaHuoDan, exported to a sheet and
     /// printed on the picking-list template picked from its list (the Grid++ stand-in writes what it printed).
     /// </summary>
     [Collection("CurrentUser")]

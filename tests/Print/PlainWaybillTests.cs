@@ -12,7 +12,7 @@ using File = System.IO.File;
 namespace Tests.Print
 {
     /// <summary>
-    /// J6 打印普通面单: the ticked order is filled into the chosen 快递单 template and printed (the Grid++ stand-in writes
+    /// 打印普通面单: the ticked order is filled into the chosen 快递单 template and printed (the Grid++ stand-in writes
     /// what it printed); with a starting number the order keeps its courier and number and a print record is saved.
     /// </summary>
     [Collection("CurrentUser")]

@@ -12,7 +12,7 @@ using File = System.IO.File;
 namespace Tests.Print
 {
     /// <summary>
-    /// J11 后置打单 (Form_FastPrint): with the offline courier, its 快递鸟 account and the printer saved on Form_PrintEx's
+    /// 后置打单 (Form_FastPrint): with the offline courier, its 快递鸟 account and the printer saved on Form_PrintEx's
     /// 线下快递 tab, a scanned order number is given a waybill and printed on the local template.
     /// </summary>
     [Collection("CurrentUser")]

@@ -12,7 +12,7 @@ using File = System.IO.File;
 namespace Tests.Print
 {
     /// <summary>
-    /// J23 数据统计: Form_Tongji counts the orders paid in the chosen days and sums their money and goods from the
+    /// 数据统计: Form_Tongji counts the orders paid in the chosen days and sums their money and goods from the
     /// shop's database; 打印 previews the goods figures on the statistics template and prints them.
     /// </summary>
     [Collection("CurrentUser")]
@@ -59,7 +59,7 @@ namespace Tests.Print
             Assert.Contains("金额=20", printed);
         }
 
-        /// <summary>J23 with J25: in MySQL the shops share one table; a shop's figures count only its own orders.</summary>
+        /// <summary>In MySQL the shops share one table; a shop's figures count only its own orders.</summary>
         [Fact]
         public void OnlyTheShopsOwnOrdersCountInASharedStore()
         {

@@ -14,7 +14,7 @@ using File = System.IO.File;
 namespace Tests.Print
 {
     /// <summary>
-    /// J12 模板编辑器: from the main window the editor lists the shipped templates; a new 快递单 template is created,
+    /// 模板编辑器: from the main window the editor lists the shipped templates; a new 快递单 template is created,
     /// mapped to a courier and saved, then deleted.
     /// </summary>
     [Collection("CurrentUser")]

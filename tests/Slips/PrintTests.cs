@@ -24,7 +24,7 @@ namespace Tests.Slips
         }
 
         /// <summary>
-        /// J11 后置打单: 打印商品名称 ticked on Form_PrintEx (saved as 打印设置/打印产品名称) puts the product name into the
+        /// 后置打单: 打印商品名称 ticked on Form_PrintEx (saved as 打印设置/打印产品名称) puts the product name into the
         /// goods text of the label Form_FastPrint prints (the print record's products). Form_FastPrint read that
         /// choice under the key 打印产品货号, which nothing writes, so the name never printed.
         /// </summary>
