@@ -11,10 +11,10 @@ using Tests.Support;
 using valvoria.PublicForms;
 using Xunit;
 
-namespace Tests.Slips
+namespace Tests.Regressions
 {
     /// <summary>
-    /// Slips mended on the printing jobs' paths.
+    /// Regressions on the printing paths.
     /// </summary>
     [Collection("CurrentUser")]
     public class PrintTests : IClassFixture<ServerFixture>

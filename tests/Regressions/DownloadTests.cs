@@ -12,10 +12,10 @@ using Tests.Support;
 using valvoria.PublicForms;
 using Xunit;
 
-namespace Tests.Slips
+namespace Tests.Regressions
 {
     /// <summary>
-    /// Slips mended on the download jobs' paths (J3).
+    /// Regressions on the order-download paths (同步订单).
     /// </summary>
     [Collection("CurrentUser")]
     public class DownloadTests : IClassFixture<ServerFixture>
