@@ -9,7 +9,7 @@ using Xunit;
 namespace Tests.Data
 {
     /// <summary>
-    /// With [db] dbtype=mysql the jobs' store rules hold in MariaDB as they do in SQLite
+    /// With [db] dbtype=mysql the program's store rules hold in MariaDB as they do in SQLite
     /// (jrbt purge before a download, print records of a print run, recycled waybills left out when
     /// shipping, the last-change time the PDD proxy and fulfilment downloads start from).
     /// </summary>

@@ -13,7 +13,7 @@ using Xunit;
 namespace Tests.Data
 {
     /// <summary>
-    /// The shop database rules the order jobs rest on: one SQLite file per platform and shop,
+    /// The shop database rules that order handling rests on: one SQLite file per platform and shop,
     /// a transaction that leaves nothing behind when one of its statements fails, and
     /// the MySQL store giving back what the SQLite store gives.
     /// </summary>

@@ -7,7 +7,7 @@ using Xunit;
 namespace Tests.Fenlanix
 {
     /// <summary>
-    /// The settings file rules every job rests on (sysconfig.ini and the per-shop ini are read and
+    /// The settings file rules the whole program rests on (sysconfig.ini and the per-shop ini are read and
     /// written through IniFiles as the Windows profile API does), and the platform name/code
     /// conversion that login and the shop tree use.
     /// </summary>
