@@ -5,7 +5,7 @@
 // (快递鸟, KdniaoSDK.KdApi.orderTracesSubByJson: /kdniao/api/Eorderservice, form fields RequestData (the KdniaoOrderRequest
 // JSON), EBusinessID, RequestType 1007, DataSign, DataType) is served: a waybill number from a counter per ShipperCode, the
 // same OrderCode again answers its number unless that was cancelled (kdniao/orders.json).
-// The others answer 404 naming the call (nothing in the program's jobs calls them).
+// The others answer 404 naming the call (nothing in the program calls them).
 using System;
 using System.Linq;
 using Newtonsoft.Json;

@@ -1,5 +1,5 @@
 // Stand-in for the Taobao TOP .NET SDK (TopSdk.dll, Top.Api; not served on any registry).
-// Written from the one caller (CainiaoSDK TaoBaoHelper.TopBatchRequestGet, a sample no job calls): a client for the TOP
+// Written from the one caller (CainiaoSDK TaoBaoHelper.TopBatchRequestGet, a sample nothing in the program calls): a client for the TOP
 // batch router, a batch of requests and its response. The TOP router is not part of this program's servers, so Execute refuses.
 using System;
 using System.Collections.Generic;
