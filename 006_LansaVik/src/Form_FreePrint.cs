@@ -501,7 +501,7 @@ namespace LansaVik
             copyinif = DES.DecryptDES(inif.ReadString("freeprint", "copy", "[#快递公司#] [#快递单号#]"), "11111111").Replace("\0", "");
             // FindStringExact returns -1 when the converted platform name is not in the list, and
             // setting SelectedIndex to -1 leaves nothing selected.
-            cmb_pingtai.SelectedIndex = cmb_pingtai.FindStringExact(PingTaiNameCrovert.PtNameCrovert(CurrentUser.pttype));
+            cmb_pingtai.SelectedIndex = cmb_pingtai.FindStringExact(PingTaiNameConvert.PtNameConvert(CurrentUser.pttype));
 
             // The sender is re-fetched by member id when none is cached, its contact name is
             // empty, or both its mobile and landline are empty. A sender with only one phone
@@ -517,7 +517,7 @@ namespace LansaVik
         /// </summary>
         private void ReadShops()
         {
-            string pt = PingTaiNameCrovert.PtNameCrovert(fenlanix.Commons.CurrentUser.pttype);
+            string pt = PingTaiNameConvert.PtNameConvert(fenlanix.Commons.CurrentUser.pttype);
             int index = this.cmb_pt.Items.IndexOf(pt);
             this.cmb_pt.SelectedIndex = index;
         }

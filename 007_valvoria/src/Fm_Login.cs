@@ -130,9 +130,9 @@ namespace valvoria
             {
                 try
                 {
-                    txt_PT.Tag = fenlanix.Commons.PingTaiNameCrovert.PtCodeCrovert(lastplatform);
+                    txt_PT.Tag = fenlanix.Commons.PingTaiNameConvert.PtCodeConvert(lastplatform);
                     txt_PT.Text = lastplatform;
-                    CurrentUser.pttype = fenlanix.Commons.PingTaiNameCrovert.PtCodeCrovert(lastplatform);
+                    CurrentUser.pttype = fenlanix.Commons.PingTaiNameConvert.PtCodeConvert(lastplatform);
                 }
                 catch
                 {
@@ -247,7 +247,7 @@ namespace valvoria
             TxtPwd.Text = TxtUsername.Text = "";
             if (txt_PT.Text == "")
                 return;
-            fenlanix.Commons.CurrentUser.pttype = fenlanix.Commons.PingTaiNameCrovert.PtCodeCrovert(txt_PT.Text);
+            fenlanix.Commons.CurrentUser.pttype = fenlanix.Commons.PingTaiNameConvert.PtCodeConvert(txt_PT.Text);
             string userPwd = inif.ReadString("userlist", fenlanix.Commons.CurrentUser.pttype, "").Replace("\0", "");
             if (!string.IsNullOrEmpty(userPwd))
             {

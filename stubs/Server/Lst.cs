@@ -1,4 +1,4 @@
-// Stand-in server: the vendor's relay to the 零售通 (Lst) API, endpoints of LstSDK.LstUrlHepler (path /lst/<member>), as
+// Stand-in server: the vendor's relay to the 零售通 (Lst) API, endpoints of LstSDK.LstUrlHelper (path /lst/<member>), as
 // LstSDK.LstHelper posts them (postStr = the TOP request domain as JSON, sessionKey) and reads them (ZipUtil body holding
 // IxvonexLst*Response). Wrapper names are given both as the .NET property name and in TOP snake_case.
 // Data files (folder lst/):

@@ -67,7 +67,7 @@ namespace Server
         static string Sold(JObject p)
         {
             var all = Orders.All();
-            // the program names the waiting states in several ways (MogujieOrderStaatus): ORDER_PAID / WAIT_SELLER_SEND / pending,
+            // the program names the waiting states in several ways (MogujieOrderStatus): ORDER_PAID / WAIT_SELLER_SEND / pending,
             // ORDER_CREATED / WAIT_BUYER_PAY / WaitBuyerPay
             var status = Reply.IdList(Vendor.Str(p, "orderStatus")).Select(Status).ToList();
             var list = Orders.Filter(all, "orderStatus", status, "createdStr", Dates.Parse(Vendor.Str(p, "startCreated")), Dates.Parse(Vendor.Str(p, "endCreated")));

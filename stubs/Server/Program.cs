@@ -1,5 +1,5 @@
 // Stand-in server (stubs/Server): stands for the servers the program talks to and that can't be had here:
-//   - the vendor's own server (FenterenWebUrlHelper, CN1688WebUrlHelper, KuaiShouUrlHelper, LstUrlHepler and the
+//   - the vendor's own server (FenterenWebUrlHelper, CN1688WebUrlHelper, KuaiShouUrlHelper, LstUrlHelper and the
 //     literal /ali_post/, /Express/, /Weidian_Post/, /xhs_post/, /Fw_Post/, /ali/ paths): Vendor.cs, Cn1688.cs, ...
 //   - the marketplaces' open APIs (order stores in JSON files): Orders.cs and one file per platform;
 //   - the local cloud-print components (Cainiao, PDD, Kuaishou, Douyin, Xiaohongshu, Shipinhao): PrintComponents.cs.

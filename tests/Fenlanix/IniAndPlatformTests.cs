@@ -80,15 +80,15 @@ namespace Tests.Fenlanix
         [InlineData("视频号小店", "shipinhao")]
         public void Platform_name_and_code_convert_both_ways(string name, string code)
         {
-            Assert.Equal(code, PingTaiNameCrovert.PtCodeCrovert(name));
-            Assert.Equal(name, PingTaiNameCrovert.PtNameCrovert(code));
+            Assert.Equal(code, PingTaiNameConvert.PtCodeConvert(name));
+            Assert.Equal(name, PingTaiNameConvert.PtNameConvert(code));
         }
 
         [Fact]
         public void Unknown_platform_converts_to_empty()
         {
-            Assert.Equal("", PingTaiNameCrovert.PtCodeCrovert("未知平台"));
-            Assert.Equal("", PingTaiNameCrovert.PtNameCrovert("unknown"));
+            Assert.Equal("", PingTaiNameConvert.PtCodeConvert("未知平台"));
+            Assert.Equal("", PingTaiNameConvert.PtNameConvert("unknown"));
         }
 
         [Theory]

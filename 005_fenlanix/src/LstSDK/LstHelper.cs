@@ -27,7 +27,7 @@ namespace LstSDK
                 // CurrentUser.UserInfo to be set.
                 param.Add("sessionKey", CurrentUser.UserInfo.Accesstoken);
                 WebUtils WebUtils = new WebUtils();
-                string json = WebUtils.DoPost(LstUrlHepler.SellerOrderListQuery, param);
+                string json = WebUtils.DoPost(LstUrlHelper.SellerOrderListQuery, param);
                 // The endpoint returns a compressed body, so it must be decompressed before JSON
                 // parsing. Otherwise the deserializer sees compressed text and throws into the
                 // catch.
@@ -62,7 +62,7 @@ namespace LstSDK
                 param.Add("postStr", JsonConvert.SerializeObject(postParam));//string
                 param.Add("sessionKey", CurrentUser.UserInfo.Accesstoken);
                 WebUtils WebUtils = new WebUtils();
-                string json = WebUtils.DoPost(LstUrlHepler.SellerOrderDetailQuery, param);
+                string json = WebUtils.DoPost(LstUrlHelper.SellerOrderDetailQuery, param);
                 json = ZipUtil.Decompress(json);
                 IxvonexLstTradeSellerOrderDetailQueryResponse res = JsonConvert.DeserializeObject<IxvonexLstTradeSellerOrderDetailQueryResponse>(json);
                 return res;
@@ -179,7 +179,7 @@ namespace LstSDK
                 Dictionary<string, string> param = new Dictionary<string, string>();
                 param.Add("sessionKey",CurrentUser.UserInfo.Accesstoken);//string
                 WebUtils WebUtils = new WebUtils();
-                string json = WebUtils.DoPost(LstUrlHepler.LogisticsThirdpartCompanyList, param);
+                string json = WebUtils.DoPost(LstUrlHelper.LogisticsThirdpartCompanyList, param);
                 json = ZipUtil.Decompress(json);
                 IxvonexLstLogisticsThirdpartCompanyListResponse res = JsonConvert.DeserializeObject<IxvonexLstLogisticsThirdpartCompanyListResponse>(json);
                 return res;

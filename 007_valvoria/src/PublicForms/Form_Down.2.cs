@@ -527,7 +527,7 @@ namespace valvoria.PublicForms
                     time = time.AddDays(-30);
                     param.Params.StartCreated = time.ToString("yyyy-MM-dd HH:mm:ss");
                     param.Params.EndCreated = createEndTime;
-                    param.Params.OrderStatus = MogujieSDK.Request.MogujieOrderStaatus.ORDER_PAID.ToString();
+                    param.Params.OrderStatus = MogujieSDK.Request.MogujieOrderStatus.ORDER_PAID.ToString();
                 }
                 result = MogujieSDK.MogujieHelper.GetloadOrderList(param, products, skuLocationDict);
                 if (result.Success)
@@ -546,7 +546,7 @@ namespace valvoria.PublicForms
                     {
                         Task checkPayTask = Task.Factory.StartNew(new Action(() =>
                         {
-                            CheckMogujierderCount2(tidDict, oidDict, products, skuLocationDict);
+                            CheckMogujieOrderCount2(tidDict, oidDict, products, skuLocationDict);
                         }));
                         checkPayTask.Wait();
                     }
@@ -554,7 +554,7 @@ namespace valvoria.PublicForms
                     {
                         Task checkTask = Task.Factory.StartNew(new Action(() =>
                         {
-                            CheckMogujierderCount1(tidDict, oidDict, products, skuLocationDict);
+                            CheckMogujieOrderCount1(tidDict, oidDict, products, skuLocationDict);
                         }));
                         checkTask.Wait();
                     }
@@ -633,7 +633,7 @@ namespace valvoria.PublicForms
                     param.OrderViewStatus = 3;
                     Task checkTask = Task.Factory.StartNew(new Action(() =>
                     {
-                        CheckKuaiShourderCount1(tidDict, oidDict, products, skuLocationDict, param);
+                        CheckKuaiShouOrderCount1(tidDict, oidDict, products, skuLocationDict, param);
                     }));
                     checkTask.Wait();
                 }

@@ -363,7 +363,7 @@ public partial class Form_Down : DSkinForm
             }
         }
 
-        private void CheckKuaiShourderCount1(Dictionary<string, string> tidDict, Dictionary<string, string> oidDict, List<yida_product> products, Dictionary<string, string> skuLocationDict, OpenOrderCursorListParam param)
+        private void CheckKuaiShouOrderCount1(Dictionary<string, string> tidDict, Dictionary<string, string> oidDict, List<yida_product> products, Dictionary<string, string> skuLocationDict, OpenOrderCursorListParam param)
         {
             List<string> collection = new List<string>();
             collection = this.bll.GetTidDics("等待卖家发货", CurrentUser.UserInfo.MemberId);
@@ -382,7 +382,7 @@ public partial class Form_Down : DSkinForm
             base.Invoke(new Action(() => this.show_lb.Text = "正在核对待发货订单。"));
         }
 
-        private void CheckKuaiShouderCount2(Dictionary<string, string> tidDict, Dictionary<string, string> oidDict, List<yida_product> products, Dictionary<string, string> skuLocationDict)
+        private void CheckKuaiShouOrderCount2(Dictionary<string, string> tidDict, Dictionary<string, string> oidDict, List<yida_product> products, Dictionary<string, string> skuLocationDict)
         {
             DateTime time = TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(0x7b2, 1, 1));
             base.Invoke(new Action(() => this.show_lb.Text = "正在检测待付款订单。"));
@@ -430,7 +430,7 @@ public partial class Form_Down : DSkinForm
             }
         }
 
-        private void CheckMogujierderCount1(Dictionary<string, string> tidDict, Dictionary<string, string> oidDict, List<yida_product> products, Dictionary<string, string> skuLocationDict)
+        private void CheckMogujieOrderCount1(Dictionary<string, string> tidDict, Dictionary<string, string> oidDict, List<yida_product> products, Dictionary<string, string> skuLocationDict)
         {
             XiaodianTradeSoldGetParam param = new XiaodianTradeSoldGetParam();
             param.Params.StartUpdated = null;
@@ -440,7 +440,7 @@ public partial class Form_Down : DSkinForm
             now = now.AddDays(-30.0);
             params2.StartCreated = now.ToString("yyyy-MM-dd HH:mm:ss");
             param.Params.EndCreated = this.createEndTime;
-            param.Params.OrderStatus = MogujieOrderStaatus.pending.ToString();
+            param.Params.OrderStatus = MogujieOrderStatus.pending.ToString();
             XiaodianTradeSoldGetResponse response = MogujiePostHelper.XiaodianTradeSoldGet(param);
             int total = 0;
             int num2 = 0;

@@ -16,7 +16,7 @@ namespace valvoria.PublicForms
         /// <summary>
         /// 获取蘑菇街订单
         /// </summary>
-        private void CheckMogujierderCount2(Dictionary<string, string> tidDict, Dictionary<string, string> oidDict, List<yida_product> products, Dictionary<string, string> skuLocationDict)
+        private void CheckMogujieOrderCount2(Dictionary<string, string> tidDict, Dictionary<string, string> oidDict, List<yida_product> products, Dictionary<string, string> skuLocationDict)
         {
             // Only orders created in the last 60 days and still waiting for buyer payment are
             // listed from the shop, so the comparison below covers just that window and status.
@@ -26,7 +26,7 @@ namespace valvoria.PublicForms
             var bidy = input.Params;
             bidy.StartCreated = DateTime.Now.AddDays(-60).ToString("yyyy-MM-dd HH:mm:ss");
             input.Params.EndCreated = createEndTime;
-            input.Params.OrderStatus = MogujieSDK.Request.MogujieOrderStaatus.WaitBuyerPay.ToString();
+            input.Params.OrderStatus = MogujieSDK.Request.MogujieOrderStatus.WaitBuyerPay.ToString();
             var res = MogujieSDK.MogujiePostHelper.XiaodianTradeSoldGet(input);
             var total = 0;
             var pages = 0;

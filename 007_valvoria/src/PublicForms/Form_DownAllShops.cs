@@ -531,7 +531,7 @@ namespace valvoria.PublicForms
 					param.Params.EndUpdated = null;
 					param.Params.StartCreated = DateTime.Now.AddDays(-30).ToString("yyyy-MM-dd HH:mm:ss");
 					param.Params.EndCreated = createEndTime;
-					param.Params.OrderStatus = MogujieSDK.Request.MogujieOrderStaatus.WAIT_SELLER_SEND.ToString();
+					param.Params.OrderStatus = MogujieSDK.Request.MogujieOrderStatus.WAIT_SELLER_SEND.ToString();
 
 				}
 
@@ -558,7 +558,7 @@ namespace valvoria.PublicForms
 
 						Task checkTask = Task.Factory.StartNew(() =>
 						{
-							CheckMogujierderCount2(tidDict, oidDict, products, skuLocationDict);
+							CheckMogujieOrderCount2(tidDict, oidDict, products, skuLocationDict);
 						});
 						checkTask.Wait();
 					}
@@ -566,7 +566,7 @@ namespace valvoria.PublicForms
 					{
 						Task checkTask = Task.Factory.StartNew(() =>
 						{
-							CheckMogujierderCount1(tidDict, oidDict, products, skuLocationDict);
+							CheckMogujieOrderCount1(tidDict, oidDict, products, skuLocationDict);
 						});
 						checkTask.Wait();
 					}
@@ -647,7 +647,7 @@ namespace valvoria.PublicForms
 					Task downTask1 = Task.Factory.StartNew(() =>
 					{
 
-						CheckKuaiShourderCount1(tidDict, oidDict, products, skuLocationDict, param);
+						CheckKuaiShouOrderCount1(tidDict, oidDict, products, skuLocationDict, param);
 
 					});
 					downTask1.Wait();
@@ -904,7 +904,7 @@ namespace valvoria.PublicForms
 				MessageBox.Show(ordermodel.ErrorMsg);
 			}
 		}
-		void CheckKuaiShourderCount1(Dictionary<string, string> tidDict, Dictionary<string, string> oidDict, List<yida_product> products, Dictionary<string, string> skuLocationDict, KuaiShouSDK.Request.OpenOrderCursorListParam param)
+		void CheckKuaiShouOrderCount1(Dictionary<string, string> tidDict, Dictionary<string, string> oidDict, List<yida_product> products, Dictionary<string, string> skuLocationDict, KuaiShouSDK.Request.OpenOrderCursorListParam param)
 		{
 			List<string> ids = new List<string>();
 			ids = bll.GetTidDics("等待卖家发货", garreriaUserModel.MemberId);
@@ -927,7 +927,7 @@ namespace valvoria.PublicForms
 			this.Invoke(new Action(() => { this.show_lb.Text = "正在核对待发货订单。"; }));
 
 		}
-		void CheckKuaiShouderCount2(Dictionary<string, string> tidDict, Dictionary<string, string> oidDict, List<yida_product> products, Dictionary<string, string> skuLocationDict)
+		void CheckKuaiShouOrderCount2(Dictionary<string, string> tidDict, Dictionary<string, string> oidDict, List<yida_product> products, Dictionary<string, string> skuLocationDict)
 		{
 			this.Invoke(new Action(() =>
 			{
@@ -989,7 +989,7 @@ namespace valvoria.PublicForms
 			}
 		}
 
-		void CheckMogujierderCount1(Dictionary<string, string> tidDict, Dictionary<string, string> oidDict, List<yida_product> products, Dictionary<string, string> skuLocationDict)
+		void CheckMogujieOrderCount1(Dictionary<string, string> tidDict, Dictionary<string, string> oidDict, List<yida_product> products, Dictionary<string, string> skuLocationDict)
 		{
 			//获取未发货订单
 			MogujieSDK.Request.XiaodianTradeSoldGetParam param = new MogujieSDK.Request.XiaodianTradeSoldGetParam();
@@ -997,7 +997,7 @@ namespace valvoria.PublicForms
 			param.Params.EndUpdated = null;
 			param.Params.StartCreated = DateTime.Now.AddDays(-30).ToString("yyyy-MM-dd HH:mm:ss");
 			param.Params.EndCreated = createEndTime;
-			param.Params.OrderStatus = MogujieSDK.Request.MogujieOrderStaatus.WAIT_SELLER_SEND.ToString();
+			param.Params.OrderStatus = MogujieSDK.Request.MogujieOrderStatus.WAIT_SELLER_SEND.ToString();
 
 			MogujieSDK.Response.XiaodianTradeSoldGetResponse result = MogujieSDK.MogujiePostHelper.XiaodianTradeSoldGet(param);
 			int tatol = 0;
@@ -1075,7 +1075,7 @@ namespace valvoria.PublicForms
 			}
 		}
 
-		void CheckMogujierderCount2(Dictionary<string, string> tidDict, Dictionary<string, string> oidDict, List<yida_product> products, Dictionary<string, string> skuLocationDict)
+		void CheckMogujieOrderCount2(Dictionary<string, string> tidDict, Dictionary<string, string> oidDict, List<yida_product> products, Dictionary<string, string> skuLocationDict)
 		{
 			//获取待付款订单
 			MogujieSDK.Request.XiaodianTradeSoldGetParam param = new MogujieSDK.Request.XiaodianTradeSoldGetParam();
@@ -1084,7 +1084,7 @@ namespace valvoria.PublicForms
 			// Pending-payment orders are checked over 60 days, twice the pending-shipment window.
 			param.Params.StartCreated = DateTime.Now.AddDays(-60).ToString("yyyy-MM-dd HH:mm:ss");
 			param.Params.EndCreated = createEndTime;
-			param.Params.OrderStatus = MogujieSDK.Request.MogujieOrderStaatus.WAIT_BUYER_PAY.ToString();
+			param.Params.OrderStatus = MogujieSDK.Request.MogujieOrderStatus.WAIT_BUYER_PAY.ToString();
 
 			MogujieSDK.Response.XiaodianTradeSoldGetResponse result = MogujieSDK.MogujiePostHelper.XiaodianTradeSoldGet(param);
 			int tatol = 0;

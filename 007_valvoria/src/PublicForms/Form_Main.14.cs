@@ -130,7 +130,7 @@ namespace valvoria.PublicForms
                     // "]" leaves no second entry, and the exception is swallowed after the node
                     // has already gone from the tree.
                     List<string> ptnames = nodetext.Replace("[","").Split(']').ToList();
-                    string ptcode = PingTaiNameCrovert.PtCodeCrovert(ptnames[0]);
+                    string ptcode = PingTaiNameConvert.PtCodeConvert(ptnames[0]);
                     // The stored value may carry trailing NUL characters from the ini read; they
                     // are stripped so the JSON parses.
                     string userlist = iniSys.ReadString("userlist", ptcode, "").Replace("\0", "");

@@ -481,7 +481,7 @@ namespace valvoria.PublicForms
                     zonglist.Sort();
                     foreach (var str in zonglist)
                     {
-                        var strcode = fenlanix.Commons.PingTaiNameCrovert.PtCodeCrovert(str);
+                        var strcode = fenlanix.Commons.PingTaiNameConvert.PtCodeConvert(str);
                         // Accounts for each platform are stored as a JSON list under the platform
                         // code in the [userlist] section. An empty value means that platform has
                         // no saved accounts.

@@ -55,7 +55,7 @@ namespace Cn1688SDK.Response
     /// One tier of quantity pricing: price applies from startQuantity upward until the next tier
     /// starts. For example, tiers starting at 1 and at 10 put quantities 1 to 9 on the first price.
     /// </summary>
-    public class PriceRanx
+    public class PriceRange
     {
         public double price { get; set; }
         public int startQuantity { get; set; }
@@ -64,7 +64,7 @@ namespace Cn1688SDK.Response
     public class SaleInfo
     {
         public string unit { get; set; }
-        public IList<PriceRanx> priceRanges { get; set; }
+        public IList<PriceRange> priceRanges { get; set; }
         public bool mixWholeSale { get; set; }
         public int quoteType { get; set; }
         public string saleType { get; set; }

@@ -349,14 +349,14 @@ namespace fenlanix.Commons
 	/// <summary>
 	/// 品台名称和编码转换
 	/// </summary>
-	public static class PingTaiNameCrovert
+	public static class PingTaiNameConvert
 	{
 		/// <summary>
 		/// 平台名称转平台编码
 		/// </summary>
 		/// <param name="ptname"></param>
 		/// <returns></returns>
-		public static string PtCodeCrovert(string ptname)
+		public static string PtCodeConvert(string ptname)
 		{
 			string type = "";
 			switch (ptname)
@@ -453,7 +453,7 @@ namespace fenlanix.Commons
 		/// </summary>
 		/// <param name="ptCode"></param>
 		/// <returns></returns>
-		public static string PtNameCrovert(string ptCode)
+		public static string PtNameConvert(string ptCode)
 		{
 			string code = "";
 			switch (ptCode)

@@ -3,7 +3,7 @@ namespace MogujieSDK.Request
     /// <summary>
     /// 蘑菇街订单状态（以名称传给接口）
     /// </summary>
-    public enum MogujieOrderStaatus
+    public enum MogujieOrderStatus
     {
         WAIT_SELLER_SEND,
         WAIT_BUYER_PAY,
