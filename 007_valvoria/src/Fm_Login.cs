@@ -14,7 +14,6 @@ using valvoria.PublicForms;
 using dallelor;
 using System.IO;
 using fenlanix;
-using File = System.IO.File;
 
 namespace valvoria
 {

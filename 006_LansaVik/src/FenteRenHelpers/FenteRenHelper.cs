@@ -12,7 +12,6 @@ using Newtonsoft.Json;
 using dallelor;
 using fenlanix.Commons;
 using fenlanix;
-using File = System.IO.File;
 
 namespace LansaVik.FenteRenHelpers
 {

@@ -15,7 +15,6 @@ using fenlanix.Commons;
 using LansaVik.YiDaHelpers;
 using valvoria.Component;
 using valvoria.OtherForms;
-using File = System.IO.File;
 
 namespace valvoria.PublicForms
 {

@@ -22,7 +22,6 @@ using CainiaoSDK;
 using YidaIxvonexHelper = fenlanix.velverio.YidaIxvonexHelper;
 using DSkin.DirectUI;
 using PinddSDK;
-using File = System.IO.File;
 
 namespace valvoria.PublicForms
 {

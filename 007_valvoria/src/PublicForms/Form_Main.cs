@@ -22,7 +22,6 @@ using com.ixvonex.product;
 using com.ixvonex.trade.param;
 using System.Threading.Tasks;
 using System.Data.SQLite;
-using File = System.IO.File;
 namespace valvoria.PublicForms
 {
     /// <summary>

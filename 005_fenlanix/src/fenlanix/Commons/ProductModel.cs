@@ -28,13 +28,13 @@ namespace fenlanix.Commons
     {
         public string version { get; set; }
         public string ReadMe { get; set; }
-        public List<File> FileList { get; set; }
+        public List<UpdateFileInfo> FileList { get; set; }
         public int UpdateTime { get; set; }
     }
     /// <summary>
-    /// This name hides System.IO.File wherever both namespaces are imported.
+    /// One file listed in an update manifest (UpdateModel.FileList).
     /// </summary>
-    public class File
+    public class UpdateFileInfo
     {
         /// <summary>
         /// 文件名
