@@ -7,7 +7,6 @@ using System.IO;
 using System.Text;
 using dallelor;
 using fenlanix.Commons;
-using File = System.IO.File;
 using Xunit;
 
 namespace Tests.Data

@@ -12,7 +12,6 @@ using Tests.Support;
 using valvoria.PublicForms;
 using valvoria.SetForms;
 using Xunit;
-using File = System.IO.File;
 
 namespace Tests.Forms
 {

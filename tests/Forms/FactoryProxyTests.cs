@@ -15,7 +15,6 @@ using valvoria.Component;
 using valvoria.pdd;
 using valvoria.PublicForms;
 using Xunit;
-using File = System.IO.File;
 
 namespace Tests.Forms
 {

@@ -12,7 +12,6 @@ using Tests.Support;
 using valvoria.pdd;
 using valvoria.PublicForms;
 using Xunit;
-using File = System.IO.File;
 
 namespace Tests.Forms
 {

@@ -14,7 +14,6 @@ using valvoria.Component;
 using valvoria.OtherForms;
 using valvoria.PublicForms;
 using Xunit;
-using File = System.IO.File;
 
 namespace Tests.Forms
 {

@@ -14,7 +14,6 @@ using valvoria.Component;
 using valvoria.PublicForms;
 using valvoria.SetForms;
 using Xunit;
-using File = System.IO.File;
 
 namespace Tests.Forms
 {

@@ -14,7 +14,6 @@ using Newtonsoft.Json.Linq;
 using Tests.Actions;
 using Tests.Support;
 using Xunit;
-using File = System.IO.File;
 
 namespace Tests.Main
 {

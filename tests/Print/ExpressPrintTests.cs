@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
-using File = System.IO.File;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;

@@ -10,7 +10,6 @@ using Tests.Forms;
 using Tests.Support;
 using valvoria.PublicForms;
 using Xunit;
-using File = System.IO.File;
 
 namespace Tests.Print
 {

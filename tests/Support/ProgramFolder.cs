@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using fenlanix.Commons;
 using Newtonsoft.Json;
-using File = System.IO.File;
 
 namespace Tests.Support
 {
