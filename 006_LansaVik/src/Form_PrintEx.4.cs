@@ -409,11 +409,11 @@ namespace LansaVik
                 pddcode = PinddHelper.PddGetCpCodeByName(comGrid_pdd.Text);
             var coms = PinddHelper.PddCloudprintStdtemplatesGetResponse.PddCloudprintStdtemplatesGetResponses.Result.Datas.Find(x => x.WpCode == pddcode);
 
-            var selcttem = coms.StandardTemplates.Find(x => x.StandardTemplateName == cb_publictmp_pdd.Text);
-            var tmpid = selcttem.StandardTemplateId;
+            var selectedTemplate = coms.StandardTemplates.Find(x => x.StandardTemplateName == cb_publictmp_pdd.Text);
+            var tmpid = selectedTemplate.StandardTemplateId;
 
 
-            var rp = PinddWebPostHelper.PddCloudprintCustomaresGet(new PddCloudprintCustomaresGetRequest { TemplateId = selcttem.StandardTemplateId });
+            var rp = PinddWebPostHelper.PddCloudprintCustomaresGet(new PddCloudprintCustomaresGetRequest { TemplateId = selectedTemplate.StandardTemplateId });
 
             if (rp != null && rp.Error_Response == null)
             {

@@ -244,9 +244,9 @@ namespace CainiaoSDK
             BatchTopClient client = new BatchTopClient("http://gw.api.com/router/batch", "appkey", "secret");
             CainiaoCloudprintMystdtemplatesGetRequest req1 = new CainiaoCloudprintMystdtemplatesGetRequest();
             //批量请求对象
-            TopBatchRequest batchReuquest = new TopBatchRequest();
-            batchReuquest.AddRequest<CainiaoCloudprintMystdtemplatesGetResponse>(req1);
-            TopBatchResponse response = client.Execute(batchReuquest);
+            TopBatchRequest batchRequest = new TopBatchRequest();
+            batchRequest.AddRequest<CainiaoCloudprintMystdtemplatesGetResponse>(req1);
+            TopBatchResponse response = client.Execute(batchRequest);
         }
     }
 }

@@ -339,8 +339,8 @@ namespace KuaiShouSDK
             param1.Add("postStr", pu);
             string result = new Top.Api.Util.WebUtils().DoPost(KuaiShouUrlHelper.OpenExpressStandardTemplateListGet, param1);
             result = ZipUtil.Decompress(result);
-            var edssc = JsonConvert.DeserializeObject<Response.Express.OpenExpressStandardTemplateListGetResponse>(result);
-            return edssc;
+            var response = JsonConvert.DeserializeObject<Response.Express.OpenExpressStandardTemplateListGetResponse>(result);
+            return response;
         }
 
         /// <summary>
@@ -422,8 +422,8 @@ namespace KuaiShouSDK
             Dictionary<string, string> param = new Dictionary<string, string>();
             param.Add("memberid", DES.EncryptDES(CurrentUser.UserInfo.MemberId, "YOUR_KEY"));
             string result = ZipUtil.Decompress(new Top.Api.Util.WebUtils().DoPost(KuaiShouUrlHelper.GetKuaiShouBangdDingUsers, param));
-            var edssc = JsonConvert.DeserializeObject<List<GarreriaUserModel>>(result);
-            return edssc;
+            var users = JsonConvert.DeserializeObject<List<GarreriaUserModel>>(result);
+            return users;
         }
 
         public static bool UpdateKuaiShouWW(string taobao_user_id, string resource_owner)
@@ -443,8 +443,8 @@ namespace KuaiShouSDK
             param.Add("tablename", CurrentUser.pttype);
             param.Add("add", add.ToString());
             string result = new Top.Api.Util.WebUtils().DoPost(KuaiShouUrlHelper.AddKuaiShouWW, param);
-            var edssc = JsonConvert.DeserializeObject<ResponseJsonState<KuaiShouWW>>(result);
-            return edssc;
+            var response = JsonConvert.DeserializeObject<ResponseJsonState<KuaiShouWW>>(result);
+            return response;
         }
 
     }

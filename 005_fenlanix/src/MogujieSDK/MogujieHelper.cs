@@ -545,8 +545,8 @@ namespace MogujieSDK
         public static fenteren_products DownProductinfos(XiaodianItemOnsaleGetParam param)
         {
             XiaodianItemOnsaleGetResponse xiaodianItemOnsaleGetResponse = new XiaodianItemOnsaleGetResponse();
-            string sNesult = MogujiePostHelper.XiaodianItemOnsaleGet(param);
-            xiaodianItemOnsaleGetResponse = JsonConvert.DeserializeObject<XiaodianItemOnsaleGetResponse>(sNesult);
+            string sResult = MogujiePostHelper.XiaodianItemOnsaleGet(param);
+            xiaodianItemOnsaleGetResponse = JsonConvert.DeserializeObject<XiaodianItemOnsaleGetResponse>(sResult);
             List<fenteren_product> list_fenteren_product = new List<fenteren_product>();
             List<fenteren_product_sku> list_fenteren_product_sku = new List<fenteren_product_sku>();
             // Result is not null-checked, so a response without result throws here.

@@ -23,8 +23,7 @@ namespace valvoria.PublicForms
             var input = new MogujieSDK.Request.XiaodianTradeSoldGetParam();
             input.Params.StartUpdated = null;
             input.Params.EndUpdated = null;
-            var bidy = input.Params;
-            bidy.StartCreated = DateTime.Now.AddDays(-60).ToString("yyyy-MM-dd HH:mm:ss");
+            input.Params.StartCreated = DateTime.Now.AddDays(-60).ToString("yyyy-MM-dd HH:mm:ss");
             input.Params.EndCreated = createEndTime;
             input.Params.OrderStatus = MogujieSDK.Request.MogujieOrderStatus.WaitBuyerPay.ToString();
             var res = MogujieSDK.MogujiePostHelper.XiaodianTradeSoldGet(input);

@@ -3405,11 +3405,11 @@ namespace valvoria.PublicForms
 							PageSize = "20"
 						};
 
-						fenlanix.Commons.Fenteren_orderModel reauslt1 = Cn1688SDK.Cn1688Helper.GetloadOrderList_C2M(reqOrder, products, skuLocationDict);
-						if (reauslt1.Success)
+						fenlanix.Commons.Fenteren_orderModel result1 = Cn1688SDK.Cn1688Helper.GetloadOrderList_C2M(reqOrder, products, skuLocationDict);
+						if (result1.Success)
 						{
-							int tatol1 = Convert.ToInt32(reauslt1.Tatol);
-							int page1 = reauslt1.Tatol % 20 == 0 ? Convert.ToInt32(reauslt1.Tatol / 20) : Convert.ToInt32(reauslt1.Tatol / 20) + 1;
+							int tatol1 = Convert.ToInt32(result1.Tatol);
+							int page1 = result1.Tatol % 20 == 0 ? Convert.ToInt32(result1.Tatol / 20) : Convert.ToInt32(result1.Tatol / 20) + 1;
 							if (tatol1 > 0)
 							{
 								for (long i = page1; i > 0; i--)

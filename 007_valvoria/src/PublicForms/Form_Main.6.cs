@@ -160,16 +160,16 @@ namespace valvoria.PublicForms
                             string tidlist = "";
                             if (pagecount > 0 && pagecount <= 20)
                             {
-                                foreach (var childitx in rc.getResult().getResult())
+                                foreach (var soldOrder in rc.getResult().getResult())
                                 {
-                                    tidlist = tidlist + " " + childitx.getOrderId().ToString();
+                                    tidlist = tidlist + " " + soldOrder.getOrderId().ToString();
                                 }
                             }
                             else if (pagecount > 20)
                             {
-                                foreach (var childitx in rc.getResult().getResult())
+                                foreach (var soldOrder in rc.getResult().getResult())
                                 {
-                                    tidlist = tidlist + " " + childitx.getOrderId().ToString();
+                                    tidlist = tidlist + " " + soldOrder.getOrderId().ToString();
                                 }
 
                                 int pa = pagecount % 20 > 0 ? pagecount / 20 + 1 : pagecount / 20;
@@ -179,9 +179,9 @@ namespace valvoria.PublicForms
                                     rc = FenterenIxvonexHelper.IxvonexAscpSoldOrderIdGetList(param);
                                     if (rc != null && rc.getResult() != null && rc.getResult().getSuccess() == "true")
                                     {
-                                        foreach (var childitx in rc.getResult().getResult())
+                                        foreach (var soldOrder in rc.getResult().getResult())
                                         {
-                                            tidlist = tidlist + " " + childitx.getOrderId().ToString();
+                                            tidlist = tidlist + " " + soldOrder.getOrderId().ToString();
                                         }
                                     }
                                 }
@@ -392,7 +392,7 @@ namespace valvoria.PublicForms
             try
             {
                 Enabled = false;
-                Task prroccess = Task.Factory.StartNew(new Action(() =>
+                Task.Factory.StartNew(new Action(() =>
                 {
                     #region 释放数据进程
 
@@ -438,15 +438,14 @@ namespace valvoria.PublicForms
                     {
                         Console.WriteLine(string.Format("开始查询：{0}", DateTime.Now));
                         ds = bll.GetDataSet(0, 0, sqlstr, orderbyStr.IndexOf("fenteren_order.") == -1 ? "fenteren_order." + orderbyStr : orderbyStr, (sou > 0));
-                        DataTable tettt = new DataTable();
-                        tettt = ds.Tables[0];
+                        DataTable orderTable = ds.Tables[0];
 
-                        Console.WriteLine(string.Format("开始填充：{0}，{1}", DateTime.Now, tettt.Rows.Count));
-                        GridListFill(tettt);
+                        Console.WriteLine(string.Format("开始填充：{0}，{1}", DateTime.Now, orderTable.Rows.Count));
+                        GridListFill(orderTable);
 
                         Console.WriteLine(string.Format("完成填充：{0}", DateTime.Now));
 
-                        tettt.Dispose(); ds.Dispose(); tettt = null;
+                        orderTable.Dispose(); ds.Dispose(); orderTable = null;
                         Invoke(new Action(() =>
                         {
                             Enabled = true;

@@ -86,8 +86,8 @@ namespace valvoria.PublicForms
             {
                 // Pinduoduo needs the local logistics-company ini file from the sysconfig folder
                 // under the program's start directory.
-                IniFiles twkc = new IniFiles(Application.StartupPath + "\\sysconfig\\pddlogisticsCompanies.ini");
-                order = PinddHelper.DownLoadOne(productList, skupdic, tid, twkc, CurrentUser.UserInfo, true);
+                IniFiles logisticsCompaniesIni = new IniFiles(Application.StartupPath + "\\sysconfig\\pddlogisticsCompanies.ini");
+                order = PinddHelper.DownLoadOne(productList, skupdic, tid, logisticsCompaniesIni, CurrentUser.UserInfo, true);
             }
             else if (CurrentUser.pttype == "weidian")
             {

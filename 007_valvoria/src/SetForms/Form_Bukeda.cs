@@ -98,7 +98,7 @@ namespace valvoria.SetForms
                 Width = ini.ReadInteger("gridlist", "huohao", 210)
             };
 
-            DSkinGridListColumn ttstus = new DSkinGridListColumn
+            DSkinGridListColumn reachable = new DSkinGridListColumn
             {
                 Item =
                 {
@@ -139,7 +139,7 @@ namespace valvoria.SetForms
 
             // The array order sets the left-to-right column order: courier, rule name, area,
             // reachability, status.
-            this.GridList.Columns.AddRange(new DSkinGridListColumn[] { printname, shopname, goodsHuohao, ttstus, price});
+            this.GridList.Columns.AddRange(new DSkinGridListColumn[] { printname, shopname, goodsHuohao, reachable, price});
 
         }
 

@@ -358,10 +358,10 @@ namespace valvoria.pdd
             if (printTable == null)
                 return;
 
-            Form_PrintEx_Pdd foem = new Form_PrintEx_Pdd(printTable);
+            Form_PrintEx_Pdd printForm = new Form_PrintEx_Pdd(printTable);
             // Print status is updated only when the dialog closes with OK.
-            if (foem.ShowDialog() == DialogResult.OK)
-                SetPrintShow(foem.saveTypeReturn);
+            if (printForm.ShowDialog() == DialogResult.OK)
+                SetPrintShow(printForm.saveTypeReturn);
         }
         private void SetPrintShow(List<SaveExType> exTypes)
         {
