@@ -453,7 +453,7 @@ namespace LansaVik
                 // still switched to page design.
                 if (Report.DetailGrid != null)
                     axGRDesigner.Reload();
-                axGRDesigner.ViewMode = grdes6Lib.GRDesignerViewMode.gdvPageDesign;
+                axGRDesigner.ViewMode = grdes6Lib.GRDesignerViewMode.grvmInPageDesign;
                 this.Text = "模板设置  模板路径：" + currentReportFullPath;
                 // The selected name is remembered in newrep so a later list rebuild can find and
                 // reselect the same template.
@@ -527,7 +527,7 @@ namespace LansaVik
         {
             // Column insertion applies only on the courier (3) and picking-list (4) tabs.
             if (tabc.SelectedIndex == 3 || tabc.SelectedIndex == 4)
-                axGRDesigner.DoAction(grdes6Lib.GRDesignerAction.gdaInsertColumn);
+                axGRDesigner.DoAction(grdes6Lib.GRDesignerAction.grdaInsertColumn);
         }
 
         private void TreeView_info_NodeClick(object sender, DSkin.Controls.DSkinTreeViewNodeClickEventArgs e)
@@ -542,7 +542,7 @@ namespace LansaVik
                 // Each click adds a new memo box to the header of the group at position 1 of
                 // DetailGrid.Groups. Repeated clicks on the same field add separate boxes and
                 // never reuse an earlier one.
-                IGRMemoBox mb = gps0.Header.Controls.Add(GRControlType.gctMemoBox).AsMemoBox;
+                IGRMemoBox mb = gps0.Header.Controls.Add(GRControlType.grctMemoBox).AsMemoBox;
                 mb.WordWrap = true;
                 // "√" and the custom node are inserted as literal text. The user then edits the
                 // custom text in the designer.
@@ -580,12 +580,12 @@ namespace LansaVik
                 mb.Top = x;
                 mb.Width = 6;
                 mb.Height = 0.61;
-                mb.ShiftMode = GRShiftMode.gsmNoShift;
+                mb.ShiftMode = GRShiftMode.grsmNever;
                 // The designer is reloaded and posted after the box is added so the new control
                 // appears on the canvas and stays in the report object.
                 axGRDesigner.Reload();
                 axGRDesigner.Post();
-                axGRDesigner.ViewMode = grdes6Lib.GRDesignerViewMode.gdvPageDesign;
+                axGRDesigner.ViewMode = grdes6Lib.GRDesignerViewMode.grvmInPageDesign;
             }
         }
 
@@ -662,10 +662,10 @@ namespace LansaVik
                 Report.LoadFromFile(currentReportFullPath);
                 if (Report.DetailGrid != null)
                     axGRDesigner.Reload();
-                axGRDesigner.ViewMode = grdes6Lib.GRDesignerViewMode.gdvPageDesign;
+                axGRDesigner.ViewMode = grdes6Lib.GRDesignerViewMode.grvmInPageDesign;
                 if (Report.DetailGrid != null)
                     axGRDesigner.Reload();
-                axGRDesigner.ViewMode = grdes6Lib.GRDesignerViewMode.gdvPageDesign;
+                axGRDesigner.ViewMode = grdes6Lib.GRDesignerViewMode.grvmInPageDesign;
             }
         }
 

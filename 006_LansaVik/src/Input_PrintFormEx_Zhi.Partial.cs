@@ -32,7 +32,7 @@ namespace LansaVik
 
             double pagewidth = Convert.ToDouble(Report.DesignPaperWidth);
             double pageheight = Convert.ToDouble(Report.DesignPaperLength);
-            if (Report.Unit == GRUnit.gruInch)
+            if (Report.Unit == GRUnit.grmuInch)
             {
                 pagewidth = pagewidth / 2.54;
                 pageheight = pageheight / 2.54;

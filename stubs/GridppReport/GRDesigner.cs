@@ -12,12 +12,12 @@ namespace grdes6Lib
 {
     public enum GRDesignerViewMode
     {
-        gdvPageDesign
+        grvmInPageDesign
     }
 
     public enum GRDesignerAction
     {
-        gdaInsertColumn
+        grdaInsertColumn
     }
 }
 
