@@ -386,7 +386,7 @@ namespace valvoria.PublicForms
 
         private void 批量修改订单备注ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            DataTable dt = this.GetPrintTable(0, "修改备注订单");
+            DataTable dt = this.GetPrintTable(LansaVik.PrintType.发货, "修改备注订单");
             if (dt == null) return;
             SetForms.Form_PLRemark frm = new SetForms.Form_PLRemark(dt);
             frm.ShowDialog();

@@ -373,7 +373,7 @@ namespace valvoria.PublicForms
 
         private void 批量修改订单备注ToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            var PrintData = GetPrintTable(0, "修改备注的订单");
+            var PrintData = GetPrintTable(PrintType.发货, "修改备注的订单");
             if (PrintData == null)
                 return;
 
@@ -676,7 +676,7 @@ namespace valvoria.PublicForms
 
         private void 部分操作订单ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            var PrintData = GetPrintTable(1, "部分打印快递单");
+            var PrintData = GetPrintTable(PrintType.打印快递单, "部分打印快递单");
             if (PrintData == null)
                 return;
 

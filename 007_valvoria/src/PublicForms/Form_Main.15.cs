@@ -274,7 +274,7 @@ namespace valvoria.PublicForms
 
         private void 发货单ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            DataTable dataTable = GetPrintTable(0, "编辑模板");
+            DataTable dataTable = GetPrintTable(LansaVik.PrintType.发货, "编辑模板");
             if (dataTable == null)
             {
 
@@ -293,7 +293,7 @@ namespace valvoria.PublicForms
 
         private void toolStripButton13_Click_1(object sender, EventArgs e)
         {
-            DataTable dataTable = GetPrintTable(0, "编辑模板");
+            DataTable dataTable = GetPrintTable(LansaVik.PrintType.发货, "编辑模板");
             if (dataTable == null)
             {
 
@@ -373,7 +373,7 @@ namespace valvoria.PublicForms
                 }
             }
 
-            DataTable dataTable = this.GetPrintTable(1, "打印快递单");
+            DataTable dataTable = this.GetPrintTable(LansaVik.PrintType.打印快递单, "打印快递单");
             if (dataTable == null)
             {
                 return;
@@ -544,7 +544,7 @@ namespace valvoria.PublicForms
 
         private void 回收快手电子面单需勾选ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            DataTable dataTable = GetPrintTable(0, "回收快手电子面单");
+            DataTable dataTable = GetPrintTable(LansaVik.PrintType.发货, "回收快手电子面单");
             if (dataTable == null)
                 return;
 
@@ -652,7 +652,7 @@ namespace valvoria.PublicForms
 
         private void 回收小红书面单需勾选ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            DataTable dataTable = GetPrintTable(0, "回收电子面单");
+            DataTable dataTable = GetPrintTable(LansaVik.PrintType.发货, "回收电子面单");
             if (dataTable == null)
                 return;
 

@@ -411,26 +411,26 @@ namespace valvoria.PublicForms
             // Prompts about already printed labels (type 1) or slips (type 2) are shown only when
             // ShowDgvNum is below 2 or above 6. In views 2 to 6 the ticked orders are printed
             // without asking.
-            if (printType == 1 & IsPrintExList)
+            if (printType == PrintType.打印快递单 & IsPrintExList)
             {
                 if (IsPrintExList && (ShowDgvNum < 2 || ShowDgvNum > 6) && MessageBox.Show("含有已经打印快递单的订单，是否继续打印？继续全部打印请点确定按钮，只取消已打印请点取消按钮。", "重要提示", MessageBoxButtons.OKCancel) == DialogResult.Cancel)
                 {
                     // Cancel unticks the printed orders, and the list is then built again by a
                     // recursive call, so the remaining orders are checked once more.
-                    ClearPrintGou(1, tids);
-                    GetPrintTable(1, msg);
+                    ClearPrintGou(PrintType.打印快递单, tids);
+                    GetPrintTable(PrintType.打印快递单, msg);
                 }
             }
-            if (printType == 2 & IsPrintOrdList)
+            if (printType == PrintType.打印发货单 & IsPrintOrdList)
             {
                 if (IsPrintOrdList && (ShowDgvNum < 2 || ShowDgvNum > 6) && MessageBox.Show("含有已经打印发货单的订单，是否继续打印？继续全部打印请点确定按钮，只取消已打印请点取消按钮。", "重要提示", MessageBoxButtons.OKCancel) == DialogResult.Cancel)
                 {
-                    ClearPrintGou(2, tids);
-                    GetPrintTable(2, msg);
+                    ClearPrintGou(PrintType.打印发货单, tids);
+                    GetPrintTable(PrintType.打印发货单, msg);
                 }
             }
             //判断退款和已发货等情况
-            if (CurrentUser.pttype == "pindd" && printType != 0)
+            if (CurrentUser.pttype == "pindd" && printType != PrintType.发货)
             {
                 List<PinddSDK.Response.OrderStatus> osts = GetOrderStatuses();
                 var listrerurn = osts.FindAll(x => x.refund_status != 1);

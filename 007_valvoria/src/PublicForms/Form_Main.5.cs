@@ -53,11 +53,11 @@ namespace valvoria.PublicForms
                         var curOrder = rows[j].Field<Object>("printExpress");
                         var curOrderPrintOrder = rows[j].Field<Object>("printOrder");
                         //如果此订单已经打印过物流单了
-                        if (curOrder != null && curOrder.ToString() == "1" && printType == 1)
+                        if (curOrder != null && curOrder.ToString() == "1" && printType == PrintType.打印快递单)
                         {
                             com.duiCheckBox1.Checked = false;
                         }
-                        if (curOrderPrintOrder != null && curOrderPrintOrder.ToString() == "1" && printType == 2)
+                        if (curOrderPrintOrder != null && curOrderPrintOrder.ToString() == "1" && printType == PrintType.打印发货单)
                         {
                             com.duiCheckBox1.Checked = false;
                         }

@@ -171,7 +171,7 @@ namespace valvoria.PublicForms
         /// </summary>
         private void ModifPrintExpress(bool isprintExpress)
         {
-            DataTable dt = GetPrintTable(0, "修改快递");
+            DataTable dt = GetPrintTable(PrintType.发货, "修改快递");
             if (dt == null || PrintFormHelper.printList.Count == 0)
                 return;
             Fenteren_order_BLL bll = new Fenteren_order_BLL();
@@ -200,7 +200,7 @@ namespace valvoria.PublicForms
         /// </summary>
         private void ModifPrintOrder(bool printOrder)
         {
-            DataTable dt = GetPrintTable(0, "修改打印状态");
+            DataTable dt = GetPrintTable(PrintType.发货, "修改打印状态");
             if (dt == null || PrintFormHelper.printList.Count == 0)
                 return;
             Fenteren_order_BLL bll = new Fenteren_order_BLL();
@@ -227,7 +227,7 @@ namespace valvoria.PublicForms
 
         private void 回收拼多多电子面单需勾选ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            var dt = GetPrintTable(0, "回收拼多多电子面单");
+            var dt = GetPrintTable(PrintType.发货, "回收拼多多电子面单");
             if (dt == null)
                 return;
             // The first confirmation is only shown for more than one row; here it counts table
@@ -318,7 +318,7 @@ namespace valvoria.PublicForms
 
         private void 回收菜鸟电子面单单号ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            var dt = GetPrintTable(0, "回收菜鸟电子面单");
+            var dt = GetPrintTable(PrintType.发货, "回收菜鸟电子面单");
             if (dt == null)
                 return;
             bool f = false;
@@ -394,7 +394,7 @@ namespace valvoria.PublicForms
 
         private void 回收抖音电子面单单号ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            var dt = GetPrintTable(0, "回收抖音电子面单");
+            var dt = GetPrintTable(PrintType.发货, "回收抖音电子面单");
             if (dt == null)
                 return;
             bool f = false;
@@ -480,7 +480,7 @@ namespace valvoria.PublicForms
 
         private void 回收视频号电子面单单号ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            var dt = GetPrintTable(0, "回收视频号电子面单");
+            var dt = GetPrintTable(PrintType.发货, "回收视频号电子面单");
             if (dt == null)
                 return;
             bool f = false;

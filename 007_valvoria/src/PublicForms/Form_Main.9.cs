@@ -123,7 +123,7 @@ namespace valvoria.PublicForms
             }
             // A null table means there is nothing to print or the user cancelled, so the method
             // stops before the line check.
-            DataTable dt = GetPrintTable(1, "部分打印快递单");
+            DataTable dt = GetPrintTable(PrintType.打印快递单, "部分打印快递单");
             if (dt == null)
                 return;
             {
@@ -169,7 +169,7 @@ namespace valvoria.PublicForms
                 else
                     cc.duiCheckBox1.Checked = false;
             }
-            DataTable dt = GetPrintTable(2, "部分打印发货单");
+            DataTable dt = GetPrintTable(PrintType.打印发货单, "部分打印发货单");
             if (dt == null)
                 return;
             {

@@ -573,7 +573,7 @@ namespace valvoria.PublicForms
         void ModifyDel(bool isDel)
         {
             Fenteren_order_BLL bll = new Fenteren_order_BLL();
-            GetPrintTable(0, "置暂不发货");                                                   //得到选中的单子数据
+            GetPrintTable(PrintType.发货, "置暂不发货");                                                   //得到选中的单子数据
 
             bll.ModifyDel(LansaVik.PrintFormHelper.printList, isDel);
             ReadOrderList("", 0);
