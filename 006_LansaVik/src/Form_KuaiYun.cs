@@ -191,9 +191,9 @@ namespace LansaVik
                     //但是保存json的值，是选择保价的key，不使用保价的key
                     var dataComBox = new ComboBox() { Tag = serviceAttribute.AttributeCode, Name = serviceAttribute.AttributeName, DropDownStyle = ComboBoxStyle.DropDownList, Parent = this };
                     List<KeyValuePair<string, object>> pairs = new List<KeyValuePair<string, object>>();
-                    // desc must deserialize as a string-keyed dictionary for enum attributes,
-                    // otherwise this cast throws.
-                    foreach (var pair in (Dictionary<string, object>)typeDesc.desc)
+                    // desc must deserialize as a string-keyed dictionary for enum attributes
+                    // (Type_Desc.desc is declared as one), otherwise the deserialization above throws.
+                    foreach (var pair in typeDesc.desc)
                     {
                         pairs.Add(new KeyValuePair<string, object>(pair.Key, pair.Value.ToString()));
                         dataComBox.Items.Add(pair.Value);

@@ -82,7 +82,7 @@ namespace Cn1688SDK
                 };
 
                 String result = ZipUtil.Decompress(new WebUtils().DoPost(CN1688WebUrlHelper.Zip_IxvonexProductGetListResult, d));
-                IxvonexProductListGetResult r = (IxvonexProductListGetResult)JsonConvert.DeserializeObject<IxvonexProductListGetResult>(result);
+                IxvonexProductListGetResult r = JsonConvert.DeserializeObject<IxvonexProductListGetResult>(result);
                 return r;
             }
             catch
@@ -141,7 +141,7 @@ namespace Cn1688SDK
                 };
 
                 string result = ZipUtil.Decompress(new WebUtils().DoPost(CN1688WebUrlHelper.Zip_IxvonexProductGet, d));
-                IxvonexProductGetResult r = (IxvonexProductGetResult)JsonConvert.DeserializeObject<IxvonexProductGetResult>(result);
+                IxvonexProductGetResult r = JsonConvert.DeserializeObject<IxvonexProductGetResult>(result);
                 return r;
             }
             catch (Exception ex)

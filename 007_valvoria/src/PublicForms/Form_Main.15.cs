@@ -759,7 +759,7 @@ namespace valvoria.PublicForms
                 {
                     return;
                 }
-                string oid = ((object)this.gridlist_entries.SelectedItem.Cells[10].Value).ToString();
+                string oid = this.gridlist_entries.SelectedItem.Cells[10].Value.ToString();
                 Fenteren_order_list_BLL fenteren_order_list_BLL = new Fenteren_order_list_BLL();
                 int r = fenteren_order_list_BLL.ModifyCanSend(oid);
                 // Success is reported only when at least one row was updated. Otherwise the

@@ -148,7 +148,7 @@ namespace fenlanix.Commons
                 // second pass turns 0 into "A", giving "AA".
                 if (chars.Count > 0) index--;
                 chars.Insert(0, ((char)(index % 26 + (int)'A')).ToString());
-                index = (int)((index - index % 26) / 26);
+                index = (index - index % 26) / 26;
             } while (index > 0);
 
             return String.Join(string.Empty, chars.ToArray());

@@ -293,7 +293,7 @@ namespace EvdaNia.FenteRenHelpers.ExClass
 
                 Stream requestStream = request.GetRequestStream();
                 requestStream.Write(postBytes, 0, postBytes.Length);
-                HttpWebResponse response = (HttpWebResponse)request.GetResponse() as HttpWebResponse;
+                HttpWebResponse response = (HttpWebResponse)request.GetResponse();
                 StreamReader sr = new StreamReader(response.GetResponseStream(), Encoding.GetEncoding(charset));
                 requestResult = sr.ReadToEnd();
 
