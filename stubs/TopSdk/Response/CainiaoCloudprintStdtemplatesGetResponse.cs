@@ -1,5 +1,5 @@
 // Stand-in for the Taobao TOP .NET SDK (TopSdk.dll, Top.Api.Response; not served on any registry).
-// Written from the callers: CainiaoSDK TaoBaoHelper.Cainiaocloudprintstdtemplatesget parses it; 006 Form_PrintEx.11 reads
+// Written from the callers: CainiaoSDK TaoBaoHelper.Cainiaocloudprintstdtemplatesget parses it; 006 Form_PrintEx.TabSettings reads
 // Result.Datas (CpCode, StandardTemplates: StandardTemplateName, StandardTemplateUrl).
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 // Stand-in for the Taobao TOP .NET SDK (TopSdk.dll, Top.Api.Response; not served on any registry).
-// Written from the callers: CainiaoSDK TaoBaoHelper.Zip_Cainiaowaybilliiget parses it; 006 Form_PrintEx.12 reads Modules
+// Written from the callers: CainiaoSDK TaoBaoHelper.Zip_Cainiaowaybilliiget parses it; 006 Form_PrintEx.PrintAndSave reads Modules
 // (WaybillCode, ParentWaybillCode, PrintData) and the error fields.
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 // Stand-in for the Taobao TOP .NET SDK (TopSdk.dll, Top.Api.Response; not served on any registry).
-// Written from the callers: CainiaoSDK (CaiNiaoInfo, CainiaoConfig), 006 Form_CancelCaiNiao (WaybillApplySubscriptionCols, CpCode), 006 Form_PrintEx.11/.12
+// Written from the callers: CainiaoSDK (CaiNiaoInfo, CainiaoConfig), 006 Form_CancelCaiNiao (WaybillApplySubscriptionCols, CpCode), 006 Form_PrintEx.TabSettings/.PrintAndSave
 // (BranchAccountCols: BranchName, Quantity, ShippAddressCols of Province/City/District/Detail) and 006 Form_KuaiYun
 // (branch services: ServiceInfoCols, ServiceCode, ServiceName, Required, ServiceAttributes, AttributeCode, AttributeName, TypeDesc).
 using System.Collections.Generic;
