@@ -136,7 +136,7 @@ namespace Tests.Platform
             CurrentUser.Set_Config.Set_Download.IsRate = false;
         }
 
-        /// <summary>The courier list the main window loads on opening a Mogujie shop (Form_Main.2).</summary>
+        /// <summary>The courier list the main window loads on opening a Mogujie shop (Form_Main.LoginSetup).</summary>
         private static void LoadMogujieExpress()
         {
             CainiaoSDK.CainiaoConfig.Mogujie_Express = JsonConvert.DeserializeObject<System.Collections.Generic.List<CainiaoSDK.Express_Mogujie>>(fenlanix.velverio.FenterenIxvonexHelper.GetExpress());

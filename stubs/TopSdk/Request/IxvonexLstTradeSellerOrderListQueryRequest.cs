@@ -1,5 +1,5 @@
 // Stand-in for the Taobao TOP .NET SDK (TopSdk.dll, Top.Api.Request; not served on any registry).
-// Written from the callers: LstSDK.LstHelper and 007 Form_Down.2/.3 set the query (creation/update window, status, page) and LstHelper posts it as JSON (postStr).
+// Written from the callers: LstSDK.LstHelper and 007 Form_Down.Dispatch/.LstKuaishou set the query (creation/update window, status, page) and LstHelper posts it as JSON (postStr).
 using System;
 
 namespace Top.Api.Request

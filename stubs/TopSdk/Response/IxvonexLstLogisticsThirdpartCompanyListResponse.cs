@@ -1,5 +1,5 @@
 // Stand-in for the Taobao TOP .NET SDK (TopSdk.dll, Top.Api.Response; not served on any registry).
-// Written from the callers: LstSDK.LstHelper.LogisticsThirdpartCompanyList and 007 Form_Set.2 read ContentList (CpCompanyCode, CpCompanyName).
+// Written from the callers: LstSDK.LstHelper.LogisticsThirdpartCompanyList and 007 Form_Set.TabHandlers read ContentList (CpCompanyCode, CpCompanyName).
 using System.Collections.Generic;
 
 namespace Top.Api.Response

@@ -1,5 +1,5 @@
 // Stand-in for the Taobao TOP .NET SDK (TopSdk.dll, Top.Api.Response; not served on any registry).
-// Written from the callers: LstSDK.LstHelper (SellerOrderListQuery, GetOrderModel, Model2List) and 007 Form_Down.3 read Result.ContentList / Total and the order fields.
+// Written from the callers: LstSDK.LstHelper (SellerOrderListQuery, GetOrderModel, Model2List) and 007 Form_Down.LstKuaishou read Result.ContentList / Total and the order fields.
 using System.Collections.Generic;
 
 namespace Top.Api.Response
