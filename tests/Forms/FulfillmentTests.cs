@@ -8,6 +8,7 @@ using DSkin.Controls;
 using dallelor;
 using fenlanix.Commons;
 using Newtonsoft.Json.Linq;
+using Tests.Actions;
 using Tests.Support;
 using valvoria.pdd;
 using valvoria.PublicForms;
@@ -93,14 +94,12 @@ namespace Tests.Forms
         {
             FormsUi.LogIn("pindd");
             // a waiting fulfilment at the stand-in, updated long ago so that no 同步订单 lists it
-            string sn = "FS9" + DateTime.Now.ToString("MMddHHmmss"), file = Path.Combine(server.DataDir, "pindd", "fulfillments.json");
-            JArray all = JArray.Parse(File.ReadAllText(file, Encoding.UTF8));
-            JObject added = (JObject)all.OfType<JObject>().First().DeepClone();
+            string sn = "FS9" + DateTime.Now.ToString("MMddHHmmss"), file = "pindd/fulfillments.json";
+            JObject added = (JObject)StandIn.Read(server, file).OfType<JObject>().First().DeepClone();
             added["fulfillment_sn"] = sn;
             added["fulfillment_status"] = "1";
             added["updated_at"] = "2025-01-01 10:00:00";
-            all.Add(added);
-            File.WriteAllText(file, all.ToString(), new UTF8Encoding(false));
+            StandIn.Add(server, file, added);
             using (var ui = new FormsUi())
             {
                 ui.OpenMain();
@@ -114,8 +113,7 @@ namespace Tests.Forms
                 Form_FulfillmentSend send = ui.WaitFor<Form_FulfillmentSend>();
                 // the order without a waybill fails; the next one is still sent and the dialog finishes
                 ui.Until(() => F<DSkinButton>(send, "bt").Enabled, 60, "发货 finished");
-                JObject sent = JArray.Parse(File.ReadAllText(file, Encoding.UTF8)).OfType<JObject>().First(x => (string)x["fulfillment_sn"] == sn);
-                Assert.Equal("2", (string)sent["fulfillment_status"]);
+                Assert.Equal("2", (string)StandIn.Find(server, file, "fulfillment_sn", sn)["fulfillment_status"]);
                 ui.Do(() => send.Close());
             }
         }

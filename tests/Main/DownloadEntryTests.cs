@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using DSkin.Controls;
@@ -134,8 +132,7 @@ namespace Tests.Main
         public void MultiShopSyncStoresEveryPageOfChangedWeidianOrders()
         {
             GarreriaUserModel shop = TestLogin.As("weidian", memberId: "wd_" + Guid.NewGuid().ToString("N").Substring(0, 8));
-            string file = Path.Combine(server.DataDir, "weidian", "orders.json");
-            JArray all = JArray.Parse(System.IO.File.ReadAllText(file, Encoding.UTF8));
+            JArray all = StandIn.Read(server, "weidian/orders.json");
             var tids = new List<string>();
             for (int i = 0; i <= 35; i++)
             {
@@ -148,7 +145,7 @@ namespace Tests.Main
                 all.Add(o);
                 tids.Add((string)o["order_id"]);
             }
-            System.IO.File.WriteAllText(file, all.ToString(), new UTF8Encoding(false));
+            StandIn.Write(server, "weidian/orders.json", all);
             for (int run = 0; run < 2; run++)
             {
                 DialogResult result = DialogResult.None;
