@@ -68,7 +68,7 @@ namespace drabedex.Mysql
             foreach (List<string> arrays in ss)
             {
                 StringBuilder strSql = new StringBuilder();
-                strSql.AppendLine("INSERT INTO fenteren_print_record(orderid, expressno, express, printdate, expresstype, fromarea, products, weights, quantity, printdata, toFullName, toProvince, toCity, toCounty, toDistrict, toAddress, toPhone, toMobile,toPost) VALUES(@orderid, @expressno, @express, datetime('now','localtime'), @expresstype, @fromarea, @products," +
+                strSql.AppendLine("INSERT INTO fenteren_print_record(orderid, expressno, express, printdate, expresstype, fromarea, products, weights, quantity, printdata, toFullName, toProvince, toCity, toCounty, toDistrict, toAddress, toPhone, toMobile,toPost) VALUES(@orderid, @expressno, @express, now(), @expresstype, @fromarea, @products," +
          "@weights, @quantity, @printdata, @toFullName, @toProvince, @toCity, @toCounty, @toDistrict, @toAddress, @toPhone, @toMobile,@toPost)");
                 MySqlParameter[] parameter = { 
                                              new MySqlParameter("@orderid", arrays[0]),
