@@ -1991,7 +1991,7 @@ namespace drabedex.Mysql
         /// <returns></returns>
         public string GetLastPrintTime(string memberId)
         {
-            var query = "SELECT max(datetime(fenteren_order.printExpressDate)) AS printExpressDate FROM  fenteren_order  WHERE sellerMemberId=@sellerMemberId";
+            var query = "SELECT max(timestamp(fenteren_order.printExpressDate)) AS printExpressDate FROM  fenteren_order  WHERE sellerMemberId=@sellerMemberId";
             MySqlParameter[] parameters = {
                                     new MySqlParameter("@sellerMemberId", memberId)
                                 };
