@@ -322,7 +322,7 @@ new MySqlParameter("@offerId",product.productID)
         public bool Delete()
         {
             StringBuilder strSql = new StringBuilder();
-            strSql.AppendLine("delete from fenteren_product where ; delete from fenteren_product_sku ");
+            strSql.AppendLine("delete from fenteren_product ; delete from fenteren_product_sku ");
             return MySqlHelper.ExecuteNonQuery(CommandType.Text, strSql.ToString()) > 0;
         }
 
