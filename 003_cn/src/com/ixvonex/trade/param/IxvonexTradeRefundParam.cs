@@ -67,7 +67,7 @@ namespace com.ixvonex.trade.param
             // request goes to.
             OceanApiId = new APIId();
             OceanApiId.NamespaceValue = "com.ixvonex.trade";
-            OceanApiId.Name = "ixvonex.trade.refund.";
+            OceanApiId.Name = "ixvonex.trade.refund";
             OceanApiId.Version = 1;
         }
 
