@@ -1,5 +1,6 @@
 using System.Runtime.Serialization;
 using com.ixvonex.openapi.client;
+using com.ixvonex.logistics.param;
 
 namespace com.ixvonex.trade.param{
 /// <summary>
@@ -13,7 +14,7 @@ public class IxvonexTradeSendGoodsResult{
     /// Order values here fix the element sequence the data contract serializer writes and expects.
     /// </summary>
     [DataMemberAttribute(Order=1 )]
-    private IxvonexTradeSendGoodsResult result;
+    private IxvonexLogisticResultOpSendOrderModelResult result;
     
 
     /// <summary>
@@ -28,11 +29,11 @@ public class IxvonexTradeSendGoodsResult{
     private string errorMessage;
     
 
-    public IxvonexTradeSendGoodsResult getResult()
+    public IxvonexLogisticResultOpSendOrderModelResult getResult()
     {
         return this.result;
     }
-    public void setResult(IxvonexTradeSendGoodsResult result)
+    public void setResult(IxvonexLogisticResultOpSendOrderModelResult result)
     {
         this.result = result;
     }
