@@ -14,7 +14,7 @@ namespace com.ixvonex.trade.param
     public class IxvonexTradeRefundOpQueryOrderRefundOperationListResult
     {
         [DataMember(Order = 1)]
-        private IxvonexTradeRefundOpQueryOrderRefundOperationListResult result;
+        private IxvonexTradeRefundOpOrderRefundOperationModel[] result;
 
         /// <summary>
         /// Error fields use the member order message, extended message, code, which differs from
@@ -29,12 +29,12 @@ namespace com.ixvonex.trade.param
         [DataMember(Order = 4)]
         private String errorCode;
 
-        public IxvonexTradeRefundOpQueryOrderRefundOperationListResult getResult()
+        public IxvonexTradeRefundOpOrderRefundOperationModel[] getResult()
         {
             return this.result;
         }
 
-        public void setResult(IxvonexTradeRefundOpQueryOrderRefundOperationListResult result)
+        public void setResult(IxvonexTradeRefundOpOrderRefundOperationModel[] result)
         {
             this.result = result;
         }
