@@ -290,6 +290,24 @@ namespace Tests.Platform
             }
         }
 
+        /// <summary>核对待发货 (Set_Download.CheckWaitSellerSend) on a Xiaohongshu shop's first 同步订单: an order waiting to ship
+        /// since 29 days ago (before the first run's 10 days) is fetched by the check.</summary>
+        [Fact]
+        public void XiaoHongShuCheckBringsAMonthOldWaitingOrder()
+        {
+            Store s = StoreOf("xiaohongshu");
+            LogIn("xiaohongshu");
+            CurrentUser.Set_Config.Set_Download.CheckWaitSellerSend = true;
+            string tid = "P7CHECK" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            TouchOrder(s, o => (string)o.SelectToken(s.StatusPath) == s.WaitStatus, DateTime.Now.AddDays(-29), o => o["orderId"] = tid);
+
+            RunDownload();
+
+            DataTable orders = Rows("fenteren_order", tid);
+            Assert.Equal(1, orders.Rows.Count);
+            Assert.Equal("等待卖家发货", orders.Rows[0]["status"].ToString());
+        }
+
         /// <summary>1688 自动评价 (Set_Download.IsRate): after 同步订单 the finished orders the buyer has rated get five stars at the stand-in.</summary>
         [Fact]
         public void DownloadRatesTheFinished1688Orders()

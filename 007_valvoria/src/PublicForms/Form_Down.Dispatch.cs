@@ -694,10 +694,17 @@ namespace valvoria.PublicForms
                 {
                     time = DateTime.Now;
                     time = time.AddDays(-30);
-                    param.StartTime = Convert.ToInt64((Convert.ToDateTime(time.ToString("yyyy-MM-dd HH:mm:ss")) - startTime).TotalMilliseconds) - 300000L;
+                    // The check walks 30 days in the one-day window of a first run.
+                    TimeDifference = 86400L;
+                    param.StartTime = Convert.ToInt64((Convert.ToDateTime(time.ToString("yyyy-MM-dd HH:mm:ss")) - startTime).TotalSeconds) - 300L;
                     param.EndTime = param.StartTime + TimeDifference;
                     param.OrderType = 0;
                     param.OrderStatus = 4;
+                    Task checkTask = Task.Factory.StartNew(new Action(() =>
+                    {
+                        XiaoHongShuIncrementGetOrders(tidDict, oidDict, products, skuLocationDict, param);
+                    }));
+                    checkTask.Wait();
                 }
                 if (CurrentUser.Set_Config.Set_Download.GetPrintRec)
                 {
