@@ -201,7 +201,7 @@ namespace valvoria.pdd
             }
             catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -290,9 +290,9 @@ namespace valvoria.pdd
                 //表格显示读取到的退货地址
                 ReadRefundAddress();
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
