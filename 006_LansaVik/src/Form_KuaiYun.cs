@@ -351,6 +351,10 @@ namespace LansaVik
                                     {
                                         pairs.Add(control.AttributeCode, Convert.ToDecimal(controls[0].Text));
                                     }
+                                    else if (typeDesc.type == "string" && controls[0].Text != "")
+                                    {
+                                        pairs.Add(control.AttributeCode, controls[0].Text);
+                                    }
                                     else
                                     {
                                         Console.WriteLine(controls[0].Name);

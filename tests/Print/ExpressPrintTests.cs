@@ -68,6 +68,39 @@ namespace Tests.Print
             AssertPrinted("J5-CN-1", "cainiao", "圆通速递");
         }
 
+        /// <summary>
+        /// 快运增值服务 of the Cainiao branch: a service whose attribute is text keeps the text the user entered.
+        /// </summary>
+        [Fact]
+        public void CainiaoBranchServiceKeepsItsText()
+        {
+            GarreriaUserModel u = FormsUi.LogIn("torsatra");
+            u.TaoWWs.Add(new TaoWW { Taobao_user_nick = "tb_shop", Taobao_user_id = "2200000001", TaoBao_Access_token = "tb_token", Expire_time = DateTime.Now.AddDays(30) });
+            using (var ui = new FormsUi())
+            {
+                Form_PrintEx frm = PrintUi.OpenPrintEx(ui, "J5-SV-1");
+                PrintUi.Choose(ui, frm, 0, "cb_tbww", "comGrid_cainiao", "cb_ExCompany");
+                ui.Do(() => CainiaoConfig.WaybillBranchAccountDomain.ServiceInfoCols.Add(new Top.Api.Response.CainiaoWaybillIiSearchResponse.ServiceInfoDtoDomain
+                {
+                    ServiceCode = "SVC-RECEIPT", ServiceName = "签回单", ServiceAttributes = new List<Top.Api.Response.CainiaoWaybillIiSearchResponse.ServiceAttributeDtoDomain>
+                    { new Top.Api.Response.CainiaoWaybillIiSearchResponse.ServiceAttributeDtoDomain { AttributeCode = "v", AttributeName = "回单说明", TypeDesc = "{\"type\":\"string\"}" } }
+                }));
+                ui.Start(() => FormsUi.Invoke(frm, "DSkinButton5_Click", frm, EventArgs.Empty));
+                Form_KuaiYun ky = ui.WaitFor<Form_KuaiYun>();
+                ui.Do(() =>
+                {
+                    ((CheckBox)ky.Controls.Find("签回单_ck", false)[0]).Checked = true;
+                    ky.Controls.Find("回单说明", false)[0].Text = "签字原件寄回";
+                    FormsUi.Invoke(ky, "SaveConfig", ky, EventArgs.Empty);
+                });
+                ui.WaitClosed<Form_KuaiYun>();
+                string saved = FormsUi.Field<IniFiles>(ky, "inif").ReadString("Service", ui.Call(() => FormsUi.Field<ComboBox>(frm, "cb_ExCompany").Text), "");
+                Assert.Contains("签字原件寄回", saved);
+                ui.Do(() => frm.Close());
+                ui.WaitClosed<Form_PrintEx>();
+            }
+        }
+
         [Fact]
         public void PddTabPrintsTheTickedOrder()
         {
