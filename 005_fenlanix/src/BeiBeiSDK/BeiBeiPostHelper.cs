@@ -173,8 +173,8 @@ namespace BeiBeiSDK
                                                //pay_time按照支付时间段查询
                                                //consign_time按照订单发货时间段查询
                                                //finish_time按照订单完成时间段查询
-                { "status", req.Status.ToString()},//订单状态类型，枚举值：0 无待办 1 等待卖家发货 2 等待买家收货 3 交易成功 4 交易关闭
-                                               //0无待办（即查询全部）；1等待卖家发货；2等待买家收货；3交易成功；4交易关闭
+                { "status", req.Status},//订单状态类型，枚举值：ALL 全部 WAIT_PAY 待支付 WAIT_SHIP 待发货 WAIT_SHIP_CONFIRM 已发货无物流信息
+                                               //WAIT_CONFIREM_RECEIVE 已发货 TRADE_SUCCESS 交易成功
                 };
             paramDictionary.Add("sign", ApiSign.GetSign(paramDictionary, CurrentUser.UserInfo.AppSecret));
 

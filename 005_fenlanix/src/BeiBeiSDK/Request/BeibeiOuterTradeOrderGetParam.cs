@@ -14,7 +14,7 @@ namespace BeiBeiSDK.Request
         ///示例值：ALL
         /// </summary>
         [JsonProperty("status")]
-		public int Status { get; set; }
+		public string Status { get; set; }
         /// <summary>
         /// 自定义查询时间 国外库，单日查询模式：npm；批量查询模式：init 注释：必填项
         ///示例值：init
