@@ -137,7 +137,7 @@ namespace BeiBeiSDK.Response
         ///示例值：100
         /// </summary>
         [JsonProperty("origin_price")]
-		public int OriginPrice { get; set; }
+		public double OriginPrice { get; set; }
 
         /// <summary>
         /// 
@@ -347,7 +347,7 @@ namespace BeiBeiSDK.Response
         ///示例值：12
         /// </summary>
         [JsonProperty("shipping_fee")]
-		public int ShippingFee { get; set; }
+		public double ShippingFee { get; set; }
 
         /// <summary>
         /// 
@@ -361,7 +361,7 @@ namespace BeiBeiSDK.Response
         ///示例值：0
         /// </summary>
         [JsonProperty("discount")]
-		public int Discount { get; set; }
+		public double Discount { get; set; }
 
         /// <summary>
         /// Invoice fields. They come back as empty strings when no invoice is asked for.
@@ -390,7 +390,7 @@ namespace BeiBeiSDK.Response
 		///}
         /// </summary>
         [JsonProperty("member_card_imgs")]
-		public string MemberCardImgs { get; set; }
+		public MemberCardImgs MemberCardImgs { get; set; }
 
         /// <summary>
         /// Seller note. It is separate from Remark, which holds the buyer note.
