@@ -158,7 +158,7 @@ namespace BeiBeiSDK.Response
         /// 示例值：1.00
         /// </summary>
         [JsonProperty("origin_price")]
-        public int OriginPrice { get; set; }
+        public double OriginPrice { get; set; }
 
 
         /// <summary>
