@@ -382,7 +382,7 @@ namespace KuaiShouSDK
             var s = JsonConvert.SerializeObject(postParam);
             var pu = ZipUtil.Compress(s);
             param1.Add("postStr", pu);
-            string result = new Top.Api.Util.WebUtils().DoPost(KuaiShouUrlHelper.OpenExpressCustomTempateListQuery, param1);
+            string result = new Top.Api.Util.WebUtils().DoPost(KuaiShouUrlHelper.OpenExpressPrinterElementQuery, param1);
             result = ZipUtil.Decompress(result);
             return JsonConvert.DeserializeObject<Response.Express.OpenExpressPrinterElementQueryResponse>(result);
         }

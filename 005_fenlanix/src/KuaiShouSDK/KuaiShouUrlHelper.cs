@@ -17,6 +17,7 @@ namespace fenlanix.KuaiShouSDK
         public static readonly string OpenExpressEbillCancel = KuaiShouWebUrl + "/OpenExpressEbillCancel";
         public static readonly string OpenExpressEbillGet = KuaiShouWebUrl + "/OpenExpressEbillGet";
         public static readonly string OpenExpressEbillUpdate = KuaiShouWebUrl + "/OpenExpressEbillUpdate";
+        public static readonly string OpenExpressPrinterElementQuery = KuaiShouWebUrl + "/OpenExpressPrinterElementQuery";
         public static readonly string OpenExpressStandardTemplateListGet = KuaiShouWebUrl + "/OpenExpressStandardTemplateListGet";
         public static readonly string OpenExpressSubscribeQuery = KuaiShouWebUrl + "/OpenExpressSubscribeQuery";
         public static readonly string OpenItemListWebUrl = KuaiShouWebUrl + "/OpenItemListWebUrl";
