@@ -307,8 +307,7 @@ namespace KuaiShouSDK.Request
     public class OpenSellerOrderLogisticsUpdateParam
     {
         /// <summary>
-        /// Sets nothing. expressNo is a long here but a string in goodsdeliver, so a tracking
-        /// number with letters cannot be held.
+        /// Sets nothing. expressNo is a string, as in goodsdeliver.
         /// </summary>
         public OpenSellerOrderLogisticsUpdateParam()
         {
@@ -324,7 +323,7 @@ namespace KuaiShouSDK.Request
         /// 快递单号
         /// </summary>
         [JsonProperty("expressNo")]
-        public long expressNo { get; set; }
+        public string expressNo { get; set; }
 
         /// <summary>
         /// 快递公司Code
