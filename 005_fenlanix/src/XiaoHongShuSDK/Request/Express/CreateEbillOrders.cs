@@ -302,7 +302,7 @@ namespace XiaoHongShuSDK.Request.Express
         /// 金额，单位元，保留两位小数，默认值 100.00
         /// </summary>
         [JsonProperty("goodValue")]
-        public int GoodValue { get; set; }
+        public decimal GoodValue { get; set; }
     }
 
     /// <summary>
