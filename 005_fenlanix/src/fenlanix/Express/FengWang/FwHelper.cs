@@ -104,7 +104,7 @@ namespace fenlanix.Express.FengWang
                 var param = new FwEbillCancelParams()
                 {
                     OrderNo = orderNo,
-                    Reason = "主动取消",
+                    Reason = "139",//客户原因
                     Auth = new Auth()
                     {
                         Username = uname,
