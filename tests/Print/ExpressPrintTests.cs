@@ -46,7 +46,7 @@ namespace Tests.Print
         }
 
         /// <summary>Prints the order on one tab and checks the waybill, the document, the order's flags and the record.</summary>
-        private void PrintOnTab(string tid, int tab, string[] lists, string oneByOne, string button, string handler, Action<Form_PrintEx, FormsUi> fill = null)
+        private List<string> PrintOnTab(string tid, int tab, string[] lists, string oneByOne, string button, string handler, Action<Form_PrintEx, FormsUi> fill = null)
         {
             using (var ui = new FormsUi())
             {
@@ -55,6 +55,7 @@ namespace Tests.Print
                 if (fill != null) fill(frm, ui);
                 PrintUi.Print(ui, frm, oneByOne, button, handler);
                 output.WriteLine(string.Join("\n", ui.Messages));
+                return ui.Messages;
             }
         }
 
@@ -174,10 +175,26 @@ namespace Tests.Print
             Assert.True(PrintUi.GrfOutput().Length > before);
         }
 
-        /// <summary>Prints the order on the offline tab with the courier, its account at 快递鸟 and the machine's printer.</summary>
-        private void PrintOffline(string tid, string courier)
+        /// <summary>An HTTP error from 快递鸟 is named in the offline tab's 取单号失败 message.</summary>
+        [Fact]
+        public void OfflineTabNamesTheHttpErrorOfKdniao()
         {
-            PrintOnTab(tid, 6, new[] { "comGrid_XianXia", "cmb_type_XianXia" }, "radioZhuyi_XianXia", "bt_Print_KDN", "Print_KDN_Click", (frm, ui) => ui.Do(() =>
+            FormsUi.LogIn("torsatra");
+            IniFiles ini = new IniFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sysconfig", "sysconfig.ini"));
+            string kdniao = ini.ReadString("server", "kdniao", "");
+            ini.WriteString("server", "kdniao", kdniao + "/none");
+            try
+            {
+                Assert.Contains(PrintOffline("J5-KDN-2", "顺丰"), m => m.Contains("(404)"));
+            }
+            finally { ini.WriteString("server", "kdniao", kdniao); }
+            Assert.Equal("", PrintUi.OrderRow("J5-KDN-2")["expressNO"].ToString());
+        }
+
+        /// <summary>Prints the order on the offline tab with the courier, its account at 快递鸟 and the machine's printer.</summary>
+        private List<string> PrintOffline(string tid, string courier)
+        {
+            return PrintOnTab(tid, 6, new[] { "comGrid_XianXia", "cmb_type_XianXia" }, "radioZhuyi_XianXia", "bt_Print_KDN", "Print_KDN_Click", (frm, ui) => ui.Do(() =>
             {
                 FormsUi.Field<ComboBox>(frm, "comGrid_XianXia").SelectedItem = courier;
                 FormsUi.Field<TextBox>(frm, "txt_kdnid").Text = "kdn_id";

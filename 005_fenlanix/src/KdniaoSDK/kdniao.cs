@@ -189,10 +189,17 @@ namespace KdniaoSDK
             sParaTemp.Add("DataSign", HttpUtility.UrlEncode(dataSign, Encoding.UTF8));
             sParaTemp.Add("DataType", "2");
             // When the request fails, sendPost returns an exception message instead of JSON. That
-            // text is passed to the deserializer unchanged.
+            // text is returned as the Reason of a failed response.
             string ss = KdniaoHelper.sendPost(url, sParaTemp);
             KdniaoOrderResponse showapi_res_body = new KdniaoOrderResponse();
-            showapi_res_body = JsonConvert.DeserializeObject<KdniaoOrderResponse>(ss);
+            try
+            {
+                showapi_res_body = JsonConvert.DeserializeObject<KdniaoOrderResponse>(ss);
+            }
+            catch (JsonException)
+            {
+                showapi_res_body.Reason = ss;
+            }
             return showapi_res_body;
         }
 
