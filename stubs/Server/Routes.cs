@@ -138,6 +138,8 @@ namespace Server
             response.ContentType = "text/plain; charset=utf-8";
             response.ContentEncoding = Encoding.UTF8;
             response.ContentLength64 = bytes.Length;
+            // Connection: close. Mono's client can reuse a kept-alive connection that the server has just dropped ("Operation aborted").
+            response.KeepAlive = false;
             response.OutputStream.Write(bytes, 0, bytes.Length);
             response.Close();
         }
