@@ -327,6 +327,10 @@ namespace Tests.Forms
             }
             catch { }
             thread.Join(TimeSpan.FromSeconds(20));
+            // the closed windows' fonts are freed now, while no window thread draws: Mono's libgdiplus now and then
+            // aborts in the finalizer that frees a font, most often while a window thread is at work
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
         }
     }
 }
