@@ -202,11 +202,11 @@ namespace LansaVik
                     // which SaveConfig casts back to read the key; display uses the value text.
                     dataComBox.DataSource = pairs;
                     dataComBox.DisplayMember = "Value";
-                    if (value != null)
+                    if (value != null && pairs.Exists(x => x.Key == value.ToString()))
                     {
                         Console.WriteLine(pairs.Find(x => x.Key==value.ToString()).Value.ToString());
-                        // Selects by display text; a saved key that is no longer in desc makes
-                        // Find return a default pair and Value.ToString() throws.
+                        // Selects by display text; a saved key that is no longer in desc is
+                        // not selected.
                         dataComBox.Text = pairs.Find(x => x.Key == value.ToString()).Value.ToString();
                     }
 
@@ -215,6 +215,7 @@ namespace LansaVik
                 case "number":
                     // 1..100 允许输入双倍范围为 0.00元 ~ 99999999.00 元
                     var number = new NumericUpDown() { Tag = serviceAttribute.AttributeCode, Name = serviceAttribute.AttributeName, DecimalPlaces = 2, Minimum = 0, Maximum = 99999999 };
+                    if (value != null) { number.Value = Convert.ToDecimal(value); }
                     control = number;
                     break;
                 default:

@@ -70,10 +70,12 @@ namespace Tests.Print
         }
 
         /// <summary>
-        /// 快运增值服务 of the Cainiao branch: a service whose attribute is text keeps the text the user entered.
+        /// 快运增值服务 of the Cainiao branch: a service whose attribute is text keeps the text the user entered, and a
+        /// number saved for another service is shown again when the window is reopened, even after that service stops
+        /// offering the option that was saved.
         /// </summary>
         [Fact]
-        public void CainiaoBranchServiceKeepsItsText()
+        public void CainiaoBranchServicesKeepTheirValues()
         {
             GarreriaUserModel u = FormsUi.LogIn("torsatra");
             u.TaoWWs.Add(new TaoWW { Taobao_user_nick = "tb_shop", Taobao_user_id = "2200000001", TaoBao_Access_token = "tb_token", Expire_time = DateTime.Now.AddDays(30) });
@@ -81,10 +83,19 @@ namespace Tests.Print
             {
                 Form_PrintEx frm = PrintUi.OpenPrintEx(ui, "J5-SV-1");
                 PrintUi.Choose(ui, frm, 0, "cb_tbww", "comGrid_cainiao", "cb_ExCompany");
-                ui.Do(() => CainiaoConfig.WaybillBranchAccountDomain.ServiceInfoCols.Add(new Top.Api.Response.CainiaoWaybillIiSearchResponse.ServiceInfoDtoDomain
+                var kind = new Top.Api.Response.CainiaoWaybillIiSearchResponse.ServiceAttributeDtoDomain { AttributeCode = "k", AttributeName = "包装类型", TypeDesc = "{\"type\":\"enum\",\"desc\":{\"1\":\"纸箱\",\"2\":\"木箱\"}}" };
+                ui.Do(() => CainiaoConfig.WaybillBranchAccountDomain.ServiceInfoCols.AddRange(new[]
                 {
-                    ServiceCode = "SVC-RECEIPT", ServiceName = "签回单", ServiceAttributes = new List<Top.Api.Response.CainiaoWaybillIiSearchResponse.ServiceAttributeDtoDomain>
-                    { new Top.Api.Response.CainiaoWaybillIiSearchResponse.ServiceAttributeDtoDomain { AttributeCode = "v", AttributeName = "回单说明", TypeDesc = "{\"type\":\"string\"}" } }
+                    new Top.Api.Response.CainiaoWaybillIiSearchResponse.ServiceInfoDtoDomain
+                    {
+                        ServiceCode = "SVC-RECEIPT", ServiceName = "签回单", ServiceAttributes = new List<Top.Api.Response.CainiaoWaybillIiSearchResponse.ServiceAttributeDtoDomain>
+                        { new Top.Api.Response.CainiaoWaybillIiSearchResponse.ServiceAttributeDtoDomain { AttributeCode = "v", AttributeName = "回单说明", TypeDesc = "{\"type\":\"string\"}" } }
+                    },
+                    new Top.Api.Response.CainiaoWaybillIiSearchResponse.ServiceInfoDtoDomain
+                    {
+                        ServiceCode = "SVC-PACK", ServiceName = "包装", ServiceAttributes = new List<Top.Api.Response.CainiaoWaybillIiSearchResponse.ServiceAttributeDtoDomain>
+                        { new Top.Api.Response.CainiaoWaybillIiSearchResponse.ServiceAttributeDtoDomain { AttributeCode = "n", AttributeName = "包装件数", TypeDesc = "{\"type\":\"number\"}" }, kind }
+                    }
                 }));
                 ui.Start(() => FormsUi.Invoke(frm, "DSkinButton5_Click", frm, EventArgs.Empty));
                 Form_KuaiYun ky = ui.WaitFor<Form_KuaiYun>();
@@ -92,11 +103,23 @@ namespace Tests.Print
                 {
                     ((CheckBox)ky.Controls.Find("签回单_ck", false)[0]).Checked = true;
                     ky.Controls.Find("回单说明", false)[0].Text = "签字原件寄回";
+                    ((CheckBox)ky.Controls.Find("包装_ck", false)[0]).Checked = true;
+                    ((NumericUpDown)ky.Controls.Find("包装件数", false)[0]).Value = 3;
+                    ((ComboBox)ky.Controls.Find("包装类型", false)[0]).SelectedIndex = 1;
                     FormsUi.Invoke(ky, "SaveConfig", ky, EventArgs.Empty);
                 });
                 ui.WaitClosed<Form_KuaiYun>();
                 string saved = FormsUi.Field<IniFiles>(ky, "inif").ReadString("Service", ui.Call(() => FormsUi.Field<ComboBox>(frm, "cb_ExCompany").Text), "");
                 Assert.Contains("签字原件寄回", saved);
+
+                // reopened after 木箱 is no longer offered
+                kind.TypeDesc = "{\"type\":\"enum\",\"desc\":{\"1\":\"纸箱\"}}";
+                ui.Start(() => FormsUi.Invoke(frm, "DSkinButton5_Click", frm, EventArgs.Empty));
+                ky = ui.WaitFor<Form_KuaiYun>();
+                Assert.Equal(3, ui.Call(() => ((NumericUpDown)ky.Controls.Find("包装件数", false)[0]).Value));
+                Assert.Single(ui.Call(() => ky.Controls.Find("button1", false)));
+                ui.Do(() => ky.Close());
+                ui.WaitClosed<Form_KuaiYun>();
                 ui.Do(() => frm.Close());
                 ui.WaitClosed<Form_PrintEx>();
             }
