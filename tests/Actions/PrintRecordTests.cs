@@ -106,7 +106,8 @@ namespace Tests.Actions
                 string xls = Path.Combine(Path.GetTempPath(), "dao-" + a + ".xls");
                 var book = new HSSFWorkbook();
                 ISheet sheet = book.CreateSheet("Sheet1");
-                string[][] rows = { new[] { "订单号", "快递", "运单号" }, new[] { a, "圆通速递", "YT" + a }, new[] { b, "圆通速递", "YT" + b } };
+                // the third row's order number has a prefix that is not a number
+                string[][] rows = { new[] { "订单号", "快递", "运单号" }, new[] { a, "圆通速递", "YT" + a }, new[] { b, "圆通速递", "YT" + b }, new[] { "x" + a + ",1", "圆通速递", "YTX" } };
                 for (int i = 0; i < rows.Length; i++)
                 {
                     IRow r = sheet.CreateRow(i);
@@ -128,6 +129,7 @@ namespace Tests.Actions
                 Assert.Contains("完成", w.Messages);
                 Assert.Equal("YT" + a, MainWindow.Order(a)["expressNO"].ToString());
                 Assert.NotEqual("YT" + b, MainWindow.Order(b)["expressNO"].ToString());
+                Assert.Contains(w.Messages, m => m.Contains("第3行"));
                 Assert.Empty(w.Errors);
             }
         }

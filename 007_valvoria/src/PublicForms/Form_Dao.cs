@@ -195,7 +195,7 @@ namespace valvoria.PublicForms
                     }
                     catch (Exception ex)
                     {
-                        Console.WriteLine(ex.Message);
+                        MessageBox.Show("第" + (dgvr.Index + 1) + "行：" + ex.Message, "提示");
                     }
                 }
                 // All queued updates are run together in one call once every row is read.
