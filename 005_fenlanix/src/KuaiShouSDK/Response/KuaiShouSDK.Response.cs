@@ -740,13 +740,8 @@ namespace KuaiShouSDK.Response
         [Newtonsoft.Json.JsonPropertyAttribute("payTime")]
         public long PayTime { get; set; }
 
-        /// <summary>
-        /// Oid is an int here, but OrderBaseInfo and SubOrderBaseInfo read "oid" as long; an order
-        /// id above 2147483647 makes Json.NET throw on this model, so ids from the two detail
-        /// responses cannot be assumed interchangeable in width.
-        /// </summary>
         [Newtonsoft.Json.JsonPropertyAttribute("oid")]
-        public int Oid { get; set; }
+        public long Oid { get; set; }
 
         /// <summary>
         /// BuyerId and SellerId are ints; unlike OrderBaseInfo, this model has no open-id strings,
