@@ -30,10 +30,11 @@ namespace fenlanix.Express.Deppon
                 NeedTraceInfo = 2,
                 CompanyCode = "YOUR_COMPANY_CODE",
                 OrderType = GetOrderType(orderType),
-                TransportType = fromModel.FromPost,
+                TransportType = DepponGetCodeByName(product_type),
                 CustomerCode = fromModel.Custid,
                 GmtCommit = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss "),
                 PayType = "2",//寄付月结
+                AddServices = new Params.AddServices { CodType = GetCodType(codType), CodValue = codValue.ToString() },
             };
 
             // Sender fields map one to one from fromModel. CompanyName is left null.

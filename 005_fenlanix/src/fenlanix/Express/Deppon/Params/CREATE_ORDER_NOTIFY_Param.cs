@@ -250,11 +250,9 @@ public class Sender
     }
 
     /// <summary>
-    /// GetMailNO never sets AddServices, so it stays null on created orders. Amounts here are
-    /// strings. CodType takes the codes GetCodType produces ("0", "1" or "3"). The insuranceValue
-    /// property is lowercase, but its JSON key comes from the attribute. To send insurance or cash
-    /// on delivery, fill this object on the create request and give CodValue and CodType together,
-    /// because the code type alone carries no amount.
+    /// GetMailNO gives CodValue and CodType together, because the code type alone carries no
+    /// amount. Amounts here are strings. CodType takes the codes GetCodType produces ("0", "1" or
+    /// "3"). The insuranceValue property is lowercase, but its JSON key comes from the attribute.
     /// </summary>
     public class AddServices
     {
