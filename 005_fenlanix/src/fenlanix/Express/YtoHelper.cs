@@ -120,14 +120,14 @@ namespace fenlanix.Express
         /// <param name="toModel"></param>
         /// <param name="fromModel"></param>
         /// <returns></returns>
-        public static bool CancelMailNO(ToModel toModel, FromModel fromModel)
+        public static bool CancelMailNO(ToModel toModel, FromModel fromModel, long theNum)
         {
             string apiUrl = fenlanix.Commons.ServerConfig.Get("yto", "http://service.yto56.net.cn") + "/CommonOrderModeBServlet.action";
             string xmldata = "<UpdateInfo>" +
             "    <logisticProviderID>YTO</logisticProviderID>" +
             "    <clientID>" + EscapeText(fromModel.ClientId) + "</clientID>" +
             "    <mailNo>" + EscapeText(toModel.mailNO) + "</mailNo>" +
-            "    <txLogisticID>YD" + EscapeText(toModel.orderId) + "-1</txLogisticID>" +
+            "    <txLogisticID>YD" + EscapeText(toModel.orderId) + "-" + theNum.ToString() + "</txLogisticID>" +
             "    <infoType>INSTRUCTION</infoType>" +
             "    <infoContent>WITHDRAW</infoContent>" +
             "    <remark>你好</remark>" +

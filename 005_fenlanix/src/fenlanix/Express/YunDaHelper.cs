@@ -89,11 +89,11 @@ namespace fenlanix.Express
         /// <param name="fromModel"></param>
         /// <param name="toModel"></param>
         /// <returns></returns>
-        public static bool CancelMailNO(FromModel fromModel, ToModel toModel)
+        public static bool CancelMailNO(FromModel fromModel, ToModel toModel, long theNum)
         {
             string apiUrl2 = "/interface_cancel_order.php";
             //batchno 为YD跟订单号和单号
-            string xml = "<orders><order><order_serial_no>YD" + SecurityElement.Escape(Convert.ToString(toModel.orderId)) + "-1</order_serial_no></order></orders>";
+            string xml = "<orders><order><order_serial_no>YD" + SecurityElement.Escape(Convert.ToString(toModel.orderId)) + "-" + theNum.ToString() + "</order_serial_no></order></orders>";
 
             RequestVO requestVO = new RequestVO();
             requestVO.xmldata = DataTransform.xmlformat(xml);

@@ -74,10 +74,10 @@ namespace fenlanix.Express
         /// <param name="toModel"></param>
         /// <param name="fromModel"></param>
         /// <returns></returns>
-        public static bool CancelMailNO(ToModel toModel, FromModel fromModel)
+        public static bool CancelMailNO(ToModel toModel, FromModel fromModel, long theNum)
         {
             ZtoCancel ztosub = new ZtoCancel();
-            ztosub.id = "YD" + toModel.orderId + "-1";
+            ztosub.id = "YD" + toModel.orderId + "-" + theNum.ToString();
             ztosub.remark = "暂时不发货";
             string jsonjson = JsonConvert.SerializeObject(ztosub);
             jsonjson = GetZTO(fromModel, "order.cancel", jsonjson, false); ;
