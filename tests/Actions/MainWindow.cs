@@ -70,9 +70,8 @@ namespace Tests.Actions
                 Form = new Form_Main();
                 var timer = new System.Windows.Forms.Timer { Interval = 150 };
                 timer.Tick += (s, e) => Watch();
-                EventHandler idle = null;
-                idle = (s, e) => { Application.Idle -= idle; started.Set(); };
-                Application.Idle += idle;
+                // Shown comes once Load has run to its end (a message box during Load runs its own message loop)
+                Form.Shown += (s, e) => started.Set();
                 timer.Start();
                 Application.Run(Form);
             }
